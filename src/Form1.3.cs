@@ -259,8 +259,8 @@ namespace syroRen {
 			ddFUVadllsJSHdfgbvndfg.Text = "number of gears:";
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(ddFUVadllsJSHdfgbvndfg, "selects number of gears");
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JSDGHJFDDJDJSgbhjhggbh, "selects number of gears");
-			UUFUGarciaSHdhbfjjhhbf.Text = "chainring size:";
-			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(UUFUGarciaSHdhbfjjhhbf, "selects chainring size");
+			UUFULanrotraSHdhbfjjhhbf.Text = "chainring size:";
+			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(UUFULanrotraSHdhbfjjhhbf, "selects chainring size");
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fdskvsaykKJHdnfdjsbnfd, "selects chainring size");
 			fsadkfhjjhjdsdjnkjddjn.Text = "   (smallest) rear sprocket:";
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fsadkfhjjhjdsdjnkjddjn, "selects (smallest) rear sprocket size");
