@@ -86,7 +86,7 @@ namespace syroRen
             fdsadKHHGDFjdndsgnbvnn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fdsadKHHGDFjdndsgnbvnn, "selects the nom. power of a light system which is connected to the drive unit");
             fdsadKHHGDFjdndsgnbvnn.Value = new decimal(new int[] { 27, 0, 0, 0 });
-            fdsadKHHGDFjdndsgnbvnn.ValueChanged += new System.EventHandler(ervlbnmrpnthgogbnpornt);
+            fdsadKHHGDFjdndsgnbvnn.ValueChanged += new System.EventHandler(Radiobutton1CheckedChanged);
             // 
             // knksdfhgKHDlfvhkjgvjrv
             // 

@@ -136,7 +136,7 @@ namespace syroRen {
 			this.JSDGHJFDDJDJSgbhjhggbh.TextAlign = HorizontalAlignment.Right;
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.JSDGHJFDDJDJSgbhjhggbh, "selects number of gears");
 			this.JSDGHJFDDJDJSgbhjhggbh.Value = new decimal(new int[] { 11, 0, 0, 0 });
-			this.JSDGHJFDDJDJSgbhjhggbh.ValueChanged += new EventHandler(this.mvenrgpoirtenbikofrong);
+			this.JSDGHJFDDJDJSgbhjhggbh.ValueChanged += new EventHandler(this.Numericupdown1ValueChanged);
 			//
 			// ddFUVadllsJSHdfgbvndfg
 			//
@@ -160,7 +160,7 @@ namespace syroRen {
 			this.KDFJKdksdkfkdnkgbksnkg.Text = "set gear mode";
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.KDFJKdksdkfkdnkgbksnkg, "sets the system to the selected gear mode configuration");
 			this.KDFJKdksdkfkdnkgbksnkg.UseVisualStyleBackColor = true;
-			this.KDFJKdksdkfkdnkgbksnkg.Click += new EventHandler(this.vnewortngjbioetnrwsgoh);
+			this.KDFJKdksdkfkdnkgbksnkg.Click += new EventHandler(this.Button1Click);
 			//
 			// UUFULanrotraSHdhbfjjhhbf
 			//
@@ -186,7 +186,7 @@ namespace syroRen {
 			this.fdskvsaykKJHdnfdjsbnfd.TextAlign = HorizontalAlignment.Right;
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fdskvsaykKJHdnfdjsbnfd, "selects chainring size");
 			this.fdskvsaykKJHdnfdjsbnfd.Value = new decimal(new int[] { 34, 0, 0, 0 });
-			this.fdskvsaykKJHdnfdjsbnfd.ValueChanged += new EventHandler(this.vmerwopnpgvbnvgfonvbre);
+			this.fdskvsaykKJHdnfdjsbnfd.ValueChanged += new EventHandler(this.Numericupdown2ValueChanged);
 			//
 			// fsadkfhjjhjdsdjnkjddjn
 			//
@@ -212,7 +212,7 @@ namespace syroRen {
 			this.dfaskhfjjewadbjfdndbjf.TextAlign = HorizontalAlignment.Right;
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfaskhfjjewadbjfdndbjf, "selects (smallest) rear sprocket size");
 			this.dfaskhfjjewadbjfdndbjf.Value = new decimal(new int[] { 11, 0, 0, 0 });
-			this.dfaskhfjjewadbjfdndbjf.ValueChanged += new EventHandler(this.vnioertngivnbrtefnivob);
+			this.dfaskhfjjewadbjfdndbjf.ValueChanged += new EventHandler(this.Numericupdown3ValueChanged);
 			//
 			// JHGSDJFGDsajddjsvnbdjs
 			//
@@ -240,7 +240,7 @@ namespace syroRen {
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dsjfhjJHSGJDFbkfdsbbkf, "selects largest rear sprocket size");
 			this.dsjfhjJHSGJDFbkfdsbbkf.Value = new decimal(new int[] { 46, 0, 0, 0 });
 			this.dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
-			this.dsjfhjJHSGJDFbkfdsbbkf.ValueChanged += new EventHandler(this.vnerkoongbnsfdgnbvepro);
+			this.dsjfhjJHSGJDFbkfdsbbkf.ValueChanged += new EventHandler(this.Numericupdown4ValueChanged);
 			//
 			// dksafhfJJSDJSgbvhkjgbv
 			//
@@ -255,7 +255,7 @@ namespace syroRen {
 			this.dksafhfJJSDJSgbvhkjgbv.TextAlign = HorizontalAlignment.Right;
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dksafhfJJSDJSgbvhkjgbv, "selects the min. value for the max. torque range (EP8: 20Nm-85Nm / EP8-RS:20Nm-60Nm)");
 			this.dksafhfJJSDJSgbvhkjgbv.Value = new decimal(new int[] { 85, 0, 0, 0 });
-			this.dksafhfJJSDJSgbvhkjgbv.ValueChanged += new EventHandler(this.asebnkertgeiwtrkwtgowk);
+			this.dksafhfJJSDJSgbvhkjgbv.ValueChanged += new EventHandler(this.Button2Click);
 			//
 			// fadshsjdsajJKfjndsgfjn
 			//
@@ -534,7 +534,7 @@ namespace syroRen {
 			this.djsfhajJSJJSSbdjasgbdj.Text = "set motor mounting angle [°]";
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.djsfhajJSJJSSbdjasgbdj, "sets the motor mounting angle");
 			this.djsfhajJSJJSSbdjasgbdj.UseVisualStyleBackColor = true;
-			this.djsfhajJSJJSSbdjasgbdj.Click += new EventHandler(this.vmnoretnpojvbotrewmpgt);
+			this.djsfhajJSJJSSbdjasgbdj.Click += new EventHandler(this.Button3Click);
 			//
 			// dasfjhajSJJJSbeasrgbea
 			//
@@ -547,7 +547,7 @@ namespace syroRen {
 			this.dasfjhajSJJJSbeasrgbea.TabIndex = 76;
 			this.dasfjhajSJJJSbeasrgbea.TextAlign = HorizontalAlignment.Right;
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dasfjhajSJJJSbeasrgbea, "selects motor mounting angle");
-			this.dasfjhajSJJJSbeasrgbea.ValueChanged += new EventHandler(this.gfvmlernhbgtreogbperth);
+			this.dasfjhajSJJJSbeasrgbea.ValueChanged += new EventHandler(this.Radiobutton1CheckedChanged);
 			//
 			// dsjfjJSJSJJSSsebarjseb
 			//
@@ -563,7 +563,7 @@ namespace syroRen {
 			this.dsjfjJSJSJJSSsebarjseb.TabIndex = 76;
 			this.dsjfjJSJSJJSSsebarjseb.TextAlign = HorizontalAlignment.Right;
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dsjfjJSJSJJSSsebarjseb, "selects display speed adjustment");
-			this.dsjfjJSJSJJSSsebarjseb.ValueChanged += new EventHandler(this.erbmvrtgpnmjpotrehbptr);
+			this.dsjfjJSJSJJSSsebarjseb.ValueChanged += new EventHandler(this.Radiobutton1CheckedChanged);
 			//
 			// asdfjhJDJDJSSjdbsrtjdb
 			//
@@ -578,7 +578,7 @@ namespace syroRen {
 			this.asdfjhJDJDJSSjdbsrtjdb.Text = "set display speed adjustment [%]";
 			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.asdfjhJDJDJSSjdbsrtjdb, "sets the display speed adjustment");
 			this.asdfjhJDJDJSSjdbsrtjdb.UseVisualStyleBackColor = true;
-			this.asdfjhJDJDJSSjdbsrtjdb.Click += new EventHandler(this.vbmortdfgbopsrtdbmolfd);
+			this.asdfjhJDJDJSSjdbsrtjdb.Click += new EventHandler(this.Button4Click);
 			//
 			// djashJSDDDJDSvbjsdfvbj
 			//

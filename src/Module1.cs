@@ -42,8 +42,8 @@ namespace syroRen
 		public static bool bzn, bzl, bzj, bzh, bzf, bzd, bzb, byz, byx, byv;
 		public static bool cjr, cjp, cjn, cjl, cjj, cjh;
 		// window size without and with a model read
-		public static int can = 1060, cal = 560;
-		public static int caj = 1060, cah = 760;
+		public static int can = 1060, cal = 715;
+		public static int caj = 1060, cah = 715;
 
 		public static void exit(int code)
 		{
