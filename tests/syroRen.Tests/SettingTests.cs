@@ -1,0 +1,280 @@
+// Jobs 8 and 10-15 through the main window against the stand-in: every write button, the selection
+// jobs and the licence key (only wrong keys are ever entered).
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace syroRen.Tests
+{
+	public class SettingTests
+	{
+		const string Saved = "save backup message on bike display", Confirm = "Important information";
+
+		static string[] Captions(List<(string Caption, string Body)> boxes) => boxes.Select(b => b.Caption).ToArray();
+
+		static void Success(List<(string Caption, string Body)> boxes) => Assert.Equal(Saved, Assert.Single(boxes).Caption);
+
+		[Fact]
+		public void Light_ManualPermanentOff_SetTheLightMode()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				Success(app.Click("kleSHGDGkdgsdfdsglkkff"));
+				Assert.Equal(1, app.Unit["light_mode"]);
+				Success(app.Click("fdadkKHKHSdlshjdbhnfdh"));
+				Assert.Equal(2, app.Unit["light_mode"]);
+				Success(app.Click("ewwesKHHGDKdlsghnbkljs"));
+				Assert.Equal(0, app.Unit["light_mode"]);
+			}
+		}
+
+		[Fact]
+		public void LightTimeAndLightPower_AreWrittenAndReadBack()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("kdhdfHKHDGFdjgbksjfdng", 90);
+				Success(app.Click("kfdnbvdKHDGFsgbvndsgkg"));
+				Assert.Equal(90, app.Unit["light_time"]);
+				app.Set("fdsadKHHGDFjdndsgnbvnn", 4.5m);
+				Success(app.Click("knksdfhgKHDlfvhkjgvjrv"));
+				Assert.Equal(450, app.Unit["light_power"]);
+
+				Assert.Empty(app.Click("fghjsgHJFHGdfiugvhbeii"));
+				Assert.Equal("90", app.Text("udajfJGDKFkdsnkjdfsvnn"));
+				Assert.Equal("4.50", app.Text("ofjhHJHLJjsdffdsbgvjsf"));
+				Assert.Equal("6.8", app.Text("jflriuFDSFvndgsdknbjkg"));
+			}
+		}
+
+		[Fact]
+		public void MaxPowerAndTorqueRange_AfterConfirmation()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("fkgdsdfhkJGGgkdjsvbkjk", 300);
+				app.Set("tshjgfjjJGJGqbeagjvbdb", 400);
+				app.Set("kahdsfgjGGHFfkhnbkltrk", 550);
+				app.Set("dksafhfJJSDJSgbvhkjgbv", 30);
+				app.Set("JHJSDGHJKJSDJjhgbvdjhg", 70);
+				Assert.Equal(new[] { Confirm }, Captions(app.Click("dasfjhghjHFffbnkjngvkb", cancel: true)));
+				Assert.Equal(new[] { 500, 500, 500, 500 }, app.Unit.List("peak_power"));
+
+				Assert.Equal(new[] { Confirm, Saved }, Captions(app.Click("dasfjhghjHFffbnkjngvkb")));
+				// the EP8 has no FineTune mode: its value stays
+				Assert.Equal(new[] { 300, 400, 550, 500 }, app.Unit.List("peak_power"));
+				Assert.Equal(new[] { 30, 70 }, app.Unit.List("torque_range"));
+			}
+		}
+
+		[Fact]
+		public void ProfileValues_WithoutAndWithTheDefaultSetting()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				int[] defaults = app.Unit.Entries("defaults", "torque");
+				app.Set("kdfahslfJHGSAnpgvbnvgn", 4);
+				app.Set("JGbJBvgfdhsaNvhfdlkvhf", 44);
+				app.Set("HJGSHJFGdshhebjgbadbjg", 2);
+				Assert.Equal(new[] { Confirm, Saved }, Captions(app.Click("JGSDJFGdsjfeGvjfdsgvjf")));
+				Assert.Equal(4, app.Unit.Entries("profiles", "assist")[0]);
+				Assert.Equal(44, app.Unit.Entries("profiles", "torque")[0]);
+				Assert.Equal(2, app.Unit.Entries("profiles", "start")[0]);
+				Assert.Equal(defaults, app.Unit.Entries("defaults", "torque"));
+
+				// the default values button checks "default setting" too
+				app.Click("NKJGHSDJKGFDSgnfdsggnf");
+				Assert.True(app.Checked("djashJSDDDJDSvbjsdfvbj"));
+				Assert.Equal(new[] { Confirm, "Additional important information", Saved }, Captions(app.Click("JGSDJFGdsjfeGvjfdsgvjf")));
+				foreach (string list in new[] { "profiles", "defaults" })
+				{
+					Assert.Equal(new[] { 3, 5, 10, 7, 8, 9 }, app.Unit.Entries(list, "assist"));
+					Assert.Equal(new[] { 34, 85, 85, 27, 85, 85 }, app.Unit.Entries(list, "torque"));
+					Assert.Equal(new[] { 5, 5, 5, 5, 5, 5 }, app.Unit.Entries(list, "start"));
+				}
+				Assert.False(app.Checked("djashJSDDDJDSvbjsdfvbj"));
+			}
+		}
+
+		[Fact]
+		public void ActiveProfile_IsWritten()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("HFGHSDHJSWHSSvkfdgbvkf", 2);
+				Success(app.Click("JHJSGfdjsadeJgvkjldgvk"));
+				Assert.Equal(2, app.Unit["active_profile"]);
+			}
+		}
+
+		[Fact]
+		public void GearMode_ImpossibleCassetteGivesW61_ThenAValidModeIsWritten()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("JHDJKFsfjfasevbhjdbvbh", true);
+				Assert.True(app.Visible("dsjfhjJHSGJDFbkfdsbbkf"));
+				app.Set("dfaskhfjjewadbjfdndbjf", 13);
+				app.Set("dsjfhjJHSGJDFbkfdsbbkf", 46);
+				var box = Assert.Single(app.Click("KDFJKdksdkfkdnkgbksnkg"));
+				Assert.Equal("configuration warning!", box.Caption);
+				Assert.StartsWith("W61", box.Body);
+				Assert.Equal(0, app.Unit["gear_code"]);
+				Assert.Equal(11, app.Unit["gear_count"]);
+
+				app.Set("KSHDKLJFsdjeddkghfddkg", true);
+				app.Set("JSDGHJFDDJDJSgbhjhggbh", 8);
+				Success(app.Click("KDFJKdksdkfkdnkgbksnkg"));
+				Assert.Equal(3, app.Unit["gear_code"]);
+				Assert.Equal(8, app.Unit["gear_count"]);
+			}
+		}
+
+		[Fact]
+		public void MountingAngle_IsWritten_ARefusedReadBackGivesW96()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("dasfjhajSJJJSbeasrgbea", 25);
+				Success(app.Click("djsfhajJSJJSSbdjasgbdj"));
+				Assert.Equal(25, app.Unit["mounting_angle"]);
+			}
+			using (var app = new App("--refuse 0x13"))
+			{
+				app.OpenAndRead();
+				app.Set("dasfjhajSJJJSbeasrgbea", 25);
+				var box = Assert.Single(app.Click("djsfhajJSJJSSbdjasgbdj"));
+				Assert.Equal("warning", box.Caption);
+				Assert.StartsWith("W96", box.Body);
+				Assert.Equal(20, app.Unit["mounting_angle"]);
+			}
+		}
+
+		[Fact]
+		public void DisplaySpeedAdjustment_IsWritten()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("dsjfjJSJSJJSSsebarjseb", -2.5m);
+				Success(app.Click("asdfjhJDJDJSSjdbsrtjdb"));
+				Assert.Equal(-25, app.Unit["display_adjust"]);
+			}
+		}
+
+		[Fact]
+		public void DefaultValueButtons_FillTheSelectorsOnly()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				decimal Value(string name) => Ui.Invoke(() => app.C<NumericUpDown>(name).Value);
+				string[] selectors = { "fkgdsdfhkJGGgkdjsvbkjk", "tshjgfjjJGJGqbeagjvbdb", "kahdsfgjGGHFfkhnbkltrk", "kdfahslfJHGSAnpgvbnvgn", "adskfhagfdjJSngivnbrtn",
+					"KHSJGDFJdjfsftnwbgidst", "JGbJBvgfdhsaNvhfdlkvhf", "HGFGderzgfsdwhnfkljhnf", "HJGSHJFGdshhebjgbadbjg", "dksafhfJJSDJSgbvhkjgbv", "JHJSDGHJKJSDJjhgbvdjhg", "fdgkjslfkHGFhjbjrbeaej" };
+				Assert.Empty(app.Click("NKJGHSDJKGFDSgnfdsggnf"));
+				Assert.Equal(new decimal[] { 500, 500, 500, 3, 5, 8, 34, 85, 5, 20, 85, 25 }, selectors.Select(Value));
+				Assert.True(app.Checked("djashJSDDDJDSvbjsdfvbj"));
+				Assert.Empty(app.Click("JSGDFKJDSJDwesdfbgssdf"));
+				Assert.Equal(new decimal[] { 150, 250, 350, 1, 2, 4, 20, 60, 5, 20, 60, 25 }, selectors.Select(Value));
+				Assert.Equal(new[] { 500, 500, 500, 500 }, app.Unit.List("peak_power"));
+			}
+		}
+
+		[Fact]
+		public void TorqueRange_ValuesAbove85OrBelow20AreClamped()
+		{
+			using (var app = new App(standIn: false))
+			{
+				foreach (string range in new[] { "dksafhfJJSDJSgbvhkjgbv", "JHJSDGHJKJSDJjhgbvdjhg" })
+				{
+					Assert.Equal(85, app.Type(range, "99"));
+					Assert.Equal(20, app.Type(range, "5"));
+					Assert.Equal(42, app.Type(range, "42"));
+				}
+			}
+		}
+
+		[Fact]
+		public void ReducedSpeedCap_Is32WithTheUSDestination_Else25()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				decimal Maximum() => Ui.Invoke(() => app.C<NumericUpDown>("fdgkjslfkHGFhjbjrbeaej").Maximum);
+				app.Set("djhfJDHGDJSjseubhuvbje", true);
+				Assert.Equal(32, Maximum());
+				Assert.Equal("32", app.Text("HDFJGHJFdgsjJDFdsfgfgf"));
+				app.Click("NKJGHSDJKGFDSgnfdsggnf");
+				Assert.Equal(32, Ui.Invoke(() => app.C<NumericUpDown>("fdgkjslfkHGFhjbjrbeaej").Value));
+
+				app.Set("jkfhdjHDJDgfjjklbfgvaj", true);
+				Assert.False(app.Checked("djhfJDHGDJSjseubhuvbje"));
+				Assert.Equal(25, Maximum());
+				Assert.Equal("25", app.Text("HDFJGHJFdgsjJDFdsfgfgf"));
+			}
+		}
+
+		// the controls behind the licence key: circumference, reduced speed, destination
+		static readonly string[] Licensed = { "dfajsdfhJGSDswghsdigrw", "sfghHGJDDJDjdlgnvfksdl", "fdkjghHJGFDffgvjkdafrg", "fdgkjslfkHGFhjbjrbeaej", "jfdhadGDDGShstngsdlght", "djhfJDHGDJSjseubhuvbje" };
+
+		static void StaysLocked(App app)
+		{
+			Assert.All(Licensed, c => Assert.False(app.Enabled(c), c));
+			Assert.Equal(Color.Gray, Ui.Invoke(() => app.C("JHJjfdhrgjsJGHDJFdfjfr").BackColor));
+		}
+
+		[Fact]
+		public void LicenceKey_WrongKeysKeepTheControlsLocked_The105thEntryIsRefused()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				Assert.Empty(app.Set("fdjDGJDJSGDjdfgbopsrtf", "WRONG-KEY-NOT-VALID"));
+				StaysLocked(app);
+				for (int i = 2; i <= 104; i++)
+				{
+					Assert.Empty(app.Set("fdjDGJDJSGDjdfgbopsrtf", "WRONG-KEY-" + i));
+				}
+				var box = Assert.Single(app.Set("fdjDGJDJSGDjdfgbopsrtf", "WRONG-KEY-LAST"));
+				Assert.Equal("licence key entry", box.Caption);
+				Assert.StartsWith("maximum number of licence key entries reached!", box.Body);
+				Assert.Equal(105, Module1.cel);
+				StaysLocked(app);
+			}
+		}
+
+		[Fact]
+		public void AdditionalKeysDialog_TakesKeysAndChecksThem()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				var shown = new List<string>();
+				Assert.Empty(app.Click("JHJjfdhrgjsJGHDJFdfjfr", dialog: form =>
+				{
+					var dialog = Assert.IsType<Form2>(form);
+					shown.Add(dialog.Text);
+					for (int i = 0; i < 3; i++)
+					{
+						dialog.keys[i].Text = "NOT-A-KEY-" + i;
+					}
+					dialog.AcceptButton.PerformClick();
+				}));
+				Assert.Equal(new[] { "additional licence keys" }, shown);
+				Assert.Equal(1, Module1.cel);
+				Assert.Equal("NOT-A-KEY-0", Ui.Invoke(() => app.C<Form2>("additionalKeysDialog").keys[0].Text));
+				Assert.Empty(Ui.Invoke(() => Application.OpenForms.OfType<Form2>().ToList()));
+				StaysLocked(app);
+			}
+		}
+	}
+}
