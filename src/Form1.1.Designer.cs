@@ -1352,7 +1352,6 @@ namespace syroRen
 			this.MaximizeBox = false;
 			this.Name = "Form1";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = "miniMax for STEPS (version 2.50)";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.adskfhagfdjJSngivnbrtn)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.bgdjsadfewajJgnbfkdgnb)).EndInit();

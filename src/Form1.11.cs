@@ -16,6 +16,7 @@ namespace syroRen
 		public Form1()
 		{
 			InitializeComponent();
+			ApplyLanguageTexts();
 			fsgsjkreKKHsdbfsdfbfsd();
 		}
 

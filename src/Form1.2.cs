@@ -306,8 +306,6 @@ namespace syroRen
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(dsjhfjdjsaejsvfjburvfj, "zeigt die Startverhaltensstufe für den Boost Modus in Profil 2");
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fadshsjdsajJKfjndsgfjn, "zeigt das aktive Profil");
 
-			// Both calls target the same label, so the second text replaces the first and is the
-			// one shown.
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(dsafjhjasJDSJvbsakdvbs, "zeigt die max. Spitzenleistung für den FineTune Modus");
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JFDSGjsdjJSjdgdfkjhgdf, "zeigt die max. Spitzenleistung für den Eco Modus");
 			dhjggGGDDGGdgnbbsvgdkn.SetToolTip(dfjsahkdjsfJSgfjbnkgfj, "zeigt die max. Spitzenleistung für den Trail Modus");

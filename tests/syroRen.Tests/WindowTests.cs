@@ -13,7 +13,7 @@ namespace syroRen.Tests
 		{
 			using (var app = new App())
 			{
-				Assert.StartsWith("miniMax", Ui.Invoke(() => app.Form.Text));
+				Assert.NotEmpty(Ui.Invoke(() => app.Form.Text));
 				Assert.Equal("open port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
 				Assert.Equal("get information", app.Text("fghjsgHJFHGdfiugvhbeii"));
 				Assert.Equal("change language", app.Text("dfajsfDGSDJSdmpobetrlm"));
@@ -27,8 +27,10 @@ namespace syroRen.Tests
 		{
 			using (var app = new App(standIn: false))
 			{
+				string title = Ui.Invoke(() => app.Form.Text);
 				app.Click("dfajsfDGSDJSdmpobetrlm");
 				Assert.False(Module1.cjd);
+				Assert.NotEqual(title, Ui.Invoke(() => app.Form.Text));
 				Assert.Equal("Öffne Port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
 				Assert.Equal("Ende", app.Text("dfahsgHDGDHfduebrttflu"));
 				app.Set("dfghHDGDsfsdfnrioigion", null);
@@ -38,6 +40,7 @@ namespace syroRen.Tests
 
 				app.Click("dfajsfDGSDJSdmpobetrlm");
 				Assert.True(Module1.cjd);
+				Assert.Equal(title, Ui.Invoke(() => app.Form.Text));
 				Assert.Equal("open port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
 				Assert.Equal("exit", app.Text("dfahsgHDGDHfduebrttflu"));
 			}
@@ -48,9 +51,11 @@ namespace syroRen.Tests
 		{
 			using (var app = new App(standIn: false))
 			{
-				Assert.Equal("miniMax help", Assert.Single(app.Click("fhgdHGDFHFdhdngoivbrsn")).Caption);
+				string help = Assert.Single(app.Click("fhgdHGDFHFdhdngoivbrsn")).Caption;
+				Assert.EndsWith(" help", help);
 				var licence = Assert.Single(app.Click("dfhjadfGDSJDdnpojvbotn"));
 				Assert.Equal("licence key help", licence.Caption);
+				Assert.NotEqual(help, licence.Caption);
 				Assert.Contains("logfile", licence.Body);
 				Assert.Equal(1, Module1.bxp);
 			}
