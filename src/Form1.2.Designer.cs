@@ -756,7 +756,7 @@ namespace syroRen
                 JHDJKFsfjfasevbhjdbvbh.Checked = false;
             }
 
-            if ((!Module1.cjt) && (!Module1.cjv))
+            if (((!Module1.cjt) && (!Module1.cjv)) || (KJFDDJFdjsdesfkgsdnfkg.Checked != selected))
             {
                 JHGSDJFGDsajddjsvnbdjs.Visible = false;
                 dsjfhjJHSGJDFbkfdsbbkf.Visible = false;

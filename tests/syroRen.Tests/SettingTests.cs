@@ -136,6 +136,16 @@ namespace syroRen.Tests
 				Assert.Equal(3, app.Unit["gear_code"]);
 				Assert.Equal(8, app.Unit["gear_count"]);
 			}
+			// an EP801 with a hub: switching to electronical switching shows no cassette to check
+			using (var app = new App("--model EP801"))
+			{
+				app.OpenAndRead();
+				app.Set("KSHDKLJFsdjeddkghfddkg", true);
+				app.Set("JHDJKFsfjfasevbhjdbvbh", true);
+				Assert.False(app.Visible("dsjfhjJHSGJDFbkfdsbbkf"));
+				Success(app.Click("KDFJKdksdkfkdnkgbksnkg"));
+				Assert.Equal(3, app.Unit["gear_code"]);
+			}
 		}
 
 		[Fact]
