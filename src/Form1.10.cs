@@ -448,10 +448,15 @@ namespace syroRen
 			return HandshakeAndWrite(() => WriteParam(0x14, 0, (byte)(sbyte)(dsjfjJSJSJJSSsebarjseb.Value * 10)));
 		}
 
-		// circumference
+		// circumference; once written it is the circumference on the bike
 		private int ednrbtreubhuvbjdausgbl()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x05, 0, Word(sfghHGJDDJDjdlgnvfksdl.Value)));
+			int code = HandshakeAndWrite(() => WriteParam(0x05, 0, Word(sfghHGJDDJDjdlgnvfksdl.Value)));
+			if (code == 0)
+			{
+				Module1.chu = (uint)sfghHGJDDJDjdlgnvfksdl.Value;
+			}
+			return code;
 		}
 
 		// reduced max. speed

@@ -208,6 +208,10 @@ namespace syroRen.Tests
 		public List<(string Caption, string Body)> Click(string name, bool cancel = false, Action<Form> dialog = null) =>
 			Do(() => C<Button>(name).PerformClick(), cancel, dialog);
 
+		/// <summary>Runs a button's click handler as its click does: for the buttons behind the licence key, which stay disabled.</summary>
+		public List<(string Caption, string Body)> Press(string handler) =>
+			Do(() => typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { Form, EventArgs.Empty }));
+
 		/// <summary>Chooses a value: CheckBox/RadioButton Checked, NumericUpDown Value, ComboBox item, TextBox text.</summary>
 		public List<(string Caption, string Body)> Set(string name, object value) => Do(() =>
 		{

@@ -1,5 +1,5 @@
-// Jobs 8 and 10-15 through the main window against the stand-in: every write button, the selection
-// jobs and the licence key (only wrong keys are ever entered).
+// Jobs 8-15 through the main window against the stand-in: every write button (those behind the
+// licence key from their handler), the selection jobs and the licence key (only wrong keys are ever entered).
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -209,6 +209,30 @@ namespace syroRen.Tests
 					Assert.Equal(85, app.Type(range, "99"));
 					Assert.Equal(20, app.Type(range, "5"));
 					Assert.Equal(42, app.Type(range, "42"));
+				}
+			}
+		}
+
+		// jobs behind the licence key start at their button's handler
+
+		[Fact]
+		public void Circumference_OnEP801_AfterTheWarnings_AlsoBackToTheFirstValue()
+		{
+			using (var app = new App("--model EP801"))
+			{
+				app.OpenAndRead();
+				foreach (int mm in new[] { 2100, 2200 })
+				{
+					app.Set("sfghHGJDDJDjdlgnvfksdl", mm);
+					app.Click("fhgdHGDFHFdhdngoivbrsn");
+					app.Click("fhgdHGDFHFdhdngoivbrsn");
+					Assert.Equal(new[] { Confirm }, Captions(app.Press("rbntresndjuigbeiurnlks")));
+					for (int i = 0; i < 3; i++)
+					{
+						app.Click("fhgdHGDFHFdhdngoivbrsn");
+					}
+					Assert.Equal(new[] { Confirm, Saved }, Captions(app.Press("rbntresndjuigbeiurnlks")));
+					Assert.Equal(mm, app.Unit["circumference"]);
 				}
 			}
 		}
