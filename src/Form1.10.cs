@@ -258,7 +258,7 @@ namespace syroRen
 			jghGDdhhjHHssewiughvke.Text = destination >= 0 && destination < destinations.Length ? destinations[destination] : "";
 			Module1.chu = (uint)Math.Max(ReadNumber(0x05, 0), 0);
 			dhfgadHSDDshsewnbgirue.Text = Module1.chu.ToString();
-			JGHJKGDSJdhjetrngofedt.Text = ReadNumber(0x06, 0).ToString();
+			JGHJKGDSJdhjetrngofedt.Text = (ReadNumber(0x06, 0) / 100m).ToString();
 			ReadParam(0x07, 0, out byte[] gear);
 			bool electronical = gear.Length > 0 && (gear[0] & 2) != 0;
 			hjdhGDGDFjfdsbwsidavgb.Text = Module1.cjd ? (electronical ? "electronical" : "mechanical") : (electronical ? "elektronisch" : "mechanisch");
@@ -459,10 +459,10 @@ namespace syroRen
 			return code;
 		}
 
-		// reduced max. speed
+		// reduced max. speed in 0.01 km/h
 		private int vkjbhgejklbfgvasjrdfgu()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x06, 0, (byte)fdgkjslfkHGFhjbjrbeaej.Value));
+			return HandshakeAndWrite(() => WriteParam(0x06, 0, Word(fdgkjslfkHGFhjbjrbeaej.Value * 100)));
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ def initial_state(a):
     peak = 500 if a.model == "EP8" else 600
     return {"model": a.model, "firmware": a.firmware, "serial": a.serial, "bootloader": "1.0.3",
             "unit_type": 1, "flags": 0, "destination": 0, "factory_destination": 0,
-            "circumference": 2200, "max_speed": 25, "gear_code": 0, "gear_count": 11,
+            "circumference": 2200, "max_speed": 2500, "gear_code": 0, "gear_count": 11,
             "light_mode": 0, "light_time": 60, "light_power": 600,
             "profiles": profiles, "defaults": copy.deepcopy(profiles), "active_profile": 1,
             "peak_power": [peak] * 4, "torque_range": [20, 85], "mounting_angle": 20,
@@ -53,7 +53,7 @@ def get_param(s, p, i):
         return None
     table = {0x02: lambda: version(s["firmware"]).encode(), 0x03: lambda: s["bootloader"].encode(),
              0x04: lambda: bytes([s["destination"]]), 0x05: lambda: u16(s["circumference"]),
-             0x06: lambda: bytes([s["max_speed"]]),
+             0x06: lambda: u16(s["max_speed"]),
              0x07: lambda: bytes([s["gear_code"], s["gear_count"]]),
              0x08: lambda: bytes([s["light_mode"]]), 0x09: lambda: u16(s["light_time"]),
              0x0A: lambda: u16(s["light_power"]), 0x10: lambda: bytes([s["active_profile"]]),

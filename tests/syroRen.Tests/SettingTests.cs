@@ -238,6 +238,20 @@ namespace syroRen.Tests
 		}
 
 		[Fact]
+		public void ReducedSpeed_FractionsOfAKmhAreWrittenAndRead()
+		{
+			using (var app = new App())
+			{
+				app.OpenAndRead();
+				app.Set("fdgkjslfkHGFhjbjrbeaej", 24.5m);
+				Success(app.Press("nvbfrionrwitrnvgkiswdt"));
+				Assert.Equal(2450, app.Unit["max_speed"]);
+				Assert.Empty(app.Click("fghjsgHJFHGdfiugvhbeii"));
+				Assert.Equal("24.5", app.Text("JGHJKGDSJdhjetrngofedt"));
+			}
+		}
+
+		[Fact]
 		public void ReducedSpeedCap_Is32WithTheUSDestination_Else25()
 		{
 			using (var app = new App())
