@@ -475,8 +475,7 @@ namespace syroRen
 			int destination = Array.FindIndex(choices, choice => choice.Checked);
 			if (jhdjgfgDGSgddngbnsfdgn.Checked)
 			{
-				int code = HandshakeAndWrite(() => WriteParam(0x04, 0, 0xFF));
-				return code == 12 ? 0 : code;
+				return HandshakeAndWrite(() => Exchange(DriveUnit, 0x12, new byte[] { 0x04, 0, 0xFF }, out byte[] a), () => ReadParam(0x04, 0, out byte[] back));
 			}
 			return destination < 0 ? 12 : HandshakeAndWrite(() => WriteParam(0x04, 0, (byte)destination));
 		}
