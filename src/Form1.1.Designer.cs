@@ -10,7 +10,7 @@ namespace syroRen
 		/// <summary>
 		/// Clean up the designer's components (called by Dispose).
 		/// </summary>
-		private void cwj()
+		private void DisposeComponents()
 		{
 			if (components != null)
 			{
@@ -36,76 +36,76 @@ namespace syroRen
 			this.panel7 = new System.Windows.Forms.Panel();
 			this.panel8 = new System.Windows.Forms.Panel();
 			this.panel9 = new System.Windows.Forms.Panel();
-			this.asdfjhJDJDJSSjdbsrtjdb = new System.Windows.Forms.Button();
-			this.dasfjhghjHFffbnkjngvkb = new System.Windows.Forms.Button();
-			this.dfahsgHDGDHfduebrttflu = new System.Windows.Forms.Button();
-			this.dfajsdfhJGSDswghsdigrw = new System.Windows.Forms.Button();
-			this.dfajsfDGSDJSdmpobetrlm = new System.Windows.Forms.Button();
-			this.dfhjadfGDSJDdnpojvbotn = new System.Windows.Forms.Button();
-			this.dfhjghjgGDSGdndjuigben = new System.Windows.Forms.Button();
-			this.djsfhajJSJJSSbdjasgbdj = new System.Windows.Forms.Button();
-			this.ewwesKHHGDKdlsghnbkljs = new System.Windows.Forms.Button();
-			this.fdadkKHKHSdlshjdbhnfdh = new System.Windows.Forms.Button();
-			this.fdkgjhsdhJGFDJDFGJdfgs = new System.Windows.Forms.Button();
-			this.fdkjghHJGFDffgvjkdafrg = new System.Windows.Forms.Button();
-			this.fghjsgHJFHGdfiugvhbeii = new System.Windows.Forms.Button();
-			this.fhgdHGDFHFdhdngoivbrsn = new System.Windows.Forms.Button();
-			this.fhjdHDJHFGDhdhiosvdbnh = new System.Windows.Forms.Button();
-			this.jfdhadGDDGShstngsdlght = new System.Windows.Forms.Button();
-			this.JGSDJFGdsjfeGvjfdsgvjf = new System.Windows.Forms.Button();
+			this.setDisplayCorrectionButton = new System.Windows.Forms.Button();
+			this.setPowerTorqueButton = new System.Windows.Forms.Button();
+			this.exitButton = new System.Windows.Forms.Button();
+			this.setWheelSizeButton = new System.Windows.Forms.Button();
+			this.switchLanguageButton = new System.Windows.Forms.Button();
+			this.licenseHelpButton = new System.Windows.Forms.Button();
+			this.clearInfoButton = new System.Windows.Forms.Button();
+			this.setMountAngleButton = new System.Windows.Forms.Button();
+			this.lightOffButton = new System.Windows.Forms.Button();
+			this.lightPermanentButton = new System.Windows.Forms.Button();
+			this.updateFirmwareButton = new System.Windows.Forms.Button();
+			this.setMaxSpeedButton = new System.Windows.Forms.Button();
+			this.showInfoButton = new System.Windows.Forms.Button();
+			this.helpButton = new System.Windows.Forms.Button();
+			this.openPortButton = new System.Windows.Forms.Button();
+			this.setDestinationButton = new System.Windows.Forms.Button();
+			this.setProfileValuesButton = new System.Windows.Forms.Button();
 			this.JHJjfdhrgjsJGHDJFdfjfr = new System.Windows.Forms.Button();
-			this.JHJSGfdjsadeJgvkjldgvk = new System.Windows.Forms.Button();
-			this.JSGDFKJDSJDwesdfbgssdf = new System.Windows.Forms.Button();
-			this.KDFJKdksdkfkdnkgbksnkg = new System.Windows.Forms.Button();
-			this.kfdnbvdKHDGFsgbvndsgkg = new System.Windows.Forms.Button();
-			this.kleSHGDGkdgsdfdsglkkff = new System.Windows.Forms.Button();
-			this.knksdfhgKHDlfvhkjgvjrv = new System.Windows.Forms.Button();
-			this.NKJGHSDJKGFDSgnfdsggnf = new System.Windows.Forms.Button();
-			this.sghdsjafgJHSGDHJGDFdsf = new System.Windows.Forms.Button();
-			this.dfhjHGDGDSdsdsegvksfds = new System.Windows.Forms.CheckBox();
-			this.djashJSDDDJDSvbjsdfvbj = new System.Windows.Forms.CheckBox();
-			this.djhfJDHGDJSjseubhuvbje = new System.Windows.Forms.CheckBox();
-			this.FDHFJHGFJGFdjgsfgdfgff = new System.Windows.Forms.CheckBox();
-			this.fghsdjJGDGFjdgnbedbavg = new System.Windows.Forms.CheckBox();
-			this.fJHGSDFJKGFJGFjdsgsgds = new System.Windows.Forms.CheckBox();
-			this.JGJGjhdfgsHHsrpnthgogr = new System.Windows.Forms.CheckBox();
-			this.JGJHFGhfHDSTegpnmjpotg = new System.Windows.Forms.CheckBox();
-			this.JGSDJdjsagfjdnhbgtreon = new System.Windows.Forms.CheckBox();
-			this.jhdjgfgDGSgddngbnsfdgn = new System.Windows.Forms.CheckBox();
-			this.jkfhdjHDJDgfjjklbfgvaj = new System.Windows.Forms.CheckBox();
-			this.dfghHDGDsfsdfnrioigion = new System.Windows.Forms.ComboBox();
-			this.ckxyjhvgjxcfdetrntretr = new System.Windows.Forms.Label();
-			this.cxvhjcdTsdyxxgjwhelgjw = new System.Windows.Forms.Label();
-			this.ddFUVadllsJSHdfgbvndfg = new System.Windows.Forms.Label();
-			this.dfasdjsjaJSJSklewnbkle = new System.Windows.Forms.Label();
-			this.dfashdjJDJDJDlvbebelvb = new System.Windows.Forms.Label();
-			this.dfasjjfJGGFKgdkjlghbnd = new System.Windows.Forms.Label();
-			this.dfhxcdcmcdcjdrvbgjrrvb = new System.Windows.Forms.Label();
-			this.dfjsahfjJDJDJertvbkert = new System.Windows.Forms.Label();
-			this.dfkjshjdsJDFDerbnvkerb = new System.Windows.Forms.Label();
-			this.dfksdfkdkdlssbrewiubre = new System.Windows.Forms.Label();
-			this.djhDGFGDHDHhdhnbgikoeh = new System.Windows.Forms.Label();
-			this.djsfhakjaHJJSnbtrengpn = new System.Windows.Forms.Label();
-			this.dksahfkafgjJSoirtenbio = new System.Windows.Forms.Label();
-			this.dsafhjDJJDKDKnbrjbenbr = new System.Windows.Forms.Label();
-			this.dsafhjsdajdjdvjfsbgvjf = new System.Windows.Forms.Label();
-			this.dsajfhjsafjdsbnejwnbne = new System.Windows.Forms.Label();
-			this.dsfahdfjDJJDDebgkgvebg = new System.Windows.Forms.Label();
-			this.dsfahjdsDJDJDarvbnlarv = new System.Windows.Forms.Label();
-			this.dsfasHSHahsjdkertgeker = new System.Windows.Forms.Label();
-			this.fdsajfhgJDJJDbvblwebvb = new System.Windows.Forms.Label();
-			this.fdsajhfkjJDJdjrebsajre = new System.Windows.Forms.Label();
-			this.fdskjahJDJDJDnuwgbvnuw = new System.Windows.Forms.Label();
-			this.fjdsahjfjDJDJebjrseebj = new System.Windows.Forms.Label();
-			this.fsadkfhjjhjdsdjnkjddjn = new System.Windows.Forms.Label();
-			this.fsdajjhfjfDJDavbnjkavb = new System.Windows.Forms.Label();
-			this.HDFJGHJFdgsjJDFdsfgfgf = new System.Windows.Forms.Label();
-			this.JDFHJDDJkekedewbnevewb = new System.Windows.Forms.Label();
-			this.JDFJDJJDJDJDJtbretwtbr = new System.Windows.Forms.Label();
-			this.JDFJDSHFJDKJktnbgsktnb = new System.Windows.Forms.Label();
-			this.jdfshjdfJDJJDkenbgbken = new System.Windows.Forms.Label();
-			this.JHGSDJFGDsajddjsvnbdjs = new System.Windows.Forms.Label();
-			this.JKDFHKJDFKksdsbbrvdsbb = new System.Windows.Forms.Label();
+			this.setActiveProfileButton = new System.Windows.Forms.Button();
+			this.rsDefaultsButton = new System.Windows.Forms.Button();
+			this.setGearConfigButton = new System.Windows.Forms.Button();
+			this.setRemainingLightTimeButton = new System.Windows.Forms.Button();
+			this.lightManualButton = new System.Windows.Forms.Button();
+			this.setLightPowerButton = new System.Windows.Forms.Button();
+			this.standardDefaultsButton = new System.Windows.Forms.Button();
+			this.activateLabel = new System.Windows.Forms.Button();
+			this.bikeStatusLabel = new System.Windows.Forms.CheckBox();
+			this.oemDefaultsCheckBox = new System.Windows.Forms.CheckBox();
+			this.destinationUsRadioButton = new System.Windows.Forms.CheckBox();
+			this.directConnectionCheckBox = new System.Windows.Forms.CheckBox();
+			this.interfaceStatusLabel = new System.Windows.Forms.CheckBox();
+			this.optimizedFirmwareCheckBox = new System.Windows.Forms.CheckBox();
+			this.destinationKrRadioButton = new System.Windows.Forms.CheckBox();
+			this.destinationTwRadioButton = new System.Windows.Forms.CheckBox();
+			this.destinationJpRadioButton = new System.Windows.Forms.CheckBox();
+			this.destinationFactoryRadioButton = new System.Windows.Forms.CheckBox();
+			this.destinationEuRadioButton = new System.Windows.Forms.CheckBox();
+			this.comPortComboBox = new System.Windows.Forms.ComboBox();
+			this.torqueRangeMaxLabel = new System.Windows.Forms.Label();
+			this.activeProfileLabel = new System.Windows.Forms.Label();
+			this.gearCountLabel = new System.Windows.Forms.Label();
+			this.torqueRangeMinLabel = new System.Windows.Forms.Label();
+			this.powerWarningLabel4 = new System.Windows.Forms.Label();
+			this.statusLabel = new System.Windows.Forms.Label();
+			this.startupTrailLabel = new System.Windows.Forms.Label();
+			this.supportBoostLabel = new System.Windows.Forms.Label();
+			this.reducedMaxSpeedLabel = new System.Windows.Forms.Label();
+			this.ep801ModelLabel = new System.Windows.Forms.Label();
+			this.comPortLabel = new System.Windows.Forms.Label();
+			this.profile2Label = new System.Windows.Forms.Label();
+			this.profile1Label = new System.Windows.Forms.Label();
+			this.powerWarningLabel0 = new System.Windows.Forms.Label();
+			this.supportTrailLabel = new System.Windows.Forms.Label();
+			this.supportEcoLabel = new System.Windows.Forms.Label();
+			this.startupBoostLabel = new System.Windows.Forms.Label();
+			this.powerMaxEcoLabel = new System.Windows.Forms.Label();
+			this.ep8ModelLabel = new System.Windows.Forms.Label();
+			this.powerMaxTrailLabel = new System.Windows.Forms.Label();
+			this.torqueTrailLabel = new System.Windows.Forms.Label();
+			this.powerMaxFineTuneLabel = new System.Windows.Forms.Label();
+			this.torqueBoostLabel = new System.Windows.Forms.Label();
+			this.smallestSprocketLabel = new System.Windows.Forms.Label();
+			this.powerWarningLabel3 = new System.Windows.Forms.Label();
+			this.reducedMaxSpeedLimitLabel = new System.Windows.Forms.Label();
+			this.ep600ModelLabel = new System.Windows.Forms.Label();
+			this.torqueEcoLabel = new System.Windows.Forms.Label();
+			this.powerMaxBoostLabel = new System.Windows.Forms.Label();
+			this.startupEcoLabel = new System.Windows.Forms.Label();
+			this.largestSprocketLabel = new System.Windows.Forms.Label();
+			this.powerWarningLabel2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
@@ -118,90 +118,90 @@ namespace syroRen
 			this.label10 = new System.Windows.Forms.Label();
 			this.label11 = new System.Windows.Forms.Label();
 			this.label16 = new System.Windows.Forms.Label();
-			this.LDSFHKDHDJJDjnbksetnbk = new System.Windows.Forms.Label();
-			this.UUFULanrotraSHdhbfjjhhbf = new System.Windows.Forms.Label();
-			this.adskfhagfdjJSngivnbrtn = new System.Windows.Forms.NumericUpDown();
-			this.bgdjsadfewajJgnbfkdgnb = new System.Windows.Forms.NumericUpDown();
-			this.BGVNVXHfvghsahncfvkhnc = new System.Windows.Forms.NumericUpDown();
-			this.BJJDSGFjdfewdknfvkdknf = new System.Windows.Forms.NumericUpDown();
-			this.dasfjhajSJJJSbeasrgbea = new System.Windows.Forms.NumericUpDown();
-			this.dfaskhfjjewadbjfdndbjf = new System.Windows.Forms.NumericUpDown();
-			this.dksafhfJJSDJSgbvhkjgbv = new System.Windows.Forms.NumericUpDown();
-			this.dsjfhjJHSGJDFbkfdsbbkf = new System.Windows.Forms.NumericUpDown();
-			this.dsjfjJSJSJJSSsebarjseb = new System.Windows.Forms.NumericUpDown();
-			this.dskfhjfDJFDJDsbvjkbsbv = new System.Windows.Forms.NumericUpDown();
-			this.fdgkjslfkHGFhjbjrbeaej = new System.Windows.Forms.NumericUpDown();
-			this.fdsadKHHGDFjdndsgnbvnn = new System.Windows.Forms.NumericUpDown();
-			this.fdskvsaykKJHdnfdjsbnfd = new System.Windows.Forms.NumericUpDown();
-			this.fkdghsklhdfajbhprtnhgb = new System.Windows.Forms.NumericUpDown();
-			this.fkgdsdfhkJGGgkdjsvbkjk = new System.Windows.Forms.NumericUpDown();
-			this.GDGdhsfdahewrkhgflvkhg = new System.Windows.Forms.NumericUpDown();
-			this.HFGHSDHJSWHSSvkfdgbvkf = new System.Windows.Forms.NumericUpDown();
-			this.HGFGderzgfsdwhnfkljhnf = new System.Windows.Forms.NumericUpDown();
-			this.HJGSHJFGdshhebjgbadbjg = new System.Windows.Forms.NumericUpDown();
-			this.JGbJBvgfdhsaNvhfdlkvhf = new System.Windows.Forms.NumericUpDown();
-			this.JGfdshjSFGHSHvjdsagvjd = new System.Windows.Forms.NumericUpDown();
-			this.JGJfdgsaejwJHnfdkjlnfd = new System.Windows.Forms.NumericUpDown();
-			this.JGjgfdsezFDGsbkxdfnbkx = new System.Windows.Forms.NumericUpDown();
-			this.JGjhgdfsjeHFGslhkndsfs = new System.Windows.Forms.NumericUpDown();
-			this.JGsfjgasdewHEbnfdkhbnf = new System.Windows.Forms.NumericUpDown();
-			this.JHJSDGHJKJSDJjhgbvdjhg = new System.Windows.Forms.NumericUpDown();
-			this.JSDGHJFDDJDJSgbhjhggbh = new System.Windows.Forms.NumericUpDown();
-			this.kahdsfgjGGHFfkhnbkltrk = new System.Windows.Forms.NumericUpDown();
-			this.kdfahslfJHGSAnpgvbnvgn = new System.Windows.Forms.NumericUpDown();
-			this.kdhdfHKHDGFdjgbksjfdng = new System.Windows.Forms.NumericUpDown();
-			this.KHSJGDFJdjfsftnwbgidst = new System.Windows.Forms.NumericUpDown();
-			this.kjdasfgjJJJjdngbnsfdgn = new System.Windows.Forms.NumericUpDown();
-			this.sdafnkHHDSFHDfbhalkfbh = new System.Windows.Forms.NumericUpDown();
-			this.sfghHGJDDJDjdlgnvfksdl = new System.Windows.Forms.NumericUpDown();
-			this.tshjgfjjJGJGqbeagjvbdb = new System.Windows.Forms.NumericUpDown();
-			this.fdjdjjGDGDGDgwtewiortw = new System.Windows.Forms.ProgressBar();
-			this.dsjfhsdjaeJDSbgbwlebgb = new System.Windows.Forms.RadioButton();
-			this.JDFGJFGJGJFGJksgsgdfdf = new System.Windows.Forms.RadioButton();
-			this.JFSDGHJFsdjdHhjfdsghjf = new System.Windows.Forms.RadioButton();
-			this.JHDJKFsfjfasevbhjdbvbh = new System.Windows.Forms.RadioButton();
-			this.JSDKJHFKJJDSsfdsghnfds = new System.Windows.Forms.RadioButton();
-			this.KJFDDJFdjsdesfkgsdnfkg = new System.Windows.Forms.RadioButton();
-			this.KSHDKLJFsdjeddkghfddkg = new System.Windows.Forms.RadioButton();
-			this.adfskjhfjdJSJrknsdkrkn = new System.Windows.Forms.TextBox();
-			this.adsjhjsaeJJSAtrbnkjtrb = new System.Windows.Forms.TextBox();
-			this.afskdhfkjjeawbnrwebbnr = new System.Windows.Forms.TextBox();
-			this.asdhjfjasfdjdnrblkvnrb = new System.Windows.Forms.TextBox();
-			this.asfkdhjfksaeknbrevbnbr = new System.Windows.Forms.TextBox();
-			this.dasjfhjJSJJSanfgsdknfg = new System.Windows.Forms.TextBox();
-			this.daskjfhjaJJSSefkdjsefk = new System.Windows.Forms.TextBox();
+			this.powerWarningLabel1 = new System.Windows.Forms.Label();
+			this.chainringLabel = new System.Windows.Forms.Label();
+			this.supportTrail1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.startupEco2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueTrail1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.startupBoost2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.mountAngleComboBox = new System.Windows.Forms.NumericUpDown();
+			this.smallestSprocketComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueRangeMinComboBox = new System.Windows.Forms.NumericUpDown();
+			this.largestSprocketComboBox = new System.Windows.Forms.NumericUpDown();
+			this.displayCorrectionComboBox = new System.Windows.Forms.NumericUpDown();
+			this.powerMaxFineTuneComboBox = new System.Windows.Forms.NumericUpDown();
+			this.maxSpeedComboBox = new System.Windows.Forms.NumericUpDown();
+			this.lightPowerComboBox = new System.Windows.Forms.NumericUpDown();
+			this.chainringComboBox = new System.Windows.Forms.NumericUpDown();
+			this.supportBoost2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.powerMaxEcoComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueTrail2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.activeProfileComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueBoost2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.startupEco1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueEco1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.startupTrail1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.startupTrail2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueEco2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.supportEco2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueBoost1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.torqueRangeMaxComboBox = new System.Windows.Forms.NumericUpDown();
+			this.gearCountComboBox = new System.Windows.Forms.NumericUpDown();
+			this.powerMaxBoostComboBox = new System.Windows.Forms.NumericUpDown();
+			this.supportEco1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.remainingLightTimeComboBox = new System.Windows.Forms.NumericUpDown();
+			this.supportTrail2ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.supportBoost1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.startupBoost1ComboBox = new System.Windows.Forms.NumericUpDown();
+			this.wheelSizeComboBox = new System.Windows.Forms.NumericUpDown();
+			this.powerMaxTrailComboBox = new System.Windows.Forms.NumericUpDown();
+			this.progressBar = new System.Windows.Forms.ProgressBar();
+			this.pce02RadioButton = new System.Windows.Forms.RadioButton();
+			this.pceRadioButton = new System.Windows.Forms.RadioButton();
+			this.mechanicalShiftRadioButton = new System.Windows.Forms.RadioButton();
+			this.electronicShiftRadioButton = new System.Windows.Forms.RadioButton();
+			this.hubBeltRadioButton = new System.Windows.Forms.RadioButton();
+			this.derailleurRadioButton = new System.Windows.Forms.RadioButton();
+			this.hubChainRadioButton = new System.Windows.Forms.RadioButton();
+			this.supportTrail1ValueLabel = new System.Windows.Forms.TextBox();
+			this.supportEco1ValueLabel = new System.Windows.Forms.TextBox();
+			this.startupTrail1ValueLabel = new System.Windows.Forms.TextBox();
+			this.supportBoost1ValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueTrail2ValueLabel = new System.Windows.Forms.TextBox();
+			this.startupEco2ValueLabel = new System.Windows.Forms.TextBox();
+			this.supportEco2ValueLabel = new System.Windows.Forms.TextBox();
 			this.dfahdgfFSSHdsrtgeiwtrr = new System.Windows.Forms.TextBox();
-			this.dfahsfgHDGFsdtrngofedt = new System.Windows.Forms.TextBox();
-			this.dfaskhfjasdjenavnujnav = new System.Windows.Forms.TextBox();
-			this.dfhjHGDFDHddswgpvnprew = new System.Windows.Forms.TextBox();
-			this.dfjsahkdjsfJSgfjbnkgfj = new System.Windows.Forms.TextBox();
-			this.dhafskjhfjaesrenkgaren = new System.Windows.Forms.TextBox();
-			this.dhfgadHSDDshsewnbgirue = new System.Windows.Forms.TextBox();
-			this.dkfhaskdjJSSAknrebhknr = new System.Windows.Forms.TextBox();
-			this.dkshaflkjdseKeknlkaekn = new System.Windows.Forms.TextBox();
-			this.dsafjhjasJDSJvbsakdvbs = new System.Windows.Forms.TextBox();
-			this.dsakjfhjasJJSvnbdfgvnb = new System.Windows.Forms.TextBox();
-			this.dsjafhjJSJSJSjvjbjrjvj = new System.Windows.Forms.TextBox();
-			this.dsjhfjdjsaejsvfjburvfj = new System.Windows.Forms.TextBox();
-			this.fadshsjdsajJKfjndsgfjn = new System.Windows.Forms.TextBox();
+			this.bootloaderVersionValueLabel = new System.Windows.Forms.TextBox();
+			this.startupEco1ValueLabel = new System.Windows.Forms.TextBox();
+			this.firmwareVersionValueLabel = new System.Windows.Forms.TextBox();
+			this.powerMaxTrailValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueBoost2ValueLabel = new System.Windows.Forms.TextBox();
+			this.wheelSizeValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueEco2ValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueEco1ValueLabel = new System.Windows.Forms.TextBox();
+			this.powerMaxFineTuneValueLabel = new System.Windows.Forms.TextBox();
+			this.powerMaxBoostValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueTrail1ValueLabel = new System.Windows.Forms.TextBox();
+			this.startupBoost2ValueLabel = new System.Windows.Forms.TextBox();
+			this.activeProfileValueLabel = new System.Windows.Forms.TextBox();
 			this.fdjDGJDJSGDjdfgbopsrtf = new System.Windows.Forms.TextBox();
-			this.hasdjKJSGDSJSjrbeagjrb = new System.Windows.Forms.TextBox();
-			this.HDJFhjsajdsdcbjfdgnbjf = new System.Windows.Forms.TextBox();
-			this.hjdhGDGDFjfdsbwsidavgb = new System.Windows.Forms.TextBox();
-			this.JFDSGjsdjJSjdgdfkjhgdf = new System.Windows.Forms.TextBox();
-			this.jflriuFDSFvndgsdknbjkg = new System.Windows.Forms.TextBox();
-			this.jghGDdhhjHHssewiughvke = new System.Windows.Forms.TextBox();
-			this.JGHJKGDSJdhjetrngofedt = new System.Windows.Forms.TextBox();
-			this.JHUHhHSHHHSdevnjtbnvnj = new System.Windows.Forms.TextBox();
-			this.jJHDSJFDjdsddjsngbjjsn = new System.Windows.Forms.TextBox();
-			this.kjdshcjfhJJSAnjrdsanjr = new System.Windows.Forms.TextBox();
-			this.ofjhHJHLJjsdffdsbgvjsf = new System.Windows.Forms.TextBox();
-			this.ohihdnKHDGKSdhjhgshdfh = new System.Windows.Forms.TextBox();
-			this.sadfhjsakeEJSdfgvjkdfg = new System.Windows.Forms.TextBox();
-			this.SHGDHSSHHWSHsrskhnbrsk = new System.Windows.Forms.TextBox();
-			this.udajfJGDKFkdsnkjdfsvnn = new System.Windows.Forms.TextBox();
-			this.dhjggGGDDGGdgnbbsvgdkn = new System.Windows.Forms.ToolTip(this.components);
-			this.dfgaHDGSDDFsdrhngerokr = new System.IO.Ports.SerialPort(this.components);
+			this.supportTrail2ValueLabel = new System.Windows.Forms.TextBox();
+			this.startupTrail2ValueLabel = new System.Windows.Forms.TextBox();
+			this.shiftModeValueLabel = new System.Windows.Forms.TextBox();
+			this.powerMaxEcoValueLabel = new System.Windows.Forms.TextBox();
+			this.remainingLightEnergyValueLabel = new System.Windows.Forms.TextBox();
+			this.destinationValueLabel = new System.Windows.Forms.TextBox();
+			this.maxSpeedValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueRangeMaxValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueRangeMinValueLabel = new System.Windows.Forms.TextBox();
+			this.startupBoost1ValueLabel = new System.Windows.Forms.TextBox();
+			this.lightPowerValueLabel = new System.Windows.Forms.TextBox();
+			this.lightStatusValueLabel = new System.Windows.Forms.TextBox();
+			this.torqueBoost1ValueLabel = new System.Windows.Forms.TextBox();
+			this.supportBoost2ValueLabel = new System.Windows.Forms.TextBox();
+			this.remainingLightTimeValueLabel = new System.Windows.Forms.TextBox();
+			this.toolTip = new System.Windows.Forms.ToolTip(this.components);
+			this.serialPort = new System.IO.Ports.SerialPort(this.components);
 			this.panel1.SuspendLayout();
 			this.panel2.SuspendLayout();
 			this.panel3.SuspendLayout();
@@ -211,201 +211,201 @@ namespace syroRen
 			this.panel7.SuspendLayout();
 			this.panel8.SuspendLayout();
 			this.panel9.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.adskfhagfdjJSngivnbrtn)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.bgdjsadfewajJgnbfkdgnb)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.BGVNVXHfvghsahncfvkhnc)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.BJJDSGFjdfewdknfvkdknf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dasfjhajSJJJSbeasrgbea)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dfaskhfjjewadbjfdndbjf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dksafhfJJSDJSgbvhkjgbv)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsjfhjJHSGJDFbkfdsbbkf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsjfjJSJSJJSSsebarjseb)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dskfhjfDJFDJDsbvjkbsbv)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.fdgkjslfkHGFhjbjrbeaej)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.fdsadKHHGDFjdndsgnbvnn)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.fdskvsaykKJHdnfdjsbnfd)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.fkdghsklhdfajbhprtnhgb)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.fkgdsdfhkJGGgkdjsvbkjk)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.GDGdhsfdahewrkhgflvkhg)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.HFGHSDHJSWHSSvkfdgbvkf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.HGFGderzgfsdwhnfkljhnf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.HJGSHJFGdshhebjgbadbjg)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGbJBvgfdhsaNvhfdlkvhf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGfdshjSFGHSHvjdsagvjd)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGJfdgsaejwJHnfdkjlnfd)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGjgfdsezFDGsbkxdfnbkx)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGjhgdfsjeHFGslhkndsfs)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGsfjgasdewHEbnfdkhbnf)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JHJSDGHJKJSDJjhgbvdjhg)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.JSDGHJFDDJDJSgbhjhggbh)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.kahdsfgjGGHFfkhnbkltrk)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.kdfahslfJHGSAnpgvbnvgn)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.kdhdfHKHDGFdjgbksjfdng)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.KHSJGDFJdjfsftnwbgidst)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.kjdasfgjJJJjdngbnsfdgn)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.sdafnkHHDSFHDfbhalkfbh)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.sfghHGJDDJDjdlgnvfksdl)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.tshjgfjjJGJGqbeagjvbdb)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportTrail1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupEco2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueTrail1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupBoost2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.mountAngleComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.smallestSprocketComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueRangeMinComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.largestSprocketComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.displayCorrectionComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxFineTuneComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.maxSpeedComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lightPowerComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.chainringComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportBoost2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxEcoComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueTrail2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.activeProfileComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueBoost2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupEco1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueEco1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupTrail1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupTrail2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueEco2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportEco2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueBoost1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueRangeMaxComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gearCountComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxBoostComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportEco1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.remainingLightTimeComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportTrail2ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportBoost1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupBoost1ComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.wheelSizeComboBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxTrailComboBox)).BeginInit();
 			this.SuspendLayout();
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
+			this.InitializeSelectors();
+			this.InitializeGearAndReadOuts();
 			// 
-			// djhDGFGDHDHhdhnbgikoeh
+			// comPortLabel
 			// 
-			this.djhDGFGDHDHhdhnbgikoeh.Location = new System.Drawing.Point(10, 9);
-			this.djhDGFGDHDHhdhnbgikoeh.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.djhDGFGDHDHhdhnbgikoeh.Name = "djhDGFGDHDHhdhnbgikoeh";
-			this.djhDGFGDHDHhdhnbgikoeh.Size = new System.Drawing.Size(70, 28);
-			this.djhDGFGDHDHhdhnbgikoeh.TabIndex = 0;
-			this.djhDGFGDHDHhdhnbgikoeh.Text = "COM port:";
-			this.djhDGFGDHDHhdhnbgikoeh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.djhDGFGDHDHhdhnbgikoeh, "selects the COM port");
+			this.comPortLabel.Location = new System.Drawing.Point(10, 9);
+			this.comPortLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.comPortLabel.Name = "comPortLabel";
+			this.comPortLabel.Size = new System.Drawing.Size(70, 28);
+			this.comPortLabel.TabIndex = 0;
+			this.comPortLabel.Text = "COM port:";
+			this.comPortLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.toolTip.SetToolTip(this.comPortLabel, "selects the COM port");
 			// 
-			// dfghHDGDsfsdfnrioigion
+			// comPortComboBox
 			// 
-			this.dfghHDGDsfsdfnrioigion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.dfghHDGDsfsdfnrioigion.FormattingEnabled = true;
-			this.dfghHDGDsfsdfnrioigion.Location = new System.Drawing.Point(82, 11);
-			this.dfghHDGDsfsdfnrioigion.Margin = new System.Windows.Forms.Padding(4);
-			this.dfghHDGDsfsdfnrioigion.Name = "dfghHDGDsfsdfnrioigion";
-			this.dfghHDGDsfsdfnrioigion.Size = new System.Drawing.Size(112, 24);
-			this.dfghHDGDsfsdfnrioigion.TabIndex = 1;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfghHDGDsfsdfnrioigion, "selects the COM port");
+			this.comPortComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comPortComboBox.FormattingEnabled = true;
+			this.comPortComboBox.Location = new System.Drawing.Point(82, 11);
+			this.comPortComboBox.Margin = new System.Windows.Forms.Padding(4);
+			this.comPortComboBox.Name = "comPortComboBox";
+			this.comPortComboBox.Size = new System.Drawing.Size(112, 24);
+			this.comPortComboBox.TabIndex = 1;
+			this.toolTip.SetToolTip(this.comPortComboBox, "selects the COM port");
 			// 
-			// fhjdHDJHFGDhdhiosvdbnh
+			// openPortButton
 			// 
-			this.fhjdHDJHFGDhdhiosvdbnh.Location = new System.Drawing.Point(200, 9);
-			this.fhjdHDJHFGDhdhiosvdbnh.Margin = new System.Windows.Forms.Padding(4);
-			this.fhjdHDJHFGDhdhiosvdbnh.Name = "fhjdHDJHFGDhdhiosvdbnh";
-			this.fhjdHDJHFGDhdhiosvdbnh.Size = new System.Drawing.Size(120, 28);
-			this.fhjdHDJHFGDhdhiosvdbnh.TabIndex = 2;
-			this.fhjdHDJHFGDhdhiosvdbnh.Text = "open port";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fhjdHDJHFGDhdhiosvdbnh, "tries to open the choosen COM port");
-			this.fhjdHDJHFGDhdhiosvdbnh.UseVisualStyleBackColor = true;
-			this.fhjdHDJHFGDhdhiosvdbnh.Click += new System.EventHandler(this.fhjdHDJHFGDhdhiosvdbnh_Click);
+			this.openPortButton.Location = new System.Drawing.Point(200, 9);
+			this.openPortButton.Margin = new System.Windows.Forms.Padding(4);
+			this.openPortButton.Name = "openPortButton";
+			this.openPortButton.Size = new System.Drawing.Size(120, 28);
+			this.openPortButton.TabIndex = 2;
+			this.openPortButton.Text = "open port";
+			this.toolTip.SetToolTip(this.openPortButton, "tries to open the choosen COM port");
+			this.openPortButton.UseVisualStyleBackColor = true;
+			this.openPortButton.Click += new System.EventHandler(this.openPortButton_Click);
 			// 
-			// JDFGJFGJGJFGJksgsgdfdf
+			// pceRadioButton
 			// 
-			this.JDFGJFGJGJFGJksgsgdfdf.AutoSize = true;
-			this.JDFGJFGJGJFGJksgsgdfdf.Checked = true;
-			this.JDFGJFGJGJFGJksgsgdfdf.Location = new System.Drawing.Point(4, 4);
-			this.JDFGJFGJGJFGJksgsgdfdf.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.JDFGJFGJGJFGJksgsgdfdf.Name = "JDFGJFGJGJFGJksgsgdfdf";
-			this.JDFGJFGJGJFGJksgsgdfdf.Size = new System.Drawing.Size(106, 21);
-			this.JDFGJFGJGJFGJksgsgdfdf.TabIndex = 0;
-			this.JDFGJFGJGJFGJksgsgdfdf.TabStop = true;
-			this.JDFGJFGJGJFGJksgsgdfdf.Text = "PCE1 / BCR2";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.JDFGJFGJGJFGJksgsgdfdf, "selects the PCE1 or BCR2 interface for communication with the bike");
-			this.JDFGJFGJGJFGJksgsgdfdf.UseVisualStyleBackColor = true;
-			this.JDFGJFGJGJFGJksgsgdfdf.CheckedChanged += new System.EventHandler(this.Radiobutton1checkupdate);
+			this.pceRadioButton.AutoSize = true;
+			this.pceRadioButton.Checked = true;
+			this.pceRadioButton.Location = new System.Drawing.Point(4, 4);
+			this.pceRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.pceRadioButton.Name = "pceRadioButton";
+			this.pceRadioButton.Size = new System.Drawing.Size(106, 21);
+			this.pceRadioButton.TabIndex = 0;
+			this.pceRadioButton.TabStop = true;
+			this.pceRadioButton.Text = "PCE1 / BCR2";
+			this.toolTip.SetToolTip(this.pceRadioButton, "selects the PCE1 or BCR2 interface for communication with the bike");
+			this.pceRadioButton.UseVisualStyleBackColor = true;
+			this.pceRadioButton.CheckedChanged += new System.EventHandler(this.interfaceRadioButton_CheckedChanged);
 			// 
-			// dsjfhsdjaeJDSbgbwlebgb
+			// pce02RadioButton
 			// 
-			this.dsjfhsdjaeJDSbgbwlebgb.AutoSize = true;
-			this.dsjfhsdjaeJDSbgbwlebgb.Location = new System.Drawing.Point(124, 4);
-			this.dsjfhsdjaeJDSbgbwlebgb.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.dsjfhsdjaeJDSbgbwlebgb.Name = "dsjfhsdjaeJDSbgbwlebgb";
-			this.dsjfhsdjaeJDSbgbwlebgb.Size = new System.Drawing.Size(70, 21);
-			this.dsjfhsdjaeJDSbgbwlebgb.TabIndex = 1;
-			this.dsjfhsdjaeJDSbgbwlebgb.Text = "PCE02";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dsjfhsdjaeJDSbgbwlebgb, "selects the PCE02 interface for communication with the bike");
-			this.dsjfhsdjaeJDSbgbwlebgb.UseVisualStyleBackColor = true;
-			this.dsjfhsdjaeJDSbgbwlebgb.CheckedChanged += new System.EventHandler(this.Radiobutton1checkupdate);
+			this.pce02RadioButton.AutoSize = true;
+			this.pce02RadioButton.Location = new System.Drawing.Point(124, 4);
+			this.pce02RadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.pce02RadioButton.Name = "pce02RadioButton";
+			this.pce02RadioButton.Size = new System.Drawing.Size(70, 21);
+			this.pce02RadioButton.TabIndex = 1;
+			this.pce02RadioButton.Text = "PCE02";
+			this.toolTip.SetToolTip(this.pce02RadioButton, "selects the PCE02 interface for communication with the bike");
+			this.pce02RadioButton.UseVisualStyleBackColor = true;
+			this.pce02RadioButton.CheckedChanged += new System.EventHandler(this.interfaceRadioButton_CheckedChanged);
 			// 
-			// fhgdHGDFHFdhdngoivbrsn
+			// helpButton
 			// 
-			this.fhgdHGDFHFdhdngoivbrsn.Location = new System.Drawing.Point(546, 9);
-			this.fhgdHGDFHFdhdngoivbrsn.Margin = new System.Windows.Forms.Padding(4);
-			this.fhgdHGDFHFdhdngoivbrsn.Name = "fhgdHGDFHFdhdngoivbrsn";
-			this.fhgdHGDFHFdhdngoivbrsn.Size = new System.Drawing.Size(80, 28);
-			this.fhgdHGDFHFdhdngoivbrsn.TabIndex = 4;
-			this.fhgdHGDFHFdhdngoivbrsn.Text = "help";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fhgdHGDFHFdhdngoivbrsn, "shows helpful information on usage of this software");
-			this.fhgdHGDFHFdhdngoivbrsn.UseVisualStyleBackColor = true;
-			this.fhgdHGDFHFdhdngoivbrsn.Click += new System.EventHandler(this.jhdfgaHGHSHsavbnlbrjwv);
+			this.helpButton.Location = new System.Drawing.Point(546, 9);
+			this.helpButton.Margin = new System.Windows.Forms.Padding(4);
+			this.helpButton.Name = "helpButton";
+			this.helpButton.Size = new System.Drawing.Size(80, 28);
+			this.helpButton.TabIndex = 4;
+			this.helpButton.Text = "help";
+			this.toolTip.SetToolTip(this.helpButton, "shows helpful information on usage of this software");
+			this.helpButton.UseVisualStyleBackColor = true;
+			this.helpButton.Click += new System.EventHandler(this.helpButton_Click);
 			// 
-			// FDHFJHGFJGFdjgsfgdfgff
+			// directConnectionCheckBox
 			// 
-			this.FDHFJHGFJGFdjgsfgdfgff.AutoSize = true;
-			this.FDHFJHGFJGFdjgsfgdfgff.Location = new System.Drawing.Point(12, 47);
-			this.FDHFJHGFJGFdjgsfgdfgff.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.FDHFJHGFJGFdjgsfgdfgff.Name = "FDHFJHGFJGFdjgsfgdfgff";
-			this.FDHFJHGFJGFdjgsfgdfgff.Size = new System.Drawing.Size(142, 21);
-			this.FDHFJHGFJGFdjgsfgdfgff.TabIndex = 5;
-			this.FDHFJHGFJGFdjgsfgdfgff.Text = "direct connection";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.FDHFJHGFJGFdjgsfgdfgff, "please activate only if the PCE interface is directly connected to the drive unit and all other cables are disconnected from the motor");
-			this.FDHFJHGFJGFdjgsfgdfgff.UseVisualStyleBackColor = true;
-			this.FDHFJHGFJGFdjgsfgdfgff.CheckedChanged += new System.EventHandler(this.Checkbox1CheckedChanged);
+			this.directConnectionCheckBox.AutoSize = true;
+			this.directConnectionCheckBox.Location = new System.Drawing.Point(12, 47);
+			this.directConnectionCheckBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.directConnectionCheckBox.Name = "directConnectionCheckBox";
+			this.directConnectionCheckBox.Size = new System.Drawing.Size(142, 21);
+			this.directConnectionCheckBox.TabIndex = 5;
+			this.directConnectionCheckBox.Text = "direct connection";
+			this.toolTip.SetToolTip(this.directConnectionCheckBox, "please activate only if the PCE interface is directly connected to the drive unit and all other cables are disconnected from the motor");
+			this.directConnectionCheckBox.UseVisualStyleBackColor = true;
+			this.directConnectionCheckBox.CheckedChanged += new System.EventHandler(this.directConnectionCheckBox_CheckedChanged);
 			// 
-			// sghdsjafgJHSGDHJGDFdsf
+			// activateLabel
 			// 
-			this.sghdsjafgJHSGDHJGDFdsf.Enabled = false;
-			this.sghdsjafgJHSGDHJGDFdsf.Location = new System.Drawing.Point(200, 43);
-			this.sghdsjafgJHSGDHJGDFdsf.Margin = new System.Windows.Forms.Padding(4);
-			this.sghdsjafgJHSGDHJGDFdsf.Name = "sghdsjafgJHSGDHJGDFdsf";
-			this.sghdsjafgJHSGDHJGDFdsf.Size = new System.Drawing.Size(160, 28);
-			this.sghdsjafgJHSGDHJGDFdsf.TabIndex = 6;
-			this.sghdsjafgJHSGDHJGDFdsf.Text = "activate drive unit";
-			this.sghdsjafgJHSGDHJGDFdsf.UseVisualStyleBackColor = true;
-			this.sghdsjafgJHSGDHJGDFdsf.Visible = false;
-			this.sghdsjafgJHSGDHJGDFdsf.Click += new System.EventHandler(this.sghdsjafgJHSGDHJGDFdsf_Click);
+			this.activateLabel.Enabled = false;
+			this.activateLabel.Location = new System.Drawing.Point(200, 43);
+			this.activateLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.activateLabel.Name = "activateLabel";
+			this.activateLabel.Size = new System.Drawing.Size(160, 28);
+			this.activateLabel.TabIndex = 6;
+			this.activateLabel.Text = "activate drive unit";
+			this.activateLabel.UseVisualStyleBackColor = true;
+			this.activateLabel.Visible = false;
+			this.activateLabel.Click += new System.EventHandler(this.activateLabel_Click);
 			// 
-			// dfajsfDGSDJSdmpobetrlm
+			// switchLanguageButton
 			// 
-			this.dfajsfDGSDJSdmpobetrlm.Location = new System.Drawing.Point(406, 43);
-			this.dfajsfDGSDJSdmpobetrlm.Margin = new System.Windows.Forms.Padding(4);
-			this.dfajsfDGSDJSdmpobetrlm.Name = "dfajsfDGSDJSdmpobetrlm";
-			this.dfajsfDGSDJSdmpobetrlm.Size = new System.Drawing.Size(134, 28);
-			this.dfajsfDGSDJSdmpobetrlm.TabIndex = 7;
-			this.dfajsfDGSDJSdmpobetrlm.Text = "change language";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfajsfDGSDJSdmpobetrlm, "changes to German language for the graphical user interface (GUI)");
-			this.dfajsfDGSDJSdmpobetrlm.UseVisualStyleBackColor = true;
-			this.dfajsfDGSDJSdmpobetrlm.Click += new System.EventHandler(this.dfajsfDGSDJSdmpobetrlm_Click);
+			this.switchLanguageButton.Location = new System.Drawing.Point(406, 43);
+			this.switchLanguageButton.Margin = new System.Windows.Forms.Padding(4);
+			this.switchLanguageButton.Name = "switchLanguageButton";
+			this.switchLanguageButton.Size = new System.Drawing.Size(134, 28);
+			this.switchLanguageButton.TabIndex = 7;
+			this.switchLanguageButton.Text = "change language";
+			this.toolTip.SetToolTip(this.switchLanguageButton, "changes to German language for the graphical user interface (GUI)");
+			this.switchLanguageButton.UseVisualStyleBackColor = true;
+			this.switchLanguageButton.Click += new System.EventHandler(this.switchLanguageButton_Click);
 			// 
-			// dfahsgHDGDHfduebrttflu
+			// exitButton
 			// 
-			this.dfahsgHDGDHfduebrttflu.Location = new System.Drawing.Point(546, 43);
-			this.dfahsgHDGDHfduebrttflu.Margin = new System.Windows.Forms.Padding(4);
-			this.dfahsgHDGDHfduebrttflu.Name = "dfahsgHDGDHfduebrttflu";
-			this.dfahsgHDGDHfduebrttflu.Size = new System.Drawing.Size(80, 28);
-			this.dfahsgHDGDHfduebrttflu.TabIndex = 8;
-			this.dfahsgHDGDHfduebrttflu.Text = "exit";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfahsgHDGDHfduebrttflu, "exits the program");
-			this.dfahsgHDGDHfduebrttflu.UseVisualStyleBackColor = true;
-			this.dfahsgHDGDHfduebrttflu.Click += new System.EventHandler(this.dfahsgHDGDHfduebrttflu_Click);
+			this.exitButton.Location = new System.Drawing.Point(546, 43);
+			this.exitButton.Margin = new System.Windows.Forms.Padding(4);
+			this.exitButton.Name = "exitButton";
+			this.exitButton.Size = new System.Drawing.Size(80, 28);
+			this.exitButton.TabIndex = 8;
+			this.exitButton.Text = "exit";
+			this.toolTip.SetToolTip(this.exitButton, "exits the program");
+			this.exitButton.UseVisualStyleBackColor = true;
+			this.exitButton.Click += new System.EventHandler(this.exitButton_Click);
 			// 
-			// fghjsgHJFHGdfiugvhbeii
+			// showInfoButton
 			// 
-			this.fghjsgHJFHGdfiugvhbeii.Location = new System.Drawing.Point(10, 77);
-			this.fghjsgHJFHGdfiugvhbeii.Margin = new System.Windows.Forms.Padding(4);
-			this.fghjsgHJFHGdfiugvhbeii.Name = "fghjsgHJFHGdfiugvhbeii";
-			this.fghjsgHJFHGdfiugvhbeii.Size = new System.Drawing.Size(310, 30);
-			this.fghjsgHJFHGdfiugvhbeii.TabIndex = 9;
-			this.fghjsgHJFHGdfiugvhbeii.Text = "get information";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fghjsgHJFHGdfiugvhbeii, "gets all relevant information from bike");
-			this.fghjsgHJFHGdfiugvhbeii.UseVisualStyleBackColor = true;
-			this.fghjsgHJFHGdfiugvhbeii.Click += new System.EventHandler(this.dfhajGDDGsjdfbwleukrbb);
+			this.showInfoButton.Location = new System.Drawing.Point(10, 77);
+			this.showInfoButton.Margin = new System.Windows.Forms.Padding(4);
+			this.showInfoButton.Name = "showInfoButton";
+			this.showInfoButton.Size = new System.Drawing.Size(310, 30);
+			this.showInfoButton.TabIndex = 9;
+			this.showInfoButton.Text = "get information";
+			this.toolTip.SetToolTip(this.showInfoButton, "gets all relevant information from bike");
+			this.showInfoButton.UseVisualStyleBackColor = true;
+			this.showInfoButton.Click += new System.EventHandler(this.showInfoButton_Click);
 			// 
-			// dfhjghjgGDSGdndjuigben
+			// clearInfoButton
 			// 
-			this.dfhjghjgGDSGdndjuigben.Location = new System.Drawing.Point(328, 77);
-			this.dfhjghjgGDSGdndjuigben.Margin = new System.Windows.Forms.Padding(4);
-			this.dfhjghjgGDSGdndjuigben.Name = "dfhjghjgGDSGdndjuigben";
-			this.dfhjghjgGDSGdndjuigben.Size = new System.Drawing.Size(120, 30);
-			this.dfhjghjgGDSGdndjuigben.TabIndex = 10;
-			this.dfhjghjgGDSGdndjuigben.Text = "clear info";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfhjghjgGDSGdndjuigben, "clear actual information");
-			this.dfhjghjgGDSGdndjuigben.UseVisualStyleBackColor = true;
-			this.dfhjghjgGDSGdndjuigben.Click += new System.EventHandler(this.jdfgaJGSGDsjabarjfvgjb);
+			this.clearInfoButton.Location = new System.Drawing.Point(328, 77);
+			this.clearInfoButton.Margin = new System.Windows.Forms.Padding(4);
+			this.clearInfoButton.Name = "clearInfoButton";
+			this.clearInfoButton.Size = new System.Drawing.Size(120, 30);
+			this.clearInfoButton.TabIndex = 10;
+			this.clearInfoButton.Text = "clear info";
+			this.toolTip.SetToolTip(this.clearInfoButton, "clear actual information");
+			this.clearInfoButton.UseVisualStyleBackColor = true;
+			this.clearInfoButton.Click += new System.EventHandler(this.clearInfoButton_Click);
 			// 
-			// fdjdjjGDGDGDgwtewiortw
+			// progressBar
 			// 
-			this.fdjdjjGDGDGDgwtewiortw.Location = new System.Drawing.Point(456, 81);
-			this.fdjdjjGDGDGDgwtewiortw.Margin = new System.Windows.Forms.Padding(4);
-			this.fdjdjjGDGDGDgwtewiortw.Name = "fdjdjjGDGDGDgwtewiortw";
-			this.fdjdjjGDGDGDgwtewiortw.Size = new System.Drawing.Size(170, 22);
-			this.fdjdjjGDGDGDgwtewiortw.TabIndex = 11;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fdjdjjGDGDGDgwtewiortw, "shows the actual progress");
+			this.progressBar.Location = new System.Drawing.Point(456, 81);
+			this.progressBar.Margin = new System.Windows.Forms.Padding(4);
+			this.progressBar.Name = "progressBar";
+			this.progressBar.Size = new System.Drawing.Size(170, 22);
+			this.progressBar.TabIndex = 11;
+			this.toolTip.SetToolTip(this.progressBar, "shows the actual progress");
 			// 
 			// label1
 			// 
@@ -416,19 +416,19 @@ namespace syroRen
 			this.label1.TabIndex = 0;
 			this.label1.Text = "circumference [mm]:";
 			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label1, "shows the circumference of the rear bike tire");
+			this.toolTip.SetToolTip(this.label1, "shows the circumference of the rear bike tire");
 			// 
-			// dhfgadHSDDshsewnbgirue
+			// wheelSizeValueLabel
 			// 
-			this.dhfgadHSDDshsewnbgirue.Location = new System.Drawing.Point(128, 11);
-			this.dhfgadHSDDshsewnbgirue.Margin = new System.Windows.Forms.Padding(4);
-			this.dhfgadHSDDshsewnbgirue.Name = "dhfgadHSDDshsewnbgirue";
-			this.dhfgadHSDDshsewnbgirue.ReadOnly = true;
-			this.dhfgadHSDDshsewnbgirue.Size = new System.Drawing.Size(90, 22);
-			this.dhfgadHSDDshsewnbgirue.TabIndex = 1;
-			this.dhfgadHSDDshsewnbgirue.TabStop = false;
-			this.dhfgadHSDDshsewnbgirue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dhfgadHSDDshsewnbgirue, "shows the circumference of the rear bike tire");
+			this.wheelSizeValueLabel.Location = new System.Drawing.Point(128, 11);
+			this.wheelSizeValueLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.wheelSizeValueLabel.Name = "wheelSizeValueLabel";
+			this.wheelSizeValueLabel.ReadOnly = true;
+			this.wheelSizeValueLabel.Size = new System.Drawing.Size(90, 22);
+			this.wheelSizeValueLabel.TabIndex = 1;
+			this.wheelSizeValueLabel.TabStop = false;
+			this.wheelSizeValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip.SetToolTip(this.wheelSizeValueLabel, "shows the circumference of the rear bike tire");
 			// 
 			// label2
 			// 
@@ -439,7 +439,7 @@ namespace syroRen
 			this.label2.TabIndex = 2;
 			this.label2.Text = "         serial no.:";
 			this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label2, "shows the electronical serial number of the STEPS drive unit");
+			this.toolTip.SetToolTip(this.label2, "shows the electronical serial number of the STEPS drive unit");
 			// 
 			// dfahdgfFSSHdsrtgeiwtrr
 			// 
@@ -451,7 +451,7 @@ namespace syroRen
 			this.dfahdgfFSSHdsrtgeiwtrr.TabIndex = 3;
 			this.dfahdgfFSSHdsrtgeiwtrr.TabStop = false;
 			this.dfahdgfFSSHdsrtgeiwtrr.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfahdgfFSSHdsrtgeiwtrr, "shows the electronical serial number of the STEPS drive unit");
+			this.toolTip.SetToolTip(this.dfahdgfFSSHdsrtgeiwtrr, "shows the electronical serial number of the STEPS drive unit");
 			// 
 			// label3
 			// 
@@ -462,19 +462,19 @@ namespace syroRen
 			this.label3.TabIndex = 4;
 			this.label3.Text = "interface:";
 			this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label3, "shows if interface (PCE1/BCR2/PCE02) is connected");
+			this.toolTip.SetToolTip(this.label3, "shows if interface (PCE1/BCR2/PCE02) is connected");
 			// 
-			// fghsdjJGDGFjdgnbedbavg
+			// interfaceStatusLabel
 			// 
-			this.fghsdjJGDGFjdgnbedbavg.AutoCheck = false;
-			this.fghsdjJGDGFjdgnbedbavg.Location = new System.Drawing.Point(562, 11);
-			this.fghsdjJGDGFjdgnbedbavg.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.fghsdjJGDGFjdgnbedbavg.Name = "fghsdjJGDGFjdgnbedbavg";
-			this.fghsdjJGDGFjdgnbedbavg.Size = new System.Drawing.Size(22, 22);
-			this.fghsdjJGDGFjdgnbedbavg.TabIndex = 5;
-			this.fghsdjJGDGFjdgnbedbavg.TabStop = false;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fghsdjJGDGFjdgnbedbavg, "shows if interface (PCE1/BCR2) is connected");
-			this.fghsdjJGDGFjdgnbedbavg.UseVisualStyleBackColor = true;
+			this.interfaceStatusLabel.AutoCheck = false;
+			this.interfaceStatusLabel.Location = new System.Drawing.Point(562, 11);
+			this.interfaceStatusLabel.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.interfaceStatusLabel.Name = "interfaceStatusLabel";
+			this.interfaceStatusLabel.Size = new System.Drawing.Size(22, 22);
+			this.interfaceStatusLabel.TabIndex = 5;
+			this.interfaceStatusLabel.TabStop = false;
+			this.toolTip.SetToolTip(this.interfaceStatusLabel, "shows if interface (PCE1/BCR2) is connected");
+			this.interfaceStatusLabel.UseVisualStyleBackColor = true;
 			// 
 			// label16
 			// 
@@ -485,19 +485,19 @@ namespace syroRen
 			this.label16.TabIndex = 6;
 			this.label16.Text = "       destination:";
 			this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label16, "shows the actual destination of the bike");
+			this.toolTip.SetToolTip(this.label16, "shows the actual destination of the bike");
 			// 
-			// jghGDdhhjHHssewiughvke
+			// destinationValueLabel
 			// 
-			this.jghGDdhhjHHssewiughvke.Location = new System.Drawing.Point(128, 39);
-			this.jghGDdhhjHHssewiughvke.Margin = new System.Windows.Forms.Padding(4);
-			this.jghGDdhhjHHssewiughvke.Name = "jghGDdhhjHHssewiughvke";
-			this.jghGDdhhjHHssewiughvke.ReadOnly = true;
-			this.jghGDdhhjHHssewiughvke.Size = new System.Drawing.Size(90, 22);
-			this.jghGDdhhjHHssewiughvke.TabIndex = 7;
-			this.jghGDdhhjHHssewiughvke.TabStop = false;
-			this.jghGDdhhjHHssewiughvke.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.jghGDdhhjHHssewiughvke, "shows the actual destination of the bike");
+			this.destinationValueLabel.Location = new System.Drawing.Point(128, 39);
+			this.destinationValueLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.destinationValueLabel.Name = "destinationValueLabel";
+			this.destinationValueLabel.ReadOnly = true;
+			this.destinationValueLabel.Size = new System.Drawing.Size(90, 22);
+			this.destinationValueLabel.TabIndex = 7;
+			this.destinationValueLabel.TabStop = false;
+			this.destinationValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip.SetToolTip(this.destinationValueLabel, "shows the actual destination of the bike");
 			// 
 			// label8
 			// 
@@ -508,31 +508,31 @@ namespace syroRen
 			this.label8.TabIndex = 8;
 			this.label8.Text = "version:";
 			this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label8, "shows the firmware version of the drive unit");
+			this.toolTip.SetToolTip(this.label8, "shows the firmware version of the drive unit");
 			// 
-			// dfhjHGDFDHddswgpvnprew
+			// firmwareVersionValueLabel
 			// 
-			this.dfhjHGDFDHddswgpvnprew.Location = new System.Drawing.Point(345, 39);
-			this.dfhjHGDFDHddswgpvnprew.Margin = new System.Windows.Forms.Padding(4);
-			this.dfhjHGDFDHddswgpvnprew.Name = "dfhjHGDFDHddswgpvnprew";
-			this.dfhjHGDFDHddswgpvnprew.ReadOnly = true;
-			this.dfhjHGDFDHddswgpvnprew.Size = new System.Drawing.Size(52, 22);
-			this.dfhjHGDFDHddswgpvnprew.TabIndex = 9;
-			this.dfhjHGDFDHddswgpvnprew.TabStop = false;
-			this.dfhjHGDFDHddswgpvnprew.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfhjHGDFDHddswgpvnprew, "shows the firmware version of the drive unit");
+			this.firmwareVersionValueLabel.Location = new System.Drawing.Point(345, 39);
+			this.firmwareVersionValueLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.firmwareVersionValueLabel.Name = "firmwareVersionValueLabel";
+			this.firmwareVersionValueLabel.ReadOnly = true;
+			this.firmwareVersionValueLabel.Size = new System.Drawing.Size(52, 22);
+			this.firmwareVersionValueLabel.TabIndex = 9;
+			this.firmwareVersionValueLabel.TabStop = false;
+			this.firmwareVersionValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip.SetToolTip(this.firmwareVersionValueLabel, "shows the firmware version of the drive unit");
 			// 
-			// dfahsfgHDGFsdtrngofedt
+			// bootloaderVersionValueLabel
 			// 
-			this.dfahsfgHDGFsdtrngofedt.Location = new System.Drawing.Point(401, 39);
-			this.dfahsfgHDGFsdtrngofedt.Margin = new System.Windows.Forms.Padding(4);
-			this.dfahsfgHDGFsdtrngofedt.Name = "dfahsfgHDGFsdtrngofedt";
-			this.dfahsfgHDGFsdtrngofedt.ReadOnly = true;
-			this.dfahsfgHDGFsdtrngofedt.Size = new System.Drawing.Size(52, 22);
-			this.dfahsfgHDGFsdtrngofedt.TabIndex = 10;
-			this.dfahsfgHDGFsdtrngofedt.TabStop = false;
-			this.dfahsfgHDGFsdtrngofedt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfahsfgHDGFsdtrngofedt, "shows the bootloader version of the drive unit");
+			this.bootloaderVersionValueLabel.Location = new System.Drawing.Point(401, 39);
+			this.bootloaderVersionValueLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.bootloaderVersionValueLabel.Name = "bootloaderVersionValueLabel";
+			this.bootloaderVersionValueLabel.ReadOnly = true;
+			this.bootloaderVersionValueLabel.Size = new System.Drawing.Size(52, 22);
+			this.bootloaderVersionValueLabel.TabIndex = 10;
+			this.bootloaderVersionValueLabel.TabStop = false;
+			this.bootloaderVersionValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip.SetToolTip(this.bootloaderVersionValueLabel, "shows the bootloader version of the drive unit");
 			// 
 			// label4
 			// 
@@ -543,19 +543,19 @@ namespace syroRen
 			this.label4.TabIndex = 11;
 			this.label4.Text = "      bike:";
 			this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label4, "shows if bike is connected");
+			this.toolTip.SetToolTip(this.label4, "shows if bike is connected");
 			// 
-			// dfhjHGDGDSdsdsegvksfds
+			// bikeStatusLabel
 			// 
-			this.dfhjHGDGDSdsdsegvksfds.AutoCheck = false;
-			this.dfhjHGDGDSdsdsegvksfds.Location = new System.Drawing.Point(562, 39);
-			this.dfhjHGDGDSdsdsegvksfds.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.dfhjHGDGDSdsdsegvksfds.Name = "dfhjHGDGDSdsdsegvksfds";
-			this.dfhjHGDGDSdsdsegvksfds.Size = new System.Drawing.Size(22, 22);
-			this.dfhjHGDGDSdsdsegvksfds.TabIndex = 12;
-			this.dfhjHGDGDSdsdsegvksfds.TabStop = false;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfhjHGDGDSdsdsegvksfds, "shows if bike is connected");
-			this.dfhjHGDGDSdsdsegvksfds.UseVisualStyleBackColor = true;
+			this.bikeStatusLabel.AutoCheck = false;
+			this.bikeStatusLabel.Location = new System.Drawing.Point(562, 39);
+			this.bikeStatusLabel.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.bikeStatusLabel.Name = "bikeStatusLabel";
+			this.bikeStatusLabel.Size = new System.Drawing.Size(22, 22);
+			this.bikeStatusLabel.TabIndex = 12;
+			this.bikeStatusLabel.TabStop = false;
+			this.toolTip.SetToolTip(this.bikeStatusLabel, "shows if bike is connected");
+			this.bikeStatusLabel.UseVisualStyleBackColor = true;
 			// 
 			// label5
 			// 
@@ -566,19 +566,19 @@ namespace syroRen
 			this.label5.TabIndex = 13;
 			this.label5.Text = "     gear mode:";
 			this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label5, "shows the mode of gear switching (mechanical/electronical)");
+			this.toolTip.SetToolTip(this.label5, "shows the mode of gear switching (mechanical/electronical)");
 			// 
-			// hjdhGDGDFjfdsbwsidavgb
+			// shiftModeValueLabel
 			// 
-			this.hjdhGDGDFjfdsbwsidavgb.Location = new System.Drawing.Point(128, 67);
-			this.hjdhGDGDFjfdsbwsidavgb.Margin = new System.Windows.Forms.Padding(4);
-			this.hjdhGDGDFjfdsbwsidavgb.Name = "hjdhGDGDFjfdsbwsidavgb";
-			this.hjdhGDGDFjfdsbwsidavgb.ReadOnly = true;
-			this.hjdhGDGDFjfdsbwsidavgb.Size = new System.Drawing.Size(90, 22);
-			this.hjdhGDGDFjfdsbwsidavgb.TabIndex = 14;
-			this.hjdhGDGDFjfdsbwsidavgb.TabStop = false;
-			this.hjdhGDGDFjfdsbwsidavgb.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.hjdhGDGDFjfdsbwsidavgb, "shows the mode of gear switching (mechanical/electronical)");
+			this.shiftModeValueLabel.Location = new System.Drawing.Point(128, 67);
+			this.shiftModeValueLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.shiftModeValueLabel.Name = "shiftModeValueLabel";
+			this.shiftModeValueLabel.ReadOnly = true;
+			this.shiftModeValueLabel.Size = new System.Drawing.Size(90, 22);
+			this.shiftModeValueLabel.TabIndex = 14;
+			this.shiftModeValueLabel.TabStop = false;
+			this.shiftModeValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip.SetToolTip(this.shiftModeValueLabel, "shows the mode of gear switching (mechanical/electronical)");
 			// 
 			// label6
 			// 
@@ -589,250 +589,250 @@ namespace syroRen
 			this.label6.TabIndex = 15;
 			this.label6.Text = "    light output:";
 			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label6, "shows if the light output of the drive unit is activated");
+			this.toolTip.SetToolTip(this.label6, "shows if the light output of the drive unit is activated");
 			// 
-			// ohihdnKHDGKSdhjhgshdfh
+			// lightStatusValueLabel
 			// 
-			this.ohihdnKHDGKSdhjhgshdfh.Location = new System.Drawing.Point(345, 67);
-			this.ohihdnKHDGKSdhjhgshdfh.Margin = new System.Windows.Forms.Padding(4);
-			this.ohihdnKHDGKSdhjhgshdfh.Name = "ohihdnKHDGKSdhjhgshdfh";
-			this.ohihdnKHDGKSdhjhgshdfh.ReadOnly = true;
-			this.ohihdnKHDGKSdhjhgshdfh.Size = new System.Drawing.Size(52, 22);
-			this.ohihdnKHDGKSdhjhgshdfh.TabIndex = 16;
-			this.ohihdnKHDGKSdhjhgshdfh.TabStop = false;
-			this.ohihdnKHDGKSdhjhgshdfh.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.ohihdnKHDGKSdhjhgshdfh, "shows if the light output of the drive unit is activated");
+			this.lightStatusValueLabel.Location = new System.Drawing.Point(345, 67);
+			this.lightStatusValueLabel.Margin = new System.Windows.Forms.Padding(4);
+			this.lightStatusValueLabel.Name = "lightStatusValueLabel";
+			this.lightStatusValueLabel.ReadOnly = true;
+			this.lightStatusValueLabel.Size = new System.Drawing.Size(52, 22);
+			this.lightStatusValueLabel.TabIndex = 16;
+			this.lightStatusValueLabel.TabStop = false;
+			this.lightStatusValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.toolTip.SetToolTip(this.lightStatusValueLabel, "shows if the light output of the drive unit is activated");
 			// 
-			// dsfasHSHahsjdkertgeker
+			// ep8ModelLabel
 			// 
-			this.dsfasHSHahsjdkertgeker.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.dsfasHSHahsjdkertgeker.Enabled = false;
-			this.dsfasHSHahsjdkertgeker.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.dsfasHSHahsjdkertgeker.ForeColor = System.Drawing.Color.DarkGreen;
-			this.dsfasHSHahsjdkertgeker.Location = new System.Drawing.Point(460, 67);
-			this.dsfasHSHahsjdkertgeker.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dsfasHSHahsjdkertgeker.Name = "dsfasHSHahsjdkertgeker";
-			this.dsfasHSHahsjdkertgeker.Size = new System.Drawing.Size(152, 22);
-			this.dsfasHSHahsjdkertgeker.TabIndex = 17;
-			this.dsfasHSHahsjdkertgeker.Text = "DU-EP8";
-			this.dsfasHSHahsjdkertgeker.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.dsfasHSHahsjdkertgeker.Visible = false;
+			this.ep8ModelLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.ep8ModelLabel.Enabled = false;
+			this.ep8ModelLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.ep8ModelLabel.ForeColor = System.Drawing.Color.DarkGreen;
+			this.ep8ModelLabel.Location = new System.Drawing.Point(460, 67);
+			this.ep8ModelLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.ep8ModelLabel.Name = "ep8ModelLabel";
+			this.ep8ModelLabel.Size = new System.Drawing.Size(152, 22);
+			this.ep8ModelLabel.TabIndex = 17;
+			this.ep8ModelLabel.Text = "DU-EP8";
+			this.ep8ModelLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.ep8ModelLabel.Visible = false;
 			// 
-			// JDFHJDDJkekedewbnevewb
+			// ep600ModelLabel
 			// 
-			this.JDFHJDDJkekedewbnevewb.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.JDFHJDDJkekedewbnevewb.Enabled = false;
-			this.JDFHJDDJkekedewbnevewb.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.JDFHJDDJkekedewbnevewb.ForeColor = System.Drawing.Color.DarkGreen;
-			this.JDFHJDDJkekedewbnevewb.Location = new System.Drawing.Point(460, 67);
-			this.JDFHJDDJkekedewbnevewb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.JDFHJDDJkekedewbnevewb.Name = "JDFHJDDJkekedewbnevewb";
-			this.JDFHJDDJkekedewbnevewb.Size = new System.Drawing.Size(152, 22);
-			this.JDFHJDDJkekedewbnevewb.TabIndex = 18;
-			this.JDFHJDDJkekedewbnevewb.Text = "DU-EP600";
-			this.JDFHJDDJkekedewbnevewb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.JDFHJDDJkekedewbnevewb.Visible = false;
+			this.ep600ModelLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.ep600ModelLabel.Enabled = false;
+			this.ep600ModelLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.ep600ModelLabel.ForeColor = System.Drawing.Color.DarkGreen;
+			this.ep600ModelLabel.Location = new System.Drawing.Point(460, 67);
+			this.ep600ModelLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.ep600ModelLabel.Name = "ep600ModelLabel";
+			this.ep600ModelLabel.Size = new System.Drawing.Size(152, 22);
+			this.ep600ModelLabel.TabIndex = 18;
+			this.ep600ModelLabel.Text = "DU-EP600";
+			this.ep600ModelLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.ep600ModelLabel.Visible = false;
 			// 
-			// dfksdfkdkdlssbrewiubre
+			// ep801ModelLabel
 			// 
-			this.dfksdfkdkdlssbrewiubre.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.dfksdfkdkdlssbrewiubre.Enabled = false;
-			this.dfksdfkdkdlssbrewiubre.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.dfksdfkdkdlssbrewiubre.ForeColor = System.Drawing.Color.DarkGreen;
-			this.dfksdfkdkdlssbrewiubre.Location = new System.Drawing.Point(460, 67);
-			this.dfksdfkdkdlssbrewiubre.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dfksdfkdkdlssbrewiubre.Name = "dfksdfkdkdlssbrewiubre";
-			this.dfksdfkdkdlssbrewiubre.Size = new System.Drawing.Size(152, 22);
-			this.dfksdfkdkdlssbrewiubre.TabIndex = 19;
-			this.dfksdfkdkdlssbrewiubre.Text = "DU-EP801";
-			this.dfksdfkdkdlssbrewiubre.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.dfksdfkdkdlssbrewiubre.Visible = false;
+			this.ep801ModelLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.ep801ModelLabel.Enabled = false;
+			this.ep801ModelLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.ep801ModelLabel.ForeColor = System.Drawing.Color.DarkGreen;
+			this.ep801ModelLabel.Location = new System.Drawing.Point(460, 67);
+			this.ep801ModelLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.ep801ModelLabel.Name = "ep801ModelLabel";
+			this.ep801ModelLabel.Size = new System.Drawing.Size(152, 22);
+			this.ep801ModelLabel.TabIndex = 19;
+			this.ep801ModelLabel.Text = "DU-EP801";
+			this.ep801ModelLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.ep801ModelLabel.Visible = false;
 			// 
-			// dfasjjfJGGFKgdkjlghbnd
+			// statusLabel
 			// 
-			this.dfasjjfJGGFKgdkjlghbnd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.dfasjjfJGGFKgdkjlghbnd.ForeColor = System.Drawing.Color.Red;
-			this.dfasjjfJGGFKgdkjlghbnd.Location = new System.Drawing.Point(4, 123);
-			this.dfasjjfJGGFKgdkjlghbnd.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dfasjjfJGGFKgdkjlghbnd.Name = "dfasjjfJGGFKgdkjlghbnd";
-			this.dfasjjfJGGFKgdkjlghbnd.Size = new System.Drawing.Size(160, 22);
-			this.dfasjjfJGGFKgdkjlghbnd.TabIndex = 20;
-			this.dfasjjfJGGFKgdkjlghbnd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.statusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.statusLabel.ForeColor = System.Drawing.Color.Red;
+			this.statusLabel.Location = new System.Drawing.Point(4, 123);
+			this.statusLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.statusLabel.Name = "statusLabel";
+			this.statusLabel.Size = new System.Drawing.Size(160, 22);
+			this.statusLabel.TabIndex = 20;
+			this.statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// ewwesKHHGDKdlsghnbkljs
+			// lightOffButton
 			// 
-			this.ewwesKHHGDKdlsghnbkljs.Enabled = false;
-			this.ewwesKHHGDKdlsghnbkljs.Location = new System.Drawing.Point(4, 58);
-			this.ewwesKHHGDKdlsghnbkljs.Margin = new System.Windows.Forms.Padding(4);
-			this.ewwesKHHGDKdlsghnbkljs.Name = "ewwesKHHGDKdlsghnbkljs";
-			this.ewwesKHHGDKdlsghnbkljs.Size = new System.Drawing.Size(227, 27);
-			this.ewwesKHHGDKdlsghnbkljs.TabIndex = 36;
-			this.ewwesKHHGDKdlsghnbkljs.Text = "deactivate light output";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.ewwesKHHGDKdlsghnbkljs, "deactivates the light output of the drive unit");
-			this.ewwesKHHGDKdlsghnbkljs.UseVisualStyleBackColor = true;
-			this.ewwesKHHGDKdlsghnbkljs.Click += new System.EventHandler(this.nbetrinbwsidavgtreikon);
+			this.lightOffButton.Enabled = false;
+			this.lightOffButton.Location = new System.Drawing.Point(4, 58);
+			this.lightOffButton.Margin = new System.Windows.Forms.Padding(4);
+			this.lightOffButton.Name = "lightOffButton";
+			this.lightOffButton.Size = new System.Drawing.Size(227, 27);
+			this.lightOffButton.TabIndex = 36;
+			this.lightOffButton.Text = "deactivate light output";
+			this.toolTip.SetToolTip(this.lightOffButton, "deactivates the light output of the drive unit");
+			this.lightOffButton.UseVisualStyleBackColor = true;
+			this.lightOffButton.Click += new System.EventHandler(this.lightOffButton_Click);
 			// 
-			// kfdnbvdKHDGFsgbvndsgkg
+			// setRemainingLightTimeButton
 			// 
-			this.kfdnbvdKHDGFsgbvndsgkg.Enabled = false;
-			this.kfdnbvdKHDGFsgbvndsgkg.Location = new System.Drawing.Point(4, 120);
-			this.kfdnbvdKHDGFsgbvndsgkg.Margin = new System.Windows.Forms.Padding(4);
-			this.kfdnbvdKHDGFsgbvndsgkg.Name = "kfdnbvdKHDGFsgbvndsgkg";
-			this.kfdnbvdKHDGFsgbvndsgkg.Size = new System.Drawing.Size(155, 27);
-			this.kfdnbvdKHDGFsgbvndsgkg.TabIndex = 42;
-			this.kfdnbvdKHDGFsgbvndsgkg.Text = "set light time [min]";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.kfdnbvdKHDGFsgbvndsgkg, "sets the remaining light time");
-			this.kfdnbvdKHDGFsgbvndsgkg.UseVisualStyleBackColor = true;
+			this.setRemainingLightTimeButton.Enabled = false;
+			this.setRemainingLightTimeButton.Location = new System.Drawing.Point(4, 120);
+			this.setRemainingLightTimeButton.Margin = new System.Windows.Forms.Padding(4);
+			this.setRemainingLightTimeButton.Name = "setRemainingLightTimeButton";
+			this.setRemainingLightTimeButton.Size = new System.Drawing.Size(155, 27);
+			this.setRemainingLightTimeButton.TabIndex = 42;
+			this.setRemainingLightTimeButton.Text = "set light time [min]";
+			this.toolTip.SetToolTip(this.setRemainingLightTimeButton, "sets the remaining light time");
+			this.setRemainingLightTimeButton.UseVisualStyleBackColor = true;
 			// 
-			// kdhdfHKHDGFdjgbksjfdng
+			// remainingLightTimeComboBox
 			// 
-			this.kdhdfHKHDGFdjgbksjfdng.Enabled = false;
-			this.kdhdfHKHDGFdjgbksjfdng.Location = new System.Drawing.Point(167, 123);
-			this.kdhdfHKHDGFdjgbksjfdng.Margin = new System.Windows.Forms.Padding(4);
-			this.kdhdfHKHDGFdjgbksjfdng.Maximum = new decimal(new int[] {
+			this.remainingLightTimeComboBox.Enabled = false;
+			this.remainingLightTimeComboBox.Location = new System.Drawing.Point(167, 123);
+			this.remainingLightTimeComboBox.Margin = new System.Windows.Forms.Padding(4);
+			this.remainingLightTimeComboBox.Maximum = new decimal(new int[] {
             600,
             0,
             0,
             0});
-			this.kdhdfHKHDGFdjgbksjfdng.Name = "kdhdfHKHDGFdjgbksjfdng";
-			this.kdhdfHKHDGFdjgbksjfdng.Size = new System.Drawing.Size(64, 22);
-			this.kdhdfHKHDGFdjgbksjfdng.TabIndex = 43;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.kdhdfHKHDGFdjgbksjfdng, "selects the remaining light time [min]");
+			this.remainingLightTimeComboBox.Name = "remainingLightTimeComboBox";
+			this.remainingLightTimeComboBox.Size = new System.Drawing.Size(64, 22);
+			this.remainingLightTimeComboBox.TabIndex = 43;
+			this.toolTip.SetToolTip(this.remainingLightTimeComboBox, "selects the remaining light time [min]");
 			// 
-			// dfajsdfhJGSDswghsdigrw
+			// setWheelSizeButton
 			// 
-			this.dfajsdfhJGSDswghsdigrw.Enabled = false;
-			this.dfajsdfhJGSDswghsdigrw.Location = new System.Drawing.Point(4, 2);
-			this.dfajsdfhJGSDswghsdigrw.Margin = new System.Windows.Forms.Padding(4);
-			this.dfajsdfhJGSDswghsdigrw.Name = "dfajsdfhJGSDswghsdigrw";
-			this.dfajsdfhJGSDswghsdigrw.Size = new System.Drawing.Size(252, 28);
-			this.dfajsdfhJGSDswghsdigrw.TabIndex = 0;
-			this.dfajsdfhJGSDswghsdigrw.Text = "set circumference [mm]";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfajsdfhJGSDswghsdigrw, "sets the circumference to the number of the entry field next to button");
-			this.dfajsdfhJGSDswghsdigrw.UseVisualStyleBackColor = true;
-			this.dfajsdfhJGSDswghsdigrw.Click += new System.EventHandler(this.rbntresndjuigbeiurnlks);
+			this.setWheelSizeButton.Enabled = false;
+			this.setWheelSizeButton.Location = new System.Drawing.Point(4, 2);
+			this.setWheelSizeButton.Margin = new System.Windows.Forms.Padding(4);
+			this.setWheelSizeButton.Name = "setWheelSizeButton";
+			this.setWheelSizeButton.Size = new System.Drawing.Size(252, 28);
+			this.setWheelSizeButton.TabIndex = 0;
+			this.setWheelSizeButton.Text = "set circumference [mm]";
+			this.toolTip.SetToolTip(this.setWheelSizeButton, "sets the circumference to the number of the entry field next to button");
+			this.setWheelSizeButton.UseVisualStyleBackColor = true;
+			this.setWheelSizeButton.Click += new System.EventHandler(this.setWheelSizeButton_Click);
 			// 
-			// sfghHGJDDJDjdlgnvfksdl
+			// wheelSizeComboBox
 			// 
-			this.sfghHGJDDJDjdlgnvfksdl.Enabled = false;
-			this.sfghHGJDDJDjdlgnvfksdl.Location = new System.Drawing.Point(264, 5);
-			this.sfghHGJDDJDjdlgnvfksdl.Margin = new System.Windows.Forms.Padding(4);
-			this.sfghHGJDDJDjdlgnvfksdl.Maximum = new decimal(new int[] {
+			this.wheelSizeComboBox.Enabled = false;
+			this.wheelSizeComboBox.Location = new System.Drawing.Point(264, 5);
+			this.wheelSizeComboBox.Margin = new System.Windows.Forms.Padding(4);
+			this.wheelSizeComboBox.Maximum = new decimal(new int[] {
             3000,
             0,
             0,
             0});
-			this.sfghHGJDDJDjdlgnvfksdl.Minimum = new decimal(new int[] {
+			this.wheelSizeComboBox.Minimum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-			this.sfghHGJDDJDjdlgnvfksdl.Name = "sfghHGJDDJDjdlgnvfksdl";
-			this.sfghHGJDDJDjdlgnvfksdl.Size = new System.Drawing.Size(72, 22);
-			this.sfghHGJDDJDjdlgnvfksdl.TabIndex = 1;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.sfghHGJDDJDjdlgnvfksdl, "selects the circumference to set");
-			this.sfghHGJDDJDjdlgnvfksdl.Value = new decimal(new int[] {
+			this.wheelSizeComboBox.Name = "wheelSizeComboBox";
+			this.wheelSizeComboBox.Size = new System.Drawing.Size(72, 22);
+			this.wheelSizeComboBox.TabIndex = 1;
+			this.toolTip.SetToolTip(this.wheelSizeComboBox, "selects the circumference to set");
+			this.wheelSizeComboBox.Value = new decimal(new int[] {
             2180,
             0,
             0,
             0});
 			// 
-			// jkfhdjHDJDgfjjklbfgvaj
+			// destinationEuRadioButton
 			// 
-			this.jkfhdjHDJDgfjjklbfgvaj.AutoSize = true;
-			this.jkfhdjHDJDgfjjklbfgvaj.Enabled = false;
-			this.jkfhdjHDJDgfjjklbfgvaj.Location = new System.Drawing.Point(6, 34);
-			this.jkfhdjHDJDgfjjklbfgvaj.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.jkfhdjHDJDgfjjklbfgvaj.Name = "jkfhdjHDJDgfjjklbfgvaj";
-			this.jkfhdjHDJDgfjjklbfgvaj.Size = new System.Drawing.Size(170, 21);
-			this.jkfhdjHDJDgfjjklbfgvaj.TabIndex = 2;
-			this.jkfhdjHDJDgfjjklbfgvaj.Text = "[EU] Europe (25 km/h)";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.jkfhdjHDJDgfjjklbfgvaj, "selects Europe as destination with a max. motorsupport of 25 km/h");
-			this.jkfhdjHDJDgfjjklbfgvaj.UseVisualStyleBackColor = true;
-			this.jkfhdjHDJDgfjjklbfgvaj.CheckedChanged += new System.EventHandler(this.djfHDJDSFhdkdgkgvurbtg);
+			this.destinationEuRadioButton.AutoSize = true;
+			this.destinationEuRadioButton.Enabled = false;
+			this.destinationEuRadioButton.Location = new System.Drawing.Point(6, 34);
+			this.destinationEuRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.destinationEuRadioButton.Name = "destinationEuRadioButton";
+			this.destinationEuRadioButton.Size = new System.Drawing.Size(170, 21);
+			this.destinationEuRadioButton.TabIndex = 2;
+			this.destinationEuRadioButton.Text = "[EU] Europe (25 km/h)";
+			this.toolTip.SetToolTip(this.destinationEuRadioButton, "selects Europe as destination with a max. motorsupport of 25 km/h");
+			this.destinationEuRadioButton.UseVisualStyleBackColor = true;
+			this.destinationEuRadioButton.CheckedChanged += new System.EventHandler(this.destinationEuRadioButton_CheckedChanged);
 			// 
-			// djhfJDHGDJSjseubhuvbje
+			// destinationUsRadioButton
 			// 
-			this.djhfJDHGDJSjseubhuvbje.AutoSize = true;
-			this.djhfJDHGDJSjseubhuvbje.Enabled = false;
-			this.djhfJDHGDJSjseubhuvbje.Location = new System.Drawing.Point(6, 55);
-			this.djhfJDHGDJSjseubhuvbje.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.djhfJDHGDJSjseubhuvbje.Name = "djhfJDHGDJSjseubhuvbje";
-			this.djhfJDHGDJSjseubhuvbje.Size = new System.Drawing.Size(156, 21);
-			this.djhfJDHGDJSjseubhuvbje.TabIndex = 3;
-			this.djhfJDHGDJSjseubhuvbje.Text = "[US] USA (32 km/h)";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.djhfJDHGDJSjseubhuvbje, "selects the USA as destination with a max. motorsupport of 32 km/h (20 mph)");
-			this.djhfJDHGDJSjseubhuvbje.UseVisualStyleBackColor = true;
-			this.djhfJDHGDJSjseubhuvbje.CheckedChanged += new System.EventHandler(this.sfdahDSHGDjdfbgjrewbvb);
+			this.destinationUsRadioButton.AutoSize = true;
+			this.destinationUsRadioButton.Enabled = false;
+			this.destinationUsRadioButton.Location = new System.Drawing.Point(6, 55);
+			this.destinationUsRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.destinationUsRadioButton.Name = "destinationUsRadioButton";
+			this.destinationUsRadioButton.Size = new System.Drawing.Size(156, 21);
+			this.destinationUsRadioButton.TabIndex = 3;
+			this.destinationUsRadioButton.Text = "[US] USA (32 km/h)";
+			this.toolTip.SetToolTip(this.destinationUsRadioButton, "selects the USA as destination with a max. motorsupport of 32 km/h (20 mph)");
+			this.destinationUsRadioButton.UseVisualStyleBackColor = true;
+			this.destinationUsRadioButton.CheckedChanged += new System.EventHandler(this.destinationUsRadioButton_CheckedChanged);
 			// 
-			// JGSDJdjsagfjdnhbgtreon
+			// destinationJpRadioButton
 			// 
-			this.JGSDJdjsagfjdnhbgtreon.AutoSize = true;
-			this.JGSDJdjsagfjdnhbgtreon.Enabled = false;
-			this.JGSDJdjsagfjdnhbgtreon.Location = new System.Drawing.Point(6, 76);
-			this.JGSDJdjsagfjdnhbgtreon.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.JGSDJdjsagfjdnhbgtreon.Name = "JGSDJdjsagfjdnhbgtreon";
-			this.JGSDJdjsagfjdnhbgtreon.Size = new System.Drawing.Size(164, 21);
-			this.JGSDJdjsagfjdnhbgtreon.TabIndex = 4;
-			this.JGSDJdjsagfjdnhbgtreon.Text = "[JP] Japan (25 km/h)";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.JGSDJdjsagfjdnhbgtreon, "selects Japan as destination with a max. motorsupport of 25 km/h");
-			this.JGSDJdjsagfjdnhbgtreon.UseVisualStyleBackColor = true;
-			this.JGSDJdjsagfjdnhbgtreon.CheckedChanged += new System.EventHandler(this.bnvotrnigderfiovbrntgo);
+			this.destinationJpRadioButton.AutoSize = true;
+			this.destinationJpRadioButton.Enabled = false;
+			this.destinationJpRadioButton.Location = new System.Drawing.Point(6, 76);
+			this.destinationJpRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.destinationJpRadioButton.Name = "destinationJpRadioButton";
+			this.destinationJpRadioButton.Size = new System.Drawing.Size(164, 21);
+			this.destinationJpRadioButton.TabIndex = 4;
+			this.destinationJpRadioButton.Text = "[JP] Japan (25 km/h)";
+			this.toolTip.SetToolTip(this.destinationJpRadioButton, "selects Japan as destination with a max. motorsupport of 25 km/h");
+			this.destinationJpRadioButton.UseVisualStyleBackColor = true;
+			this.destinationJpRadioButton.CheckedChanged += new System.EventHandler(this.destinationJpRadioButton_CheckedChanged);
 			// 
-			// JGJHFGhfHDSTegpnmjpotg
+			// destinationTwRadioButton
 			// 
-			this.JGJHFGhfHDSTegpnmjpotg.AutoSize = true;
-			this.JGJHFGhfHDSTegpnmjpotg.Enabled = false;
-			this.JGJHFGhfHDSTegpnmjpotg.Location = new System.Drawing.Point(190, 34);
-			this.JGJHFGhfHDSTegpnmjpotg.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.JGJHFGhfHDSTegpnmjpotg.Name = "JGJHFGhfHDSTegpnmjpotg";
-			this.JGJHFGhfHDSTegpnmjpotg.Size = new System.Drawing.Size(172, 21);
-			this.JGJHFGhfHDSTegpnmjpotg.TabIndex = 5;
-			this.JGJHFGhfHDSTegpnmjpotg.Text = "[TW] Taiwan (25 km/h)";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.JGJHFGhfHDSTegpnmjpotg, "selects Taiwan as destination with a max. motorsupport of 25 km/h");
-			this.JGJHFGhfHDSTegpnmjpotg.UseVisualStyleBackColor = true;
-			this.JGJHFGhfHDSTegpnmjpotg.CheckedChanged += new System.EventHandler(this.vlorjtgmpobetrlofhnbpo);
+			this.destinationTwRadioButton.AutoSize = true;
+			this.destinationTwRadioButton.Enabled = false;
+			this.destinationTwRadioButton.Location = new System.Drawing.Point(190, 34);
+			this.destinationTwRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.destinationTwRadioButton.Name = "destinationTwRadioButton";
+			this.destinationTwRadioButton.Size = new System.Drawing.Size(172, 21);
+			this.destinationTwRadioButton.TabIndex = 5;
+			this.destinationTwRadioButton.Text = "[TW] Taiwan (25 km/h)";
+			this.toolTip.SetToolTip(this.destinationTwRadioButton, "selects Taiwan as destination with a max. motorsupport of 25 km/h");
+			this.destinationTwRadioButton.UseVisualStyleBackColor = true;
+			this.destinationTwRadioButton.CheckedChanged += new System.EventHandler(this.destinationTwRadioButton_CheckedChanged);
 			// 
-			// JGJGjhdfgsHHsrpnthgogr
+			// destinationKrRadioButton
 			// 
-			this.JGJGjhdfgsHHsrpnthgogr.AutoSize = true;
-			this.JGJGjhdfgsHHsrpnthgogr.Enabled = false;
-			this.JGJGjhdfgsHHsrpnthgogr.Location = new System.Drawing.Point(190, 55);
-			this.JGJGjhdfgsHHsrpnthgogr.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.JGJGjhdfgsHHsrpnthgogr.Name = "JGJGjhdfgsHHsrpnthgogr";
-			this.JGJGjhdfgsHHsrpnthgogr.Size = new System.Drawing.Size(166, 21);
-			this.JGJGjhdfgsHHsrpnthgogr.TabIndex = 6;
-			this.JGJGjhdfgsHHsrpnthgogr.Text = "[KR] Korea (25 km/h)";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.JGJGjhdfgsHHsrpnthgogr, "selects Korea as destination with a max. motorsupport of 25 km/h");
-			this.JGJGjhdfgsHHsrpnthgogr.UseVisualStyleBackColor = true;
-			this.JGJGjhdfgsHHsrpnthgogr.CheckedChanged += new System.EventHandler(this.vmnetrikwngifdogkneoir);
+			this.destinationKrRadioButton.AutoSize = true;
+			this.destinationKrRadioButton.Enabled = false;
+			this.destinationKrRadioButton.Location = new System.Drawing.Point(190, 55);
+			this.destinationKrRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.destinationKrRadioButton.Name = "destinationKrRadioButton";
+			this.destinationKrRadioButton.Size = new System.Drawing.Size(166, 21);
+			this.destinationKrRadioButton.TabIndex = 6;
+			this.destinationKrRadioButton.Text = "[KR] Korea (25 km/h)";
+			this.toolTip.SetToolTip(this.destinationKrRadioButton, "selects Korea as destination with a max. motorsupport of 25 km/h");
+			this.destinationKrRadioButton.UseVisualStyleBackColor = true;
+			this.destinationKrRadioButton.CheckedChanged += new System.EventHandler(this.destinationKrRadioButton_CheckedChanged);
 			// 
-			// jhdjgfgDGSgddngbnsfdgn
+			// destinationFactoryRadioButton
 			// 
-			this.jhdjgfgDGSgddngbnsfdgn.AutoSize = true;
-			this.jhdjgfgDGSgddngbnsfdgn.Enabled = false;
-			this.jhdjgfgDGSgddngbnsfdgn.Location = new System.Drawing.Point(190, 76);
-			this.jhdjgfgDGSgddngbnsfdgn.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.jhdjgfgDGSgddngbnsfdgn.Name = "jhdjgfgDGSgddngbnsfdgn";
-			this.jhdjgfgDGSgddngbnsfdgn.Size = new System.Drawing.Size(112, 21);
-			this.jhdjgfgDGSgddngbnsfdgn.TabIndex = 7;
-			this.jhdjgfgDGSgddngbnsfdgn.Text = "factory reset";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.jhdjgfgDGSgddngbnsfdgn, "selects factory reset destination");
-			this.jhdjgfgDGSgddngbnsfdgn.UseVisualStyleBackColor = true;
-			this.jhdjgfgDGSgddngbnsfdgn.CheckedChanged += new System.EventHandler(this.dajJHGDGjdfhgrntreklbr);
+			this.destinationFactoryRadioButton.AutoSize = true;
+			this.destinationFactoryRadioButton.Enabled = false;
+			this.destinationFactoryRadioButton.Location = new System.Drawing.Point(190, 76);
+			this.destinationFactoryRadioButton.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.destinationFactoryRadioButton.Name = "destinationFactoryRadioButton";
+			this.destinationFactoryRadioButton.Size = new System.Drawing.Size(112, 21);
+			this.destinationFactoryRadioButton.TabIndex = 7;
+			this.destinationFactoryRadioButton.Text = "factory reset";
+			this.toolTip.SetToolTip(this.destinationFactoryRadioButton, "selects factory reset destination");
+			this.destinationFactoryRadioButton.UseVisualStyleBackColor = true;
+			this.destinationFactoryRadioButton.CheckedChanged += new System.EventHandler(this.destinationFactoryRadioButton_CheckedChanged);
 			// 
-			// jfdhadGDDGShstngsdlght
+			// setDestinationButton
 			// 
-			this.jfdhadGDDGShstngsdlght.Enabled = false;
-			this.jfdhadGDDGShstngsdlght.Location = new System.Drawing.Point(4, 100);
-			this.jfdhadGDDGShstngsdlght.Margin = new System.Windows.Forms.Padding(4);
-			this.jfdhadGDDGShstngsdlght.Name = "jfdhadGDDGShstngsdlght";
-			this.jfdhadGDDGShstngsdlght.Size = new System.Drawing.Size(365, 26);
-			this.jfdhadGDDGShstngsdlght.TabIndex = 8;
-			this.jfdhadGDDGShstngsdlght.Text = "set destination";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.jfdhadGDDGShstngsdlght, "sets the destination to the selected continent next to button");
-			this.jfdhadGDDGShstngsdlght.UseVisualStyleBackColor = true;
-			this.jfdhadGDDGShstngsdlght.Click += new System.EventHandler(this.fjdJHDHDJFgdftrbguvfgt);
+			this.setDestinationButton.Enabled = false;
+			this.setDestinationButton.Location = new System.Drawing.Point(4, 100);
+			this.setDestinationButton.Margin = new System.Windows.Forms.Padding(4);
+			this.setDestinationButton.Name = "setDestinationButton";
+			this.setDestinationButton.Size = new System.Drawing.Size(365, 26);
+			this.setDestinationButton.TabIndex = 8;
+			this.setDestinationButton.Text = "set destination";
+			this.toolTip.SetToolTip(this.setDestinationButton, "sets the destination to the selected continent next to button");
+			this.setDestinationButton.UseVisualStyleBackColor = true;
+			this.setDestinationButton.Click += new System.EventHandler(this.setDestinationButton_Click);
 			// 
 			// label9
 			// 
@@ -843,7 +843,7 @@ namespace syroRen
 			this.label9.TabIndex = 9;
 			this.label9.Text = "      licence key:";
 			this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.label9, "enter licence key to change the maximum speed or circumference value of the bike");
+			this.toolTip.SetToolTip(this.label9, "enter licence key to change the maximum speed or circumference value of the bike");
 			// 
 			// fdjDGJDJSGDjdfgbopsrtf
 			// 
@@ -852,241 +852,241 @@ namespace syroRen
 			this.fdjDGJDJSGDjdfgbopsrtf.Name = "fdjDGJDJSGDjdfgbopsrtf";
 			this.fdjDGJDJSGDjdfgbopsrtf.Size = new System.Drawing.Size(228, 22);
 			this.fdjDGJDJSGDjdfgbopsrtf.TabIndex = 10;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fdjDGJDJSGDjdfgbopsrtf, "enter licence key to change the maximum speed or circumference value of the bike");
+			this.toolTip.SetToolTip(this.fdjDGJDJSGDjdfgbopsrtf, "enter licence key to change the maximum speed or circumference value of the bike");
 			this.fdjDGJDJSGDjdfgbopsrtf.TextChanged += new System.EventHandler(this.jdfhajhGSDSsabgskjdvbb);
 			// 
-			// dfhjadfGDSJDdnpojvbotn
+			// licenseHelpButton
 			// 
-			this.dfhjadfGDSJDdnpojvbotn.Location = new System.Drawing.Point(4, 158);
-			this.dfhjadfGDSJDdnpojvbotn.Margin = new System.Windows.Forms.Padding(4);
-			this.dfhjadfGDSJDdnpojvbotn.Name = "dfhjadfGDSJDdnpojvbotn";
-			this.dfhjadfGDSJDdnpojvbotn.Size = new System.Drawing.Size(365, 28);
-			this.dfhjadfGDSJDdnpojvbotn.TabIndex = 12;
-			this.dfhjadfGDSJDdnpojvbotn.Text = "info to obtain licence key";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfhjadfGDSJDdnpojvbotn, "shows helpful information to obtain licence key to change the maximum speed or circumference value");
-			this.dfhjadfGDSJDdnpojvbotn.UseVisualStyleBackColor = true;
-			this.dfhjadfGDSJDdnpojvbotn.Click += new System.EventHandler(this.hdagfHGFSDFdsblwebjbeb);
+			this.licenseHelpButton.Location = new System.Drawing.Point(4, 158);
+			this.licenseHelpButton.Margin = new System.Windows.Forms.Padding(4);
+			this.licenseHelpButton.Name = "licenseHelpButton";
+			this.licenseHelpButton.Size = new System.Drawing.Size(365, 28);
+			this.licenseHelpButton.TabIndex = 12;
+			this.licenseHelpButton.Text = "info to obtain licence key";
+			this.toolTip.SetToolTip(this.licenseHelpButton, "shows helpful information to obtain licence key to change the maximum speed or circumference value");
+			this.licenseHelpButton.UseVisualStyleBackColor = true;
+			this.licenseHelpButton.Click += new System.EventHandler(this.licenseHelpButton_Click);
 			// 
-			// fdskjahJDJDJDnuwgbvnuw
+			// powerMaxFineTuneLabel
 			// 
-			this.fdskjahJDJDJDnuwgbvnuw.AutoSize = true;
-			this.fdskjahJDJDJDnuwgbvnuw.Location = new System.Drawing.Point(107, 7);
-			this.fdskjahJDJDJDnuwgbvnuw.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.fdskjahJDJDJDnuwgbvnuw.Name = "fdskjahJDJDJDnuwgbvnuw";
-			this.fdskjahJDJDJDnuwgbvnuw.Size = new System.Drawing.Size(80, 17);
-			this.fdskjahJDJDJDnuwgbvnuw.TabIndex = 151;
-			this.fdskjahJDJDJDnuwgbvnuw.Text = "FineTune [W]:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fdskjahJDJDJDnuwgbvnuw, "shows the max. peak power value for the FineTune mode");
+			this.powerMaxFineTuneLabel.AutoSize = true;
+			this.powerMaxFineTuneLabel.Location = new System.Drawing.Point(107, 7);
+			this.powerMaxFineTuneLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.powerMaxFineTuneLabel.Name = "powerMaxFineTuneLabel";
+			this.powerMaxFineTuneLabel.Size = new System.Drawing.Size(80, 17);
+			this.powerMaxFineTuneLabel.TabIndex = 151;
+			this.powerMaxFineTuneLabel.Text = "FineTune [W]:";
+			this.toolTip.SetToolTip(this.powerMaxFineTuneLabel, "shows the max. peak power value for the FineTune mode");
 			// 
-			// dsafhjDJJDKDKnbrjbenbr
+			// powerWarningLabel0
 			// 
-			this.dsafhjDJJDKDKnbrjbenbr.ForeColor = System.Drawing.Color.Red;
-			this.dsafhjDJJDKDKnbrjbenbr.Location = new System.Drawing.Point(10, 42);
-			this.dsafhjDJJDKDKnbrjbenbr.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dsafhjDJJDKDKnbrjbenbr.Name = "dsafhjDJJDKDKnbrjbenbr";
-			this.dsafhjDJJDKDKnbrjbenbr.Size = new System.Drawing.Size(322, 20);
-			this.dsafhjDJJDKDKnbrjbenbr.TabIndex = 154;
-			this.dsafhjDJJDKDKnbrjbenbr.Text = "Max. peak power not programmable";
-			this.dsafhjDJJDKDKnbrjbenbr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.dsafhjDJJDKDKnbrjbenbr.Visible = false;
+			this.powerWarningLabel0.ForeColor = System.Drawing.Color.Red;
+			this.powerWarningLabel0.Location = new System.Drawing.Point(10, 42);
+			this.powerWarningLabel0.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.powerWarningLabel0.Name = "powerWarningLabel0";
+			this.powerWarningLabel0.Size = new System.Drawing.Size(322, 20);
+			this.powerWarningLabel0.TabIndex = 154;
+			this.powerWarningLabel0.Text = "Max. peak power not programmable";
+			this.powerWarningLabel0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.powerWarningLabel0.Visible = false;
 			// 
-			// LDSFHKDHDJJDjnbksetnbk
+			// powerWarningLabel1
 			// 
-			this.LDSFHKDHDJJDjnbksetnbk.ForeColor = System.Drawing.Color.Red;
-			this.LDSFHKDHDJJDjnbksetnbk.Location = new System.Drawing.Point(10, 64);
-			this.LDSFHKDHDJJDjnbksetnbk.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.LDSFHKDHDJJDjnbksetnbk.Name = "LDSFHKDHDJJDjnbksetnbk";
-			this.LDSFHKDHDJJDjnbksetnbk.Size = new System.Drawing.Size(322, 20);
-			this.LDSFHKDHDJJDjnbksetnbk.TabIndex = 155;
-			this.LDSFHKDHDJJDjnbksetnbk.Text = "with this EP8 motor firmware!";
-			this.LDSFHKDHDJJDjnbksetnbk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.LDSFHKDHDJJDjnbksetnbk.Visible = false;
+			this.powerWarningLabel1.ForeColor = System.Drawing.Color.Red;
+			this.powerWarningLabel1.Location = new System.Drawing.Point(10, 64);
+			this.powerWarningLabel1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.powerWarningLabel1.Name = "powerWarningLabel1";
+			this.powerWarningLabel1.Size = new System.Drawing.Size(322, 20);
+			this.powerWarningLabel1.TabIndex = 155;
+			this.powerWarningLabel1.Text = "with this EP8 motor firmware!";
+			this.powerWarningLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.powerWarningLabel1.Visible = false;
 			// 
-			// JKDFHKJDFKksdsbbrvdsbb
+			// powerWarningLabel2
 			// 
-			this.JKDFHKJDFKksdsbbrvdsbb.ForeColor = System.Drawing.Color.Red;
-			this.JKDFHKJDFKksdsbbrvdsbb.Location = new System.Drawing.Point(10, 86);
-			this.JKDFHKJDFKksdsbbrvdsbb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.JKDFHKJDFKksdsbbrvdsbb.Name = "JKDFHKJDFKksdsbbrvdsbb";
-			this.JKDFHKJDFKksdsbbrvdsbb.Size = new System.Drawing.Size(322, 20);
-			this.JKDFHKJDFKksdsbbrvdsbb.TabIndex = 156;
-			this.JKDFHKJDFKksdsbbrvdsbb.Text = "Please update to a newer motor";
-			this.JKDFHKJDFKksdsbbrvdsbb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.JKDFHKJDFKksdsbbrvdsbb.Visible = false;
+			this.powerWarningLabel2.ForeColor = System.Drawing.Color.Red;
+			this.powerWarningLabel2.Location = new System.Drawing.Point(10, 86);
+			this.powerWarningLabel2.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.powerWarningLabel2.Name = "powerWarningLabel2";
+			this.powerWarningLabel2.Size = new System.Drawing.Size(322, 20);
+			this.powerWarningLabel2.TabIndex = 156;
+			this.powerWarningLabel2.Text = "Please update to a newer motor";
+			this.powerWarningLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.powerWarningLabel2.Visible = false;
 			// 
-			// fsdajjhfjfDJDavbnjkavb
+			// powerWarningLabel3
 			// 
-			this.fsdajjhfjfDJDavbnjkavb.ForeColor = System.Drawing.Color.Red;
-			this.fsdajjhfjfDJDavbnjkavb.Location = new System.Drawing.Point(10, 108);
-			this.fsdajjhfjfDJDavbnjkavb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.fsdajjhfjfDJDavbnjkavb.Name = "fsdajjhfjfDJDavbnjkavb";
-			this.fsdajjhfjfDJDavbnjkavb.Size = new System.Drawing.Size(322, 20);
-			this.fsdajjhfjfDJDavbnjkavb.TabIndex = 157;
-			this.fsdajjhfjfDJDavbnjkavb.Text = "firmware version if you also want to";
-			this.fsdajjhfjfDJDavbnjkavb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.fsdajjhfjfDJDavbnjkavb.Visible = false;
+			this.powerWarningLabel3.ForeColor = System.Drawing.Color.Red;
+			this.powerWarningLabel3.Location = new System.Drawing.Point(10, 108);
+			this.powerWarningLabel3.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.powerWarningLabel3.Name = "powerWarningLabel3";
+			this.powerWarningLabel3.Size = new System.Drawing.Size(322, 20);
+			this.powerWarningLabel3.TabIndex = 157;
+			this.powerWarningLabel3.Text = "firmware version if you also want to";
+			this.powerWarningLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.powerWarningLabel3.Visible = false;
 			// 
-			// dfashdjJDJDJDlvbebelvb
+			// powerWarningLabel4
 			// 
-			this.dfashdjJDJDJDlvbebelvb.ForeColor = System.Drawing.Color.Red;
-			this.dfashdjJDJDJDlvbebelvb.Location = new System.Drawing.Point(10, 130);
-			this.dfashdjJDJDJDlvbebelvb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dfashdjJDJDJDlvbebelvb.Name = "dfashdjJDJDJDlvbebelvb";
-			this.dfashdjJDJDJDlvbebelvb.Size = new System.Drawing.Size(322, 20);
-			this.dfashdjJDJDJDlvbebelvb.TabIndex = 158;
-			this.dfashdjJDJDJDlvbebelvb.Text = "change max. peak power!";
-			this.dfashdjJDJDJDlvbebelvb.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.dfashdjJDJDJDlvbebelvb.Visible = false;
+			this.powerWarningLabel4.ForeColor = System.Drawing.Color.Red;
+			this.powerWarningLabel4.Location = new System.Drawing.Point(10, 130);
+			this.powerWarningLabel4.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.powerWarningLabel4.Name = "powerWarningLabel4";
+			this.powerWarningLabel4.Size = new System.Drawing.Size(322, 20);
+			this.powerWarningLabel4.TabIndex = 158;
+			this.powerWarningLabel4.Text = "change max. peak power!";
+			this.powerWarningLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.powerWarningLabel4.Visible = false;
 			// 
-			// dfasdjsjaJSJSklewnbkle
+			// torqueRangeMinLabel
 			// 
-			this.dfasdjsjaJSJSklewnbkle.Location = new System.Drawing.Point(3, 108);
-			this.dfasdjsjaJSJSklewnbkle.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dfasdjsjaJSJSklewnbkle.Name = "dfasdjsjaJSJSklewnbkle";
-			this.dfasdjsjaJSJSklewnbkle.Size = new System.Drawing.Size(237, 22);
-			this.dfasdjsjaJSJSklewnbkle.TabIndex = 143;
-			this.dfasdjsjaJSJSklewnbkle.Text = "max. torque range min. [Nm]:";
-			this.dfasdjsjaJSJSklewnbkle.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfasdjsjaJSJSklewnbkle, "shows the min. value for the max. torque range");
+			this.torqueRangeMinLabel.Location = new System.Drawing.Point(3, 108);
+			this.torqueRangeMinLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.torqueRangeMinLabel.Name = "torqueRangeMinLabel";
+			this.torqueRangeMinLabel.Size = new System.Drawing.Size(237, 22);
+			this.torqueRangeMinLabel.TabIndex = 143;
+			this.torqueRangeMinLabel.Text = "max. torque range min. [Nm]:";
+			this.torqueRangeMinLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.torqueRangeMinLabel, "shows the min. value for the max. torque range");
 			// 
-			// ckxyjhvgjxcfdetrntretr
+			// torqueRangeMaxLabel
 			// 
-			this.ckxyjhvgjxcfdetrntretr.Location = new System.Drawing.Point(3, 134);
-			this.ckxyjhvgjxcfdetrntretr.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.ckxyjhvgjxcfdetrntretr.Name = "ckxyjhvgjxcfdetrntretr";
-			this.ckxyjhvgjxcfdetrntretr.Size = new System.Drawing.Size(237, 22);
-			this.ckxyjhvgjxcfdetrntretr.TabIndex = 144;
-			this.ckxyjhvgjxcfdetrntretr.Text = "max. torque range max. [Nm]:";
-			this.ckxyjhvgjxcfdetrntretr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.ckxyjhvgjxcfdetrntretr, "shows the max. value for the max. torque range");
+			this.torqueRangeMaxLabel.Location = new System.Drawing.Point(3, 134);
+			this.torqueRangeMaxLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.torqueRangeMaxLabel.Name = "torqueRangeMaxLabel";
+			this.torqueRangeMaxLabel.Size = new System.Drawing.Size(237, 22);
+			this.torqueRangeMaxLabel.TabIndex = 144;
+			this.torqueRangeMaxLabel.Text = "max. torque range max. [Nm]:";
+			this.torqueRangeMaxLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.torqueRangeMaxLabel, "shows the max. value for the max. torque range");
 			// 
-			// dsajfhjsafjdsbnejwnbne
+			// supportEcoLabel
 			// 
-			this.dsajfhjsafjdsbnejwnbne.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dsajfhjsafjdsbnejwnbne.Name = "dsajfhjsafjdsbnejwnbne";
-			this.dsajfhjsafjdsbnejwnbne.Size = new System.Drawing.Size(117, 17);
-			this.dsajfhjsafjdsbnejwnbne.TabIndex = 98;
-			this.dsajfhjsafjdsbnejwnbne.Text = "assist level Eco:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dsajfhjsafjdsbnejwnbne, "shows the assist level for the Eco mode");
+			this.supportEcoLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.supportEcoLabel.Name = "supportEcoLabel";
+			this.supportEcoLabel.Size = new System.Drawing.Size(117, 17);
+			this.supportEcoLabel.TabIndex = 98;
+			this.supportEcoLabel.Text = "assist level Eco:";
+			this.toolTip.SetToolTip(this.supportEcoLabel, "shows the assist level for the Eco mode");
 			// 
-			// dsafhjsdajdjdvjfsbgvjf
+			// supportTrailLabel
 			// 
-			this.dsafhjsdajdjdvjfsbgvjf.AutoSize = true;
-			this.dsafhjsdajdjdvjfsbgvjf.Location = new System.Drawing.Point(3, 242);
-			this.dsafhjsdajdjdvjfsbgvjf.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dsafhjsdajdjdvjfsbgvjf.Name = "dsafhjsdajdjdvjfsbgvjf";
-			this.dsafhjsdajdjdvjfsbgvjf.Size = new System.Drawing.Size(121, 17);
-			this.dsafhjsdajdjdvjfsbgvjf.TabIndex = 99;
-			this.dsafhjsdajdjdvjfsbgvjf.Text = "assist level Trail:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dsafhjsdajdjdvjfsbgvjf, "shows the assist level for the Trail mode");
+			this.supportTrailLabel.AutoSize = true;
+			this.supportTrailLabel.Location = new System.Drawing.Point(3, 242);
+			this.supportTrailLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.supportTrailLabel.Name = "supportTrailLabel";
+			this.supportTrailLabel.Size = new System.Drawing.Size(121, 17);
+			this.supportTrailLabel.TabIndex = 99;
+			this.supportTrailLabel.Text = "assist level Trail:";
+			this.toolTip.SetToolTip(this.supportTrailLabel, "shows the assist level for the Trail mode");
 			// 
-			// dfjsahfjJDJDJertvbkert
+			// supportBoostLabel
 			// 
-			this.dfjsahfjJDJDJertvbkert.AutoSize = true;
-			this.dfjsahfjJDJDJertvbkert.Location = new System.Drawing.Point(3, 267);
-			this.dfjsahfjJDJDJertvbkert.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dfjsahfjJDJDJertvbkert.Name = "dfjsahfjJDJDJertvbkert";
-			this.dfjsahfjJDJDJertvbkert.Size = new System.Drawing.Size(128, 17);
-			this.dfjsahfjJDJDJertvbkert.TabIndex = 100;
-			this.dfjsahfjJDJDJertvbkert.Text = "assist level Boost:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfjsahfjJDJDJertvbkert, "shows the assist level for the Boost mode");
+			this.supportBoostLabel.AutoSize = true;
+			this.supportBoostLabel.Location = new System.Drawing.Point(3, 267);
+			this.supportBoostLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.supportBoostLabel.Name = "supportBoostLabel";
+			this.supportBoostLabel.Size = new System.Drawing.Size(128, 17);
+			this.supportBoostLabel.TabIndex = 100;
+			this.supportBoostLabel.Text = "assist level Boost:";
+			this.toolTip.SetToolTip(this.supportBoostLabel, "shows the assist level for the Boost mode");
 			// 
-			// JDFJDJJDJDJDJtbretwtbr
+			// torqueEcoLabel
 			// 
-			this.JDFJDJJDJDJDJtbretwtbr.AutoSize = true;
-			this.JDFJDJJDJDJDJtbretwtbr.Location = new System.Drawing.Point(3, 294);
-			this.JDFJDJJDJDJDJtbretwtbr.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.JDFJDJJDJDJDJtbretwtbr.Name = "JDFJDJJDJDJDJtbretwtbr";
-			this.JDFJDJJDJDJDJtbretwtbr.Size = new System.Drawing.Size(144, 17);
-			this.JDFJDJJDJDJDJtbretwtbr.TabIndex = 101;
-			this.JDFJDJJDJDJDJtbretwtbr.Text = "max. torque Eco [Nm]:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.JDFJDJJDJDJDJtbretwtbr, "shows the max. torque for the Eco mode");
+			this.torqueEcoLabel.AutoSize = true;
+			this.torqueEcoLabel.Location = new System.Drawing.Point(3, 294);
+			this.torqueEcoLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.torqueEcoLabel.Name = "torqueEcoLabel";
+			this.torqueEcoLabel.Size = new System.Drawing.Size(144, 17);
+			this.torqueEcoLabel.TabIndex = 101;
+			this.torqueEcoLabel.Text = "max. torque Eco [Nm]:";
+			this.toolTip.SetToolTip(this.torqueEcoLabel, "shows the max. torque for the Eco mode");
 			// 
-			// fdsajhfkjJDJdjrebsajre
+			// torqueTrailLabel
 			// 
-			this.fdsajhfkjJDJdjrebsajre.AutoSize = true;
-			this.fdsajhfkjJDJdjrebsajre.Location = new System.Drawing.Point(3, 319);
-			this.fdsajhfkjJDJdjrebsajre.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.fdsajhfkjJDJdjrebsajre.Name = "fdsajhfkjJDJdjrebsajre";
-			this.fdsajhfkjJDJdjrebsajre.Size = new System.Drawing.Size(148, 17);
-			this.fdsajhfkjJDJdjrebsajre.TabIndex = 102;
-			this.fdsajhfkjJDJdjrebsajre.Text = "max. torque Trail [Nm]:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fdsajhfkjJDJdjrebsajre, "shows the max. torque for the Trail mode");
+			this.torqueTrailLabel.AutoSize = true;
+			this.torqueTrailLabel.Location = new System.Drawing.Point(3, 319);
+			this.torqueTrailLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.torqueTrailLabel.Name = "torqueTrailLabel";
+			this.torqueTrailLabel.Size = new System.Drawing.Size(148, 17);
+			this.torqueTrailLabel.TabIndex = 102;
+			this.torqueTrailLabel.Text = "max. torque Trail [Nm]:";
+			this.toolTip.SetToolTip(this.torqueTrailLabel, "shows the max. torque for the Trail mode");
 			// 
-			// fjdsahjfjDJDJebjrseebj
+			// torqueBoostLabel
 			// 
-			this.fjdsahjfjDJDJebjrseebj.AutoSize = true;
-			this.fjdsahjfjDJDJebjrseebj.Location = new System.Drawing.Point(3, 344);
-			this.fjdsahjfjDJDJebjrseebj.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.fjdsahjfjDJDJebjrseebj.Name = "fjdsahjfjDJDJebjrseebj";
-			this.fjdsahjfjDJDJebjrseebj.Size = new System.Drawing.Size(155, 17);
-			this.fjdsahjfjDJDJebjrseebj.TabIndex = 103;
-			this.fjdsahjfjDJDJebjrseebj.Text = "max. torque Boost [Nm]:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fjdsahjfjDJDJebjrseebj, "shows the max. torque for the Boost mode");
+			this.torqueBoostLabel.AutoSize = true;
+			this.torqueBoostLabel.Location = new System.Drawing.Point(3, 344);
+			this.torqueBoostLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.torqueBoostLabel.Name = "torqueBoostLabel";
+			this.torqueBoostLabel.Size = new System.Drawing.Size(155, 17);
+			this.torqueBoostLabel.TabIndex = 103;
+			this.torqueBoostLabel.Text = "max. torque Boost [Nm]:";
+			this.toolTip.SetToolTip(this.torqueBoostLabel, "shows the max. torque for the Boost mode");
 			// 
-			// jdfshjdfJDJJDkenbgbken
+			// startupEcoLabel
 			// 
-			this.jdfshjdfJDJJDkenbgbken.AutoSize = true;
-			this.jdfshjdfJDJJDkenbgbken.Location = new System.Drawing.Point(3, 371);
-			this.jdfshjdfJDJJDkenbgbken.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.jdfshjdfJDJJDkenbgbken.Name = "jdfshjdfJDJJDkenbgbken";
-			this.jdfshjdfJDJJDkenbgbken.Size = new System.Drawing.Size(107, 17);
-			this.jdfshjdfJDJJDkenbgbken.TabIndex = 104;
-			this.jdfshjdfJDJJDkenbgbken.Text = "start level Eco:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.jdfshjdfJDJJDkenbgbken, "shows the start level for the Eco mode");
+			this.startupEcoLabel.AutoSize = true;
+			this.startupEcoLabel.Location = new System.Drawing.Point(3, 371);
+			this.startupEcoLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.startupEcoLabel.Name = "startupEcoLabel";
+			this.startupEcoLabel.Size = new System.Drawing.Size(107, 17);
+			this.startupEcoLabel.TabIndex = 104;
+			this.startupEcoLabel.Text = "start level Eco:";
+			this.toolTip.SetToolTip(this.startupEcoLabel, "shows the start level for the Eco mode");
 			// 
-			// dfhxcdcmcdcjdrvbgjrrvb
+			// startupTrailLabel
 			// 
-			this.dfhxcdcmcdcjdrvbgjrrvb.AutoSize = true;
-			this.dfhxcdcmcdcjdrvbgjrrvb.Location = new System.Drawing.Point(3, 395);
-			this.dfhxcdcmcdcjdrvbgjrrvb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dfhxcdcmcdcjdrvbgjrrvb.Name = "dfhxcdcmcdcjdrvbgjrrvb";
-			this.dfhxcdcmcdcjdrvbgjrrvb.Size = new System.Drawing.Size(111, 17);
-			this.dfhxcdcmcdcjdrvbgjrrvb.TabIndex = 105;
-			this.dfhxcdcmcdcjdrvbgjrrvb.Text = "start level Trail:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dfhxcdcmcdcjdrvbgjrrvb, "shows the start level for the Trail mode");
+			this.startupTrailLabel.AutoSize = true;
+			this.startupTrailLabel.Location = new System.Drawing.Point(3, 395);
+			this.startupTrailLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.startupTrailLabel.Name = "startupTrailLabel";
+			this.startupTrailLabel.Size = new System.Drawing.Size(111, 17);
+			this.startupTrailLabel.TabIndex = 105;
+			this.startupTrailLabel.Text = "start level Trail:";
+			this.toolTip.SetToolTip(this.startupTrailLabel, "shows the start level for the Trail mode");
 			// 
-			// dsfahdfjDJJDDebgkgvebg
+			// startupBoostLabel
 			// 
-			this.dsfahdfjDJJDDebgkgvebg.AutoSize = true;
-			this.dsfahdfjDJJDDebgkgvebg.Location = new System.Drawing.Point(3, 421);
-			this.dsfahdfjDJJDDebgkgvebg.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.dsfahdfjDJJDDebgkgvebg.Name = "dsfahdfjDJJDDebgkgvebg";
-			this.dsfahdfjDJJDDebgkgvebg.Size = new System.Drawing.Size(118, 17);
-			this.dsfahdfjDJJDDebgkgvebg.TabIndex = 106;
-			this.dsfahdfjDJJDDebgkgvebg.Text = "start level Boost:";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.dsfahdfjDJJDDebgkgvebg, "shows the start level for the Boost mode");
+			this.startupBoostLabel.AutoSize = true;
+			this.startupBoostLabel.Location = new System.Drawing.Point(3, 421);
+			this.startupBoostLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.startupBoostLabel.Name = "startupBoostLabel";
+			this.startupBoostLabel.Size = new System.Drawing.Size(118, 17);
+			this.startupBoostLabel.TabIndex = 106;
+			this.startupBoostLabel.Text = "start level Boost:";
+			this.toolTip.SetToolTip(this.startupBoostLabel, "shows the start level for the Boost mode");
 			// 
-			// fJHGSDFJKGFJGFjdsgsgds
+			// optimizedFirmwareCheckBox
 			// 
-			this.fJHGSDFJKGFJGFjdsgsgds.AutoSize = true;
-			this.fJHGSDFJKGFJGFjdsgsgds.Enabled = false;
-			this.fJHGSDFJKGFJGFjdsgsgds.Location = new System.Drawing.Point(11, 350);
-			this.fJHGSDFJKGFJGFjdsgsgds.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-			this.fJHGSDFJKGFJGFjdsgsgds.Name = "fJHGSDFJKGFJGFjdsgsgds";
-			this.fJHGSDFJKGFJGFjdsgsgds.Size = new System.Drawing.Size(172, 21);
-			this.fJHGSDFJKGFJGFjdsgsgds.TabIndex = 75;
-			this.fJHGSDFJKGFJGFjdsgsgds.Text = "use modified firmware";
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.fJHGSDFJKGFJGFjdsgsgds, "use modified firmware if checked, otherwise original firmware");
-			this.fJHGSDFJKGFJGFjdsgsgds.UseVisualStyleBackColor = true;
-			this.fJHGSDFJKGFJGFjdsgsgds.Visible = false;
+			this.optimizedFirmwareCheckBox.AutoSize = true;
+			this.optimizedFirmwareCheckBox.Enabled = false;
+			this.optimizedFirmwareCheckBox.Location = new System.Drawing.Point(11, 350);
+			this.optimizedFirmwareCheckBox.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+			this.optimizedFirmwareCheckBox.Name = "optimizedFirmwareCheckBox";
+			this.optimizedFirmwareCheckBox.Size = new System.Drawing.Size(172, 21);
+			this.optimizedFirmwareCheckBox.TabIndex = 75;
+			this.optimizedFirmwareCheckBox.Text = "use modified firmware";
+			this.toolTip.SetToolTip(this.optimizedFirmwareCheckBox, "use modified firmware if checked, otherwise original firmware");
+			this.optimizedFirmwareCheckBox.UseVisualStyleBackColor = true;
+			this.optimizedFirmwareCheckBox.Visible = false;
 			// 
-			// cxvhjcdTsdyxxgjwhelgjw
+			// activeProfileLabel
 			// 
-			this.cxvhjcdTsdyxxgjwhelgjw.Location = new System.Drawing.Point(3, 475);
-			this.cxvhjcdTsdyxxgjwhelgjw.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.cxvhjcdTsdyxxgjwhelgjw.Name = "cxvhjcdTsdyxxgjwhelgjw";
-			this.cxvhjcdTsdyxxgjwhelgjw.Size = new System.Drawing.Size(218, 22);
-			this.cxvhjcdTsdyxxgjwhelgjw.TabIndex = 138;
-			this.cxvhjcdTsdyxxgjwhelgjw.Text = "active profile:";
-			this.cxvhjcdTsdyxxgjwhelgjw.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.dhjggGGDDGGdgnbbsvgdkn.SetToolTip(this.cxvhjcdTsdyxxgjwhelgjw, "shows the active profile");
+			this.activeProfileLabel.Location = new System.Drawing.Point(3, 475);
+			this.activeProfileLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.activeProfileLabel.Name = "activeProfileLabel";
+			this.activeProfileLabel.Size = new System.Drawing.Size(218, 22);
+			this.activeProfileLabel.TabIndex = 138;
+			this.activeProfileLabel.Text = "active profile:";
+			this.activeProfileLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.toolTip.SetToolTip(this.activeProfileLabel, "shows the active profile");
 			// 
 			// panel1
 			// 
 			this.panel1.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.JDFGJFGJGJFGJksgsgdfdf,
-            this.dsjfhsdjaeJDSbgbwlebgb});
+            this.pceRadioButton,
+            this.pce02RadioButton});
 			this.panel1.Location = new System.Drawing.Point(328, 9);
 			this.panel1.Margin = new System.Windows.Forms.Padding(4);
 			this.panel1.Name = "panel1";
@@ -1098,32 +1098,32 @@ namespace syroRen
 			this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel2.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.label1,
-            this.dhfgadHSDDshsewnbgirue,
+            this.wheelSizeValueLabel,
             this.label2,
             this.dfahdgfFSSHdsrtgeiwtrr,
             this.label3,
-            this.fghsdjJGDGFjdgnbedbavg,
+            this.interfaceStatusLabel,
             this.label16,
-            this.jghGDdhhjHHssewiughvke,
+            this.destinationValueLabel,
             this.label8,
-            this.dfhjHGDFDHddswgpvnprew,
-            this.dfahsfgHDGFsdtrngofedt,
+            this.firmwareVersionValueLabel,
+            this.bootloaderVersionValueLabel,
             this.label4,
-            this.dfhjHGDGDSdsdsegvksfds,
+            this.bikeStatusLabel,
             this.label5,
-            this.hjdhGDGDFjfdsbwsidavgb,
+            this.shiftModeValueLabel,
             this.label6,
-            this.ohihdnKHDGKSdhjhgshdfh,
-            this.dsfasHSHahsjdkertgeker,
-            this.JDFHJDDJkekedewbnevewb,
-            this.dfksdfkdkdlssbrewiubre,
+            this.lightStatusValueLabel,
+            this.ep8ModelLabel,
+            this.ep600ModelLabel,
+            this.ep801ModelLabel,
             this.label7,
-            this.udajfJGDKFkdsnkjdfsvnn,
+            this.remainingLightTimeValueLabel,
             this.label10,
-            this.ofjhHJHLJjsdffdsbgvjsf,
-            this.dfasjjfJGGFKgdkjlghbnd,
+            this.lightPowerValueLabel,
+            this.statusLabel,
             this.label11,
-            this.jflriuFDSFvndgsdknbjkg});
+            this.remainingLightEnergyValueLabel});
 			this.panel2.Location = new System.Drawing.Point(10, 124);
 			this.panel2.Margin = new System.Windows.Forms.Padding(4);
 			this.panel2.Name = "panel2";
@@ -1134,19 +1134,19 @@ namespace syroRen
 			// 
 			this.panel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel3.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.KJFDDJFdjsdesfkgsdnfkg,
-            this.KSHDKLJFsdjeddkghfddkg,
-            this.JSDKJHFKJJDSsfdsghnfds,
+            this.derailleurRadioButton,
+            this.hubChainRadioButton,
+            this.hubBeltRadioButton,
             this.panel4,
-            this.ddFUVadllsJSHdfgbvndfg,
-            this.JSDGHJFDDJDJSgbhjhggbh,
-            this.UUFULanrotraSHdhbfjjhhbf,
-            this.fdskvsaykKJHdnfdjsbnfd,
-            this.JHGSDJFGDsajddjsvnbdjs,
-            this.dsjfhjJHSGJDFbkfdsbbkf,
-            this.fsadkfhjjhjdsdjnkjddjn,
-            this.dfaskhfjjewadbjfdndbjf,
-            this.KDFJKdksdkfkdnkgbksnkg});
+            this.gearCountLabel,
+            this.gearCountComboBox,
+            this.chainringLabel,
+            this.chainringComboBox,
+            this.largestSprocketLabel,
+            this.largestSprocketComboBox,
+            this.smallestSprocketLabel,
+            this.smallestSprocketComboBox,
+            this.setGearConfigButton});
 			this.panel3.Location = new System.Drawing.Point(10, 293);
 			this.panel3.Margin = new System.Windows.Forms.Padding(4);
 			this.panel3.Name = "panel3";
@@ -1156,8 +1156,8 @@ namespace syroRen
 			// panel4
 			// 
 			this.panel4.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.JFSDGHJFsdjdHhjfdsghjf,
-            this.JHDJKFsfjfasevbhjdbvbh});
+            this.mechanicalShiftRadioButton,
+            this.electronicShiftRadioButton});
 			this.panel4.Location = new System.Drawing.Point(190, 2);
 			this.panel4.Margin = new System.Windows.Forms.Padding(4);
 			this.panel4.Name = "panel4";
@@ -1168,13 +1168,13 @@ namespace syroRen
 			// 
 			this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel5.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.fdadkKHKHSdlshjdbhnfdh,
-            this.kleSHGDGkdgsdfdsglkkff,
-            this.ewwesKHHGDKdlsghnbkljs,
-            this.knksdfhgKHDlfvhkjgvjrv,
-            this.fdsadKHHGDFjdndsgnbvnn,
-            this.kfdnbvdKHDGFsgbvndsgkg,
-            this.kdhdfHKHDGFdjgbksjfdng});
+            this.lightPermanentButton,
+            this.lightManualButton,
+            this.lightOffButton,
+            this.setLightPowerButton,
+            this.lightPowerComboBox,
+            this.setRemainingLightTimeButton,
+            this.remainingLightTimeComboBox});
 			this.panel5.Location = new System.Drawing.Point(10, 418);
 			this.panel5.Margin = new System.Windows.Forms.Padding(4);
 			this.panel5.Name = "panel5";
@@ -1185,19 +1185,19 @@ namespace syroRen
 			// 
 			this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel9.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.dfajsdfhJGSDswghsdigrw,
-            this.sfghHGJDDJDjdlgnvfksdl,
-            this.jkfhdjHDJDgfjjklbfgvaj,
-            this.JGJHFGhfHDSTegpnmjpotg,
-            this.djhfJDHGDJSjseubhuvbje,
-            this.JGJGjhdfgsHHsrpnthgogr,
-            this.JGSDJdjsagfjdnhbgtreon,
-            this.jhdjgfgDGSgddngbnsfdgn,
-            this.jfdhadGDDGShstngsdlght,
+            this.setWheelSizeButton,
+            this.wheelSizeComboBox,
+            this.destinationEuRadioButton,
+            this.destinationTwRadioButton,
+            this.destinationUsRadioButton,
+            this.destinationKrRadioButton,
+            this.destinationJpRadioButton,
+            this.destinationFactoryRadioButton,
+            this.setDestinationButton,
             this.label9,
             this.fdjDGJDJSGDjdfgbopsrtf,
             this.JHJjfdhrgjsJGHDJFdfjfr,
-            this.dfhjadfGDSJDdnpojvbotn});
+            this.licenseHelpButton});
 			this.panel9.Location = new System.Drawing.Point(253, 418);
 			this.panel9.Margin = new System.Windows.Forms.Padding(4);
 			this.panel9.Name = "panel9";
@@ -1208,8 +1208,8 @@ namespace syroRen
 			// 
 			this.panel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel6.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.djsfhajJSJJSSbdjasgbdj,
-            this.dasfjhajSJJJSbeasrgbea});
+            this.setMountAngleButton,
+            this.mountAngleComboBox});
 			this.panel6.Location = new System.Drawing.Point(10, 625);
 			this.panel6.Margin = new System.Windows.Forms.Padding(4);
 			this.panel6.Name = "panel6";
@@ -1220,8 +1220,8 @@ namespace syroRen
 			// 
 			this.panel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel7.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.asdfjhJDJDJSSjdbsrtjdb,
-            this.dsjfjJSJSJJSSsebarjseb});
+            this.setDisplayCorrectionButton,
+            this.displayCorrectionComboBox});
 			this.panel7.Location = new System.Drawing.Point(324, 625);
 			this.panel7.Margin = new System.Windows.Forms.Padding(4);
 			this.panel7.Name = "panel7";
@@ -1231,91 +1231,91 @@ namespace syroRen
 			// panel8
 			// 
 			this.panel8.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.dsafjhjasJDSJvbsakdvbs,
-            this.dskfhjfDJFDJDsbvjkbsbv,
-            this.fdskjahJDJDJDnuwgbvnuw,
-            this.JFDSGjsdjJSjdgdfkjhgdf,
-            this.fkgdsdfhkJGGgkdjsvbkjk,
-            this.dsfahjdsDJDJDarvbnlarv,
-            this.dsafhjDJJDKDKnbrjbenbr,
-            this.dfjsahkdjsfJSgfjbnkgfj,
-            this.tshjgfjjJGJGqbeagjvbdb,
-            this.fdsajfhgJDJJDbvblwebvb,
-            this.LDSFHKDHDJJDjnbksetnbk,
-            this.dsakjfhjasJJSvnbdfgvnb,
-            this.kahdsfgjGGHFfkhnbkltrk,
-            this.JDFJDSHFJDKJktnbgsktnb,
-            this.JKDFHKJDFKksdsbbrvdsbb,
-            this.fsdajjhfjfDJDavbnjkavb,
-            this.dfasdjsjaJSJSklewnbkle,
-            this.jJHDSJFDjdsddjsngbjjsn,
-            this.dksafhfJJSDJSgbvhkjgbv,
-            this.dfashdjJDJDJDlvbebelvb,
-            this.ckxyjhvgjxcfdetrntretr,
-            this.JHUHhHSHHHSdevnjtbnvnj,
-            this.JHJSDGHJKJSDJjhgbvdjhg,
-            this.dasfjhghjHFffbnkjngvkb,
-            this.dksahfkafgjJSoirtenbio,
-            this.djsfhakjaHJJSnbtrengpn,
-            this.djashJSDDDJDSvbjsdfvbj,
-            this.adsjhjsaeJJSAtrbnkjtrb,
-            this.kdfahslfJHGSAnpgvbnvgn,
-            this.daskjfhjaJJSSefkdjsefk,
-            this.JGjhgdfsjeHFGslhkndsfs,
-            this.dsajfhjsafjdsbnejwnbne,
-            this.adfskjhfjdJSJrknsdkrkn,
-            this.hasdjKJSGDSJSjrbeagjrb,
-            this.adskfhagfdjJSngivnbrtn,
-            this.KHSJGDFJdjfsftnwbgidst,
-            this.dsafhjsdajdjdvjfsbgvjf,
-            this.asdhjfjasfdjdnrblkvnrb,
-            this.kjdasfgjJJJjdngbnsfdgn,
-            this.SHGDHSSHHWSHsrskhnbrsk,
-            this.fkdghsklhdfajbhprtnhgb,
-            this.dfjsahfjJDJDJertvbkert,
-            this.dkshaflkjdseKeknlkaekn,
-            this.JGbJBvgfdhsaNvhfdlkvhf,
-            this.dkfhaskdjJSSAknrebhknr,
-            this.JGjgfdsezFDGsbkxdfnbkx,
-            this.JDFJDJJDJDJDJtbretwtbr,
-            this.dsjafhjJSJSJSjvjbjrjvj,
-            this.asfkdhjfksaeknbrevbnbr,
-            this.BGVNVXHfvghsahncfvkhnc,
-            this.GDGdhsfdahewrkhgflvkhg,
-            this.fdsajhfkjJDJdjrebsajre,
-            this.sadfhjsakeEJSdfgvjkdfg,
-            this.JGsfjgasdewHEbnfdkhbnf,
-            this.dhafskjhfjaesrenkgaren,
-            this.HGFGderzgfsdwhnfkljhnf,
-            this.fjdsahjfjDJDJebjrseebj,
-            this.fJHGSDFJKGFJGFjdsgsgds,
-            this.dfaskhfjasdjenavnujnav,
-            this.HJGSHJFGdshhebjgbadbjg,
-            this.dasjfhjJSJJSanfgsdknfg,
-            this.bgdjsadfewajJgnbfkdgnb,
-            this.jdfshjdfJDJJDkenbgbken,
-            this.fdkgjhsdhJGFDJDFGJdfgs,
-            this.afskdhfkjjeawbnrwebbnr,
-            this.HDJFhjsajdsdcbjfdgnbjf,
-            this.JGfdshjSFGHSHvjdsagvjd,
-            this.JGJfdgsaejwJHnfdkjlnfd,
-            this.dfhxcdcmcdcjdrvbgjrrvb,
-            this.kjdshcjfhJJSAnjrdsanjr,
-            this.sdafnkHHDSFHDfbhalkfbh,
-            this.dsjhfjdjsaejsvfjburvfj,
-            this.BJJDSGFjdfewdknfvkdknf,
-            this.dsfahdfjDJJDDebgkgvebg,
-            this.JGSDJFGdsjfeGvjfdsgvjf,
-            this.cxvhjcdTsdyxxgjwhelgjw,
-            this.fadshsjdsajJKfjndsgfjn,
-            this.HFGHSDHJSWHSSvkfdgbvkf,
-            this.JHJSGfdjsadeJgvkjldgvk,
-            this.JSGDFKJDSJDwesdfbgssdf,
-            this.NKJGHSDJKGFDSgnfdsggnf,
-            this.JGHJKGDSJdhjetrngofedt,
-            this.fdgkjslfkHGFhjbjrbeaej,
-            this.dfkjshjdsJDFDerbnvkerb,
-            this.fdkjghHJGFDffgvjkdafrg});
+            this.powerMaxFineTuneValueLabel,
+            this.powerMaxFineTuneComboBox,
+            this.powerMaxFineTuneLabel,
+            this.powerMaxEcoValueLabel,
+            this.powerMaxEcoComboBox,
+            this.powerMaxEcoLabel,
+            this.powerWarningLabel0,
+            this.powerMaxTrailValueLabel,
+            this.powerMaxTrailComboBox,
+            this.powerMaxTrailLabel,
+            this.powerWarningLabel1,
+            this.powerMaxBoostValueLabel,
+            this.powerMaxBoostComboBox,
+            this.powerMaxBoostLabel,
+            this.powerWarningLabel2,
+            this.powerWarningLabel3,
+            this.torqueRangeMinLabel,
+            this.torqueRangeMinValueLabel,
+            this.torqueRangeMinComboBox,
+            this.powerWarningLabel4,
+            this.torqueRangeMaxLabel,
+            this.torqueRangeMaxValueLabel,
+            this.torqueRangeMaxComboBox,
+            this.setPowerTorqueButton,
+            this.profile1Label,
+            this.profile2Label,
+            this.oemDefaultsCheckBox,
+            this.supportEco1ValueLabel,
+            this.supportEco1ComboBox,
+            this.supportEco2ValueLabel,
+            this.supportEco2ComboBox,
+            this.supportEcoLabel,
+            this.supportTrail1ValueLabel,
+            this.supportTrail2ValueLabel,
+            this.supportTrail1ComboBox,
+            this.supportTrail2ComboBox,
+            this.supportTrailLabel,
+            this.supportBoost1ValueLabel,
+            this.supportBoost1ComboBox,
+            this.supportBoost2ValueLabel,
+            this.supportBoost2ComboBox,
+            this.supportBoostLabel,
+            this.torqueEco1ValueLabel,
+            this.torqueEco1ComboBox,
+            this.torqueEco2ValueLabel,
+            this.torqueEco2ComboBox,
+            this.torqueEcoLabel,
+            this.torqueTrail1ValueLabel,
+            this.torqueTrail2ValueLabel,
+            this.torqueTrail1ComboBox,
+            this.torqueTrail2ComboBox,
+            this.torqueTrailLabel,
+            this.torqueBoost1ValueLabel,
+            this.torqueBoost1ComboBox,
+            this.torqueBoost2ValueLabel,
+            this.torqueBoost2ComboBox,
+            this.torqueBoostLabel,
+            this.optimizedFirmwareCheckBox,
+            this.startupEco1ValueLabel,
+            this.startupEco1ComboBox,
+            this.startupEco2ValueLabel,
+            this.startupEco2ComboBox,
+            this.startupEcoLabel,
+            this.updateFirmwareButton,
+            this.startupTrail1ValueLabel,
+            this.startupTrail2ValueLabel,
+            this.startupTrail1ComboBox,
+            this.startupTrail2ComboBox,
+            this.startupTrailLabel,
+            this.startupBoost1ValueLabel,
+            this.startupBoost1ComboBox,
+            this.startupBoost2ValueLabel,
+            this.startupBoost2ComboBox,
+            this.startupBoostLabel,
+            this.setProfileValuesButton,
+            this.activeProfileLabel,
+            this.activeProfileValueLabel,
+            this.activeProfileComboBox,
+            this.setActiveProfileButton,
+            this.rsDefaultsButton,
+            this.standardDefaultsButton,
+            this.maxSpeedValueLabel,
+            this.maxSpeedComboBox,
+            this.reducedMaxSpeedLabel,
+            this.setMaxSpeedButton});
 			this.panel8.Location = new System.Drawing.Point(660, 9);
 			this.panel8.Margin = new System.Windows.Forms.Padding(4);
 			this.panel8.Name = "panel8";
@@ -1327,18 +1327,18 @@ namespace syroRen
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size(1044, 676);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.djhDGFGDHDHhdhnbgikoeh,
-            this.dfghHDGDsfsdfnrioigion,
-            this.fhjdHDJHFGDhdhiosvdbnh,
+            this.comPortLabel,
+            this.comPortComboBox,
+            this.openPortButton,
             this.panel1,
-            this.fhgdHGDFHFdhdngoivbrsn,
-            this.FDHFJHGFJGFdjgsfgdfgff,
-            this.sghdsjafgJHSGDHJGDFdsf,
-            this.dfajsfDGSDJSdmpobetrlm,
-            this.dfahsgHDGDHfduebrttflu,
-            this.fghjsgHJFHGdfiugvhbeii,
-            this.dfhjghjgGDSGdndjuigben,
-            this.fdjdjjGDGDGDgwtewiortw,
+            this.helpButton,
+            this.directConnectionCheckBox,
+            this.activateLabel,
+            this.switchLanguageButton,
+            this.exitButton,
+            this.showInfoButton,
+            this.clearInfoButton,
+            this.progressBar,
             this.panel2,
             this.panel3,
             this.panel5,
@@ -1346,48 +1346,48 @@ namespace syroRen
             this.panel6,
             this.panel7,
             this.panel8,
-            this.HDFJGHJFdgsjJDFdsfgfgf});
+            this.reducedMaxSpeedLimitLabel});
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Margin = new System.Windows.Forms.Padding(4);
 			this.MaximizeBox = false;
 			this.Name = "Form1";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-			((System.ComponentModel.ISupportInitialize)(this.adskfhagfdjJSngivnbrtn)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.bgdjsadfewajJgnbfkdgnb)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.BGVNVXHfvghsahncfvkhnc)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.BJJDSGFjdfewdknfvkdknf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dasfjhajSJJJSbeasrgbea)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dfaskhfjjewadbjfdndbjf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dksafhfJJSDJSgbvhkjgbv)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsjfhjJHSGJDFbkfdsbbkf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dsjfjJSJSJJSSsebarjseb)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dskfhjfDJFDJDsbvjkbsbv)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.fdgkjslfkHGFhjbjrbeaej)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.fdsadKHHGDFjdndsgnbvnn)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.fdskvsaykKJHdnfdjsbnfd)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.fkdghsklhdfajbhprtnhgb)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.fkgdsdfhkJGGgkdjsvbkjk)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.GDGdhsfdahewrkhgflvkhg)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.HFGHSDHJSWHSSvkfdgbvkf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.HGFGderzgfsdwhnfkljhnf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.HJGSHJFGdshhebjgbadbjg)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGbJBvgfdhsaNvhfdlkvhf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGfdshjSFGHSHvjdsagvjd)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGJfdgsaejwJHnfdkjlnfd)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGjgfdsezFDGsbkxdfnbkx)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGjhgdfsjeHFGslhkndsfs)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JGsfjgasdewHEbnfdkhbnf)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JHJSDGHJKJSDJjhgbvdjhg)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.JSDGHJFDDJDJSgbhjhggbh)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.kahdsfgjGGHFfkhnbkltrk)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.kdfahslfJHGSAnpgvbnvgn)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.kdhdfHKHDGFdjgbksjfdng)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.KHSJGDFJdjfsftnwbgidst)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.kjdasfgjJJJjdngbnsfdgn)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.sdafnkHHDSFHDfbhalkfbh)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.sfghHGJDDJDjdlgnvfksdl)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.tshjgfjjJGJGqbeagjvbdb)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportTrail1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupEco2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueTrail1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupBoost2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.mountAngleComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.smallestSprocketComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueRangeMinComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.largestSprocketComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.displayCorrectionComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxFineTuneComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.maxSpeedComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lightPowerComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.chainringComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportBoost2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxEcoComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueTrail2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.activeProfileComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueBoost2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupEco1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueEco1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupTrail1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupTrail2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueEco2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportEco2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueBoost1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.torqueRangeMaxComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gearCountComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxBoostComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportEco1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.remainingLightTimeComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportTrail2ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.supportBoost1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.startupBoost1ComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.wheelSizeComboBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.powerMaxTrailComboBox)).EndInit();
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			this.panel2.ResumeLayout(false);
@@ -1413,8 +1413,8 @@ namespace syroRen
 
 		#endregion
 
-		private System.IO.Ports.SerialPort dfgaHDGSDDFsdrhngerokr;
-		private System.Windows.Forms.ToolTip dhjggGGDDGGdgnbbsvgdkn;
+		private System.IO.Ports.SerialPort serialPort;
+		private System.Windows.Forms.ToolTip toolTip;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.Panel panel2;
 		private System.Windows.Forms.Panel panel3;
@@ -1424,76 +1424,76 @@ namespace syroRen
 		private System.Windows.Forms.Panel panel7;
 		private System.Windows.Forms.Panel panel8;
 		private System.Windows.Forms.Panel panel9;
-		private System.Windows.Forms.Button asdfjhJDJDJSSjdbsrtjdb;
-		private System.Windows.Forms.Button dasfjhghjHFffbnkjngvkb;
-		private System.Windows.Forms.Button dfahsgHDGDHfduebrttflu;
-		private System.Windows.Forms.Button dfajsdfhJGSDswghsdigrw;
-		private System.Windows.Forms.Button dfajsfDGSDJSdmpobetrlm;
-		private System.Windows.Forms.Button dfhjadfGDSJDdnpojvbotn;
-		private System.Windows.Forms.Button dfhjghjgGDSGdndjuigben;
-		private System.Windows.Forms.Button djsfhajJSJJSSbdjasgbdj;
-		private System.Windows.Forms.Button ewwesKHHGDKdlsghnbkljs;
-		private System.Windows.Forms.Button fdadkKHKHSdlshjdbhnfdh;
-		private System.Windows.Forms.Button fdkgjhsdhJGFDJDFGJdfgs;
-		private System.Windows.Forms.Button fdkjghHJGFDffgvjkdafrg;
-		private System.Windows.Forms.Button fghjsgHJFHGdfiugvhbeii;
-		private System.Windows.Forms.Button fhgdHGDFHFdhdngoivbrsn;
-		private System.Windows.Forms.Button fhjdHDJHFGDhdhiosvdbnh;
-		private System.Windows.Forms.Button jfdhadGDDGShstngsdlght;
-		private System.Windows.Forms.Button JGSDJFGdsjfeGvjfdsgvjf;
+		private System.Windows.Forms.Button setDisplayCorrectionButton;
+		private System.Windows.Forms.Button setPowerTorqueButton;
+		private System.Windows.Forms.Button exitButton;
+		private System.Windows.Forms.Button setWheelSizeButton;
+		private System.Windows.Forms.Button switchLanguageButton;
+		private System.Windows.Forms.Button licenseHelpButton;
+		private System.Windows.Forms.Button clearInfoButton;
+		private System.Windows.Forms.Button setMountAngleButton;
+		private System.Windows.Forms.Button lightOffButton;
+		private System.Windows.Forms.Button lightPermanentButton;
+		private System.Windows.Forms.Button updateFirmwareButton;
+		private System.Windows.Forms.Button setMaxSpeedButton;
+		private System.Windows.Forms.Button showInfoButton;
+		private System.Windows.Forms.Button helpButton;
+		private System.Windows.Forms.Button openPortButton;
+		private System.Windows.Forms.Button setDestinationButton;
+		private System.Windows.Forms.Button setProfileValuesButton;
 		private System.Windows.Forms.Button JHJjfdhrgjsJGHDJFdfjfr;
-		private System.Windows.Forms.Button JHJSGfdjsadeJgvkjldgvk;
-		private System.Windows.Forms.Button JSGDFKJDSJDwesdfbgssdf;
-		private System.Windows.Forms.Button KDFJKdksdkfkdnkgbksnkg;
-		private System.Windows.Forms.Button kfdnbvdKHDGFsgbvndsgkg;
-		private System.Windows.Forms.Button kleSHGDGkdgsdfdsglkkff;
-		private System.Windows.Forms.Button knksdfhgKHDlfvhkjgvjrv;
-		private System.Windows.Forms.Button NKJGHSDJKGFDSgnfdsggnf;
-		private System.Windows.Forms.Button sghdsjafgJHSGDHJGDFdsf;
-		private System.Windows.Forms.CheckBox dfhjHGDGDSdsdsegvksfds;
-		private System.Windows.Forms.CheckBox djashJSDDDJDSvbjsdfvbj;
-		private System.Windows.Forms.CheckBox djhfJDHGDJSjseubhuvbje;
-		private System.Windows.Forms.CheckBox FDHFJHGFJGFdjgsfgdfgff;
-		private System.Windows.Forms.CheckBox fghsdjJGDGFjdgnbedbavg;
-		private System.Windows.Forms.CheckBox fJHGSDFJKGFJGFjdsgsgds;
-		private System.Windows.Forms.CheckBox JGJGjhdfgsHHsrpnthgogr;
-		private System.Windows.Forms.CheckBox JGJHFGhfHDSTegpnmjpotg;
-		private System.Windows.Forms.CheckBox JGSDJdjsagfjdnhbgtreon;
-		private System.Windows.Forms.CheckBox jhdjgfgDGSgddngbnsfdgn;
-		private System.Windows.Forms.CheckBox jkfhdjHDJDgfjjklbfgvaj;
-		private System.Windows.Forms.ComboBox dfghHDGDsfsdfnrioigion;
-		private System.Windows.Forms.Label ckxyjhvgjxcfdetrntretr;
-		private System.Windows.Forms.Label cxvhjcdTsdyxxgjwhelgjw;
-		private System.Windows.Forms.Label ddFUVadllsJSHdfgbvndfg;
-		private System.Windows.Forms.Label dfasdjsjaJSJSklewnbkle;
-		private System.Windows.Forms.Label dfashdjJDJDJDlvbebelvb;
-		private System.Windows.Forms.Label dfasjjfJGGFKgdkjlghbnd;
-		private System.Windows.Forms.Label dfhxcdcmcdcjdrvbgjrrvb;
-		private System.Windows.Forms.Label dfjsahfjJDJDJertvbkert;
-		private System.Windows.Forms.Label dfkjshjdsJDFDerbnvkerb;
-		private System.Windows.Forms.Label dfksdfkdkdlssbrewiubre;
-		private System.Windows.Forms.Label djhDGFGDHDHhdhnbgikoeh;
-		private System.Windows.Forms.Label djsfhakjaHJJSnbtrengpn;
-		private System.Windows.Forms.Label dksahfkafgjJSoirtenbio;
-		private System.Windows.Forms.Label dsafhjDJJDKDKnbrjbenbr;
-		private System.Windows.Forms.Label dsafhjsdajdjdvjfsbgvjf;
-		private System.Windows.Forms.Label dsajfhjsafjdsbnejwnbne;
-		private System.Windows.Forms.Label dsfahdfjDJJDDebgkgvebg;
-		private System.Windows.Forms.Label dsfahjdsDJDJDarvbnlarv;
-		private System.Windows.Forms.Label dsfasHSHahsjdkertgeker;
-		private System.Windows.Forms.Label fdsajfhgJDJJDbvblwebvb;
-		private System.Windows.Forms.Label fdsajhfkjJDJdjrebsajre;
-		private System.Windows.Forms.Label fdskjahJDJDJDnuwgbvnuw;
-		private System.Windows.Forms.Label fjdsahjfjDJDJebjrseebj;
-		private System.Windows.Forms.Label fsadkfhjjhjdsdjnkjddjn;
-		private System.Windows.Forms.Label fsdajjhfjfDJDavbnjkavb;
-		private System.Windows.Forms.Label HDFJGHJFdgsjJDFdsfgfgf;
-		private System.Windows.Forms.Label JDFHJDDJkekedewbnevewb;
-		private System.Windows.Forms.Label JDFJDJJDJDJDJtbretwtbr;
-		private System.Windows.Forms.Label JDFJDSHFJDKJktnbgsktnb;
-		private System.Windows.Forms.Label jdfshjdfJDJJDkenbgbken;
-		private System.Windows.Forms.Label JHGSDJFGDsajddjsvnbdjs;
-		private System.Windows.Forms.Label JKDFHKJDFKksdsbbrvdsbb;
+		private System.Windows.Forms.Button setActiveProfileButton;
+		private System.Windows.Forms.Button rsDefaultsButton;
+		private System.Windows.Forms.Button setGearConfigButton;
+		private System.Windows.Forms.Button setRemainingLightTimeButton;
+		private System.Windows.Forms.Button lightManualButton;
+		private System.Windows.Forms.Button setLightPowerButton;
+		private System.Windows.Forms.Button standardDefaultsButton;
+		private System.Windows.Forms.Button activateLabel;
+		private System.Windows.Forms.CheckBox bikeStatusLabel;
+		private System.Windows.Forms.CheckBox oemDefaultsCheckBox;
+		private System.Windows.Forms.CheckBox destinationUsRadioButton;
+		private System.Windows.Forms.CheckBox directConnectionCheckBox;
+		private System.Windows.Forms.CheckBox interfaceStatusLabel;
+		private System.Windows.Forms.CheckBox optimizedFirmwareCheckBox;
+		private System.Windows.Forms.CheckBox destinationKrRadioButton;
+		private System.Windows.Forms.CheckBox destinationTwRadioButton;
+		private System.Windows.Forms.CheckBox destinationJpRadioButton;
+		private System.Windows.Forms.CheckBox destinationFactoryRadioButton;
+		private System.Windows.Forms.CheckBox destinationEuRadioButton;
+		private System.Windows.Forms.ComboBox comPortComboBox;
+		private System.Windows.Forms.Label torqueRangeMaxLabel;
+		private System.Windows.Forms.Label activeProfileLabel;
+		private System.Windows.Forms.Label gearCountLabel;
+		private System.Windows.Forms.Label torqueRangeMinLabel;
+		private System.Windows.Forms.Label powerWarningLabel4;
+		private System.Windows.Forms.Label statusLabel;
+		private System.Windows.Forms.Label startupTrailLabel;
+		private System.Windows.Forms.Label supportBoostLabel;
+		private System.Windows.Forms.Label reducedMaxSpeedLabel;
+		private System.Windows.Forms.Label ep801ModelLabel;
+		private System.Windows.Forms.Label comPortLabel;
+		private System.Windows.Forms.Label profile2Label;
+		private System.Windows.Forms.Label profile1Label;
+		private System.Windows.Forms.Label powerWarningLabel0;
+		private System.Windows.Forms.Label supportTrailLabel;
+		private System.Windows.Forms.Label supportEcoLabel;
+		private System.Windows.Forms.Label startupBoostLabel;
+		private System.Windows.Forms.Label powerMaxEcoLabel;
+		private System.Windows.Forms.Label ep8ModelLabel;
+		private System.Windows.Forms.Label powerMaxTrailLabel;
+		private System.Windows.Forms.Label torqueTrailLabel;
+		private System.Windows.Forms.Label powerMaxFineTuneLabel;
+		private System.Windows.Forms.Label torqueBoostLabel;
+		private System.Windows.Forms.Label smallestSprocketLabel;
+		private System.Windows.Forms.Label powerWarningLabel3;
+		private System.Windows.Forms.Label reducedMaxSpeedLimitLabel;
+		private System.Windows.Forms.Label ep600ModelLabel;
+		private System.Windows.Forms.Label torqueEcoLabel;
+		private System.Windows.Forms.Label powerMaxBoostLabel;
+		private System.Windows.Forms.Label startupEcoLabel;
+		private System.Windows.Forms.Label largestSprocketLabel;
+		private System.Windows.Forms.Label powerWarningLabel2;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label3;
@@ -1506,87 +1506,87 @@ namespace syroRen
 		private System.Windows.Forms.Label label10;
 		private System.Windows.Forms.Label label11;
 		private System.Windows.Forms.Label label16;
-		private System.Windows.Forms.Label LDSFHKDHDJJDjnbksetnbk;
-		private System.Windows.Forms.Label UUFULanrotraSHdhbfjjhhbf;
-		private System.Windows.Forms.NumericUpDown adskfhagfdjJSngivnbrtn;
-		private System.Windows.Forms.NumericUpDown bgdjsadfewajJgnbfkdgnb;
-		private System.Windows.Forms.NumericUpDown BGVNVXHfvghsahncfvkhnc;
-		private System.Windows.Forms.NumericUpDown BJJDSGFjdfewdknfvkdknf;
-		private System.Windows.Forms.NumericUpDown dasfjhajSJJJSbeasrgbea;
-		private System.Windows.Forms.NumericUpDown dfaskhfjjewadbjfdndbjf;
-		private System.Windows.Forms.NumericUpDown dksafhfJJSDJSgbvhkjgbv;
-		private System.Windows.Forms.NumericUpDown dsjfhjJHSGJDFbkfdsbbkf;
-		private System.Windows.Forms.NumericUpDown dsjfjJSJSJJSSsebarjseb;
-		private System.Windows.Forms.NumericUpDown dskfhjfDJFDJDsbvjkbsbv;
-		private System.Windows.Forms.NumericUpDown fdgkjslfkHGFhjbjrbeaej;
-		private System.Windows.Forms.NumericUpDown fdsadKHHGDFjdndsgnbvnn;
-		private System.Windows.Forms.NumericUpDown fdskvsaykKJHdnfdjsbnfd;
-		private System.Windows.Forms.NumericUpDown fkdghsklhdfajbhprtnhgb;
-		private System.Windows.Forms.NumericUpDown fkgdsdfhkJGGgkdjsvbkjk;
-		private System.Windows.Forms.NumericUpDown GDGdhsfdahewrkhgflvkhg;
-		private System.Windows.Forms.NumericUpDown HFGHSDHJSWHSSvkfdgbvkf;
-		private System.Windows.Forms.NumericUpDown HGFGderzgfsdwhnfkljhnf;
-		private System.Windows.Forms.NumericUpDown HJGSHJFGdshhebjgbadbjg;
-		private System.Windows.Forms.NumericUpDown JGbJBvgfdhsaNvhfdlkvhf;
-		private System.Windows.Forms.NumericUpDown JGfdshjSFGHSHvjdsagvjd;
-		private System.Windows.Forms.NumericUpDown JGJfdgsaejwJHnfdkjlnfd;
-		private System.Windows.Forms.NumericUpDown JGjgfdsezFDGsbkxdfnbkx;
-		private System.Windows.Forms.NumericUpDown JGjhgdfsjeHFGslhkndsfs;
-		private System.Windows.Forms.NumericUpDown JGsfjgasdewHEbnfdkhbnf;
-		private System.Windows.Forms.NumericUpDown JHJSDGHJKJSDJjhgbvdjhg;
-		private System.Windows.Forms.NumericUpDown JSDGHJFDDJDJSgbhjhggbh;
-		private System.Windows.Forms.NumericUpDown kahdsfgjGGHFfkhnbkltrk;
-		private System.Windows.Forms.NumericUpDown kdfahslfJHGSAnpgvbnvgn;
-		private System.Windows.Forms.NumericUpDown kdhdfHKHDGFdjgbksjfdng;
-		private System.Windows.Forms.NumericUpDown KHSJGDFJdjfsftnwbgidst;
-		private System.Windows.Forms.NumericUpDown kjdasfgjJJJjdngbnsfdgn;
-		private System.Windows.Forms.NumericUpDown sdafnkHHDSFHDfbhalkfbh;
-		private System.Windows.Forms.NumericUpDown sfghHGJDDJDjdlgnvfksdl;
-		private System.Windows.Forms.NumericUpDown tshjgfjjJGJGqbeagjvbdb;
-		private System.Windows.Forms.ProgressBar fdjdjjGDGDGDgwtewiortw;
-		private System.Windows.Forms.RadioButton dsjfhsdjaeJDSbgbwlebgb;
-		private System.Windows.Forms.RadioButton JDFGJFGJGJFGJksgsgdfdf;
-		private System.Windows.Forms.RadioButton JFSDGHJFsdjdHhjfdsghjf;
-		private System.Windows.Forms.RadioButton JHDJKFsfjfasevbhjdbvbh;
-		private System.Windows.Forms.RadioButton JSDKJHFKJJDSsfdsghnfds;
-		private System.Windows.Forms.RadioButton KJFDDJFdjsdesfkgsdnfkg;
-		private System.Windows.Forms.RadioButton KSHDKLJFsdjeddkghfddkg;
-		private System.Windows.Forms.TextBox adfskjhfjdJSJrknsdkrkn;
-		private System.Windows.Forms.TextBox adsjhjsaeJJSAtrbnkjtrb;
-		private System.Windows.Forms.TextBox afskdhfkjjeawbnrwebbnr;
-		private System.Windows.Forms.TextBox asdhjfjasfdjdnrblkvnrb;
-		private System.Windows.Forms.TextBox asfkdhjfksaeknbrevbnbr;
-		private System.Windows.Forms.TextBox dasjfhjJSJJSanfgsdknfg;
-		private System.Windows.Forms.TextBox daskjfhjaJJSSefkdjsefk;
+		private System.Windows.Forms.Label powerWarningLabel1;
+		private System.Windows.Forms.Label chainringLabel;
+		private System.Windows.Forms.NumericUpDown supportTrail1ComboBox;
+		private System.Windows.Forms.NumericUpDown startupEco2ComboBox;
+		private System.Windows.Forms.NumericUpDown torqueTrail1ComboBox;
+		private System.Windows.Forms.NumericUpDown startupBoost2ComboBox;
+		private System.Windows.Forms.NumericUpDown mountAngleComboBox;
+		private System.Windows.Forms.NumericUpDown smallestSprocketComboBox;
+		private System.Windows.Forms.NumericUpDown torqueRangeMinComboBox;
+		private System.Windows.Forms.NumericUpDown largestSprocketComboBox;
+		private System.Windows.Forms.NumericUpDown displayCorrectionComboBox;
+		private System.Windows.Forms.NumericUpDown powerMaxFineTuneComboBox;
+		private System.Windows.Forms.NumericUpDown maxSpeedComboBox;
+		private System.Windows.Forms.NumericUpDown lightPowerComboBox;
+		private System.Windows.Forms.NumericUpDown chainringComboBox;
+		private System.Windows.Forms.NumericUpDown supportBoost2ComboBox;
+		private System.Windows.Forms.NumericUpDown powerMaxEcoComboBox;
+		private System.Windows.Forms.NumericUpDown torqueTrail2ComboBox;
+		private System.Windows.Forms.NumericUpDown activeProfileComboBox;
+		private System.Windows.Forms.NumericUpDown torqueBoost2ComboBox;
+		private System.Windows.Forms.NumericUpDown startupEco1ComboBox;
+		private System.Windows.Forms.NumericUpDown torqueEco1ComboBox;
+		private System.Windows.Forms.NumericUpDown startupTrail1ComboBox;
+		private System.Windows.Forms.NumericUpDown startupTrail2ComboBox;
+		private System.Windows.Forms.NumericUpDown torqueEco2ComboBox;
+		private System.Windows.Forms.NumericUpDown supportEco2ComboBox;
+		private System.Windows.Forms.NumericUpDown torqueBoost1ComboBox;
+		private System.Windows.Forms.NumericUpDown torqueRangeMaxComboBox;
+		private System.Windows.Forms.NumericUpDown gearCountComboBox;
+		private System.Windows.Forms.NumericUpDown powerMaxBoostComboBox;
+		private System.Windows.Forms.NumericUpDown supportEco1ComboBox;
+		private System.Windows.Forms.NumericUpDown remainingLightTimeComboBox;
+		private System.Windows.Forms.NumericUpDown supportTrail2ComboBox;
+		private System.Windows.Forms.NumericUpDown supportBoost1ComboBox;
+		private System.Windows.Forms.NumericUpDown startupBoost1ComboBox;
+		private System.Windows.Forms.NumericUpDown wheelSizeComboBox;
+		private System.Windows.Forms.NumericUpDown powerMaxTrailComboBox;
+		private System.Windows.Forms.ProgressBar progressBar;
+		private System.Windows.Forms.RadioButton pce02RadioButton;
+		private System.Windows.Forms.RadioButton pceRadioButton;
+		private System.Windows.Forms.RadioButton mechanicalShiftRadioButton;
+		private System.Windows.Forms.RadioButton electronicShiftRadioButton;
+		private System.Windows.Forms.RadioButton hubBeltRadioButton;
+		private System.Windows.Forms.RadioButton derailleurRadioButton;
+		private System.Windows.Forms.RadioButton hubChainRadioButton;
+		private System.Windows.Forms.TextBox supportTrail1ValueLabel;
+		private System.Windows.Forms.TextBox supportEco1ValueLabel;
+		private System.Windows.Forms.TextBox startupTrail1ValueLabel;
+		private System.Windows.Forms.TextBox supportBoost1ValueLabel;
+		private System.Windows.Forms.TextBox torqueTrail2ValueLabel;
+		private System.Windows.Forms.TextBox startupEco2ValueLabel;
+		private System.Windows.Forms.TextBox supportEco2ValueLabel;
 		private System.Windows.Forms.TextBox dfahdgfFSSHdsrtgeiwtrr;
-		private System.Windows.Forms.TextBox dfahsfgHDGFsdtrngofedt;
-		private System.Windows.Forms.TextBox dfaskhfjasdjenavnujnav;
-		private System.Windows.Forms.TextBox dfhjHGDFDHddswgpvnprew;
-		private System.Windows.Forms.TextBox dfjsahkdjsfJSgfjbnkgfj;
-		private System.Windows.Forms.TextBox dhafskjhfjaesrenkgaren;
-		private System.Windows.Forms.TextBox dhfgadHSDDshsewnbgirue;
-		private System.Windows.Forms.TextBox dkfhaskdjJSSAknrebhknr;
-		private System.Windows.Forms.TextBox dkshaflkjdseKeknlkaekn;
-		private System.Windows.Forms.TextBox dsafjhjasJDSJvbsakdvbs;
-		private System.Windows.Forms.TextBox dsakjfhjasJJSvnbdfgvnb;
-		private System.Windows.Forms.TextBox dsjafhjJSJSJSjvjbjrjvj;
-		private System.Windows.Forms.TextBox dsjhfjdjsaejsvfjburvfj;
-		private System.Windows.Forms.TextBox fadshsjdsajJKfjndsgfjn;
+		private System.Windows.Forms.TextBox bootloaderVersionValueLabel;
+		private System.Windows.Forms.TextBox startupEco1ValueLabel;
+		private System.Windows.Forms.TextBox firmwareVersionValueLabel;
+		private System.Windows.Forms.TextBox powerMaxTrailValueLabel;
+		private System.Windows.Forms.TextBox torqueBoost2ValueLabel;
+		private System.Windows.Forms.TextBox wheelSizeValueLabel;
+		private System.Windows.Forms.TextBox torqueEco2ValueLabel;
+		private System.Windows.Forms.TextBox torqueEco1ValueLabel;
+		private System.Windows.Forms.TextBox powerMaxFineTuneValueLabel;
+		private System.Windows.Forms.TextBox powerMaxBoostValueLabel;
+		private System.Windows.Forms.TextBox torqueTrail1ValueLabel;
+		private System.Windows.Forms.TextBox startupBoost2ValueLabel;
+		private System.Windows.Forms.TextBox activeProfileValueLabel;
 		private System.Windows.Forms.TextBox fdjDGJDJSGDjdfgbopsrtf;
-		private System.Windows.Forms.TextBox hasdjKJSGDSJSjrbeagjrb;
-		private System.Windows.Forms.TextBox HDJFhjsajdsdcbjfdgnbjf;
-		private System.Windows.Forms.TextBox hjdhGDGDFjfdsbwsidavgb;
-		private System.Windows.Forms.TextBox JFDSGjsdjJSjdgdfkjhgdf;
-		private System.Windows.Forms.TextBox jflriuFDSFvndgsdknbjkg;
-		private System.Windows.Forms.TextBox jghGDdhhjHHssewiughvke;
-		private System.Windows.Forms.TextBox JGHJKGDSJdhjetrngofedt;
-		private System.Windows.Forms.TextBox JHUHhHSHHHSdevnjtbnvnj;
-		private System.Windows.Forms.TextBox jJHDSJFDjdsddjsngbjjsn;
-		private System.Windows.Forms.TextBox kjdshcjfhJJSAnjrdsanjr;
-		private System.Windows.Forms.TextBox ofjhHJHLJjsdffdsbgvjsf;
-		private System.Windows.Forms.TextBox ohihdnKHDGKSdhjhgshdfh;
-		private System.Windows.Forms.TextBox sadfhjsakeEJSdfgvjkdfg;
-		private System.Windows.Forms.TextBox SHGDHSSHHWSHsrskhnbrsk;
-		private System.Windows.Forms.TextBox udajfJGDKFkdsnkjdfsvnn;
+		private System.Windows.Forms.TextBox supportTrail2ValueLabel;
+		private System.Windows.Forms.TextBox startupTrail2ValueLabel;
+		private System.Windows.Forms.TextBox shiftModeValueLabel;
+		private System.Windows.Forms.TextBox powerMaxEcoValueLabel;
+		private System.Windows.Forms.TextBox remainingLightEnergyValueLabel;
+		private System.Windows.Forms.TextBox destinationValueLabel;
+		private System.Windows.Forms.TextBox maxSpeedValueLabel;
+		private System.Windows.Forms.TextBox torqueRangeMaxValueLabel;
+		private System.Windows.Forms.TextBox torqueRangeMinValueLabel;
+		private System.Windows.Forms.TextBox startupBoost1ValueLabel;
+		private System.Windows.Forms.TextBox lightPowerValueLabel;
+		private System.Windows.Forms.TextBox lightStatusValueLabel;
+		private System.Windows.Forms.TextBox torqueBoost1ValueLabel;
+		private System.Windows.Forms.TextBox supportBoost2ValueLabel;
+		private System.Windows.Forms.TextBox remainingLightTimeValueLabel;
 	}
 }

@@ -26,7 +26,7 @@ namespace syroRen
 		private int Exchange(byte dst, byte cmd, byte[] payload, out byte[] answer)
 		{
 			answer = new byte[0];
-			if (!dfgaHDGSDDFsdrhngerokr.IsOpen)
+			if (!serialPort.IsOpen)
 			{
 				return 10;
 			}
@@ -39,9 +39,9 @@ namespace syroRen
 			frame[frame.Length - 1] = Checksum(frame, 1, frame.Length - 2);
 			try
 			{
-				dfgaHDGSDDFsdrhngerokr.DiscardInBuffer();
-				dfgaHDGSDDFsdrhngerokr.Write(frame, 0, frame.Length);
-				while (dfgaHDGSDDFsdrhngerokr.ReadByte() != 0x02)
+				serialPort.DiscardInBuffer();
+				serialPort.Write(frame, 0, frame.Length);
+				while (serialPort.ReadByte() != 0x02)
 				{
 				}
 				byte[] head = ReadBytes(3);
@@ -74,7 +74,7 @@ namespace syroRen
 			int done = 0;
 			while (done < count)
 			{
-				done += dfgaHDGSDDFsdrhngerokr.Read(buffer, done, count - done);
+				done += serialPort.Read(buffer, done, count - done);
 			}
 			return buffer;
 		}
@@ -107,15 +107,15 @@ namespace syroRen
 			{
 				return code;
 			}
-			Module1.cjx = a[0] == 0x08;
-			Module1.cjv = a[0] == 0x81;
-			Module1.cjt = a[0] == 0x60;
-			Module1.cdx = a[1] << 8 | a[2];
+			Module1.EP8 = a[0] == 0x08;
+			Module1.EP801 = a[0] == 0x81;
+			Module1.EP600 = a[0] == 0x60;
+			Module1.FirmwareNumber = a[1] << 8 | a[2];
 			// firmware numbers this program is tested with: 2.00 to 4.99
-			Module1.cdr = Module1.cdx < 200;
-			Module1.cdp = Module1.cdx > 499;
-			Module1.byp = a[3];
-			Module1.cbb = (a[4] & 1) != 0;
+			Module1.FirmwareTooOld = Module1.FirmwareNumber < 200;
+			Module1.FirmwareTooNew = Module1.FirmwareNumber > 499;
+			Module1.UnitType = a[3];
+			Module1.ReducedSpeedLocked = (a[4] & 1) != 0;
 			serial = Encoding.ASCII.GetString(a, 5, a.Length - 5);
 			return 0;
 		}
@@ -168,36 +168,36 @@ namespace syroRen
 		}
 
 		// interface type: PCE1/BCR2 or PCE02
-		private void KJHDSKJFHDFskjhkjdsafd()
+		private void ApplyInterfaceType()
 		{
-			dfgaHDGSDDFsdrhngerokr.BaudRate = dsjfhsdjaeJDSbgbwlebgb.Checked ? 57600 : 19200;
+			serialPort.BaudRate = pce02RadioButton.Checked ? 57600 : 19200;
 		}
 
 		// serial settings of the chosen port
-		private void eklgnveklbrslnwwsegvks()
+		private void ConfigurePort()
 		{
-			if (dfghHDGDsfsdfnrioigion.SelectedItem != null)
+			if (comPortComboBox.SelectedItem != null)
 			{
-				dfgaHDGSDDFsdrhngerokr.PortName = dfghHDGDsfsdfnrioigion.SelectedItem.ToString();
+				serialPort.PortName = comPortComboBox.SelectedItem.ToString();
 			}
-			KJHDSKJFHDFskjhkjdsafd();
-			dfgaHDGSDDFsdrhngerokr.DataBits = 8;
-			dfgaHDGSDDFsdrhngerokr.Parity = Parity.None;
-			dfgaHDGSDDFsdrhngerokr.StopBits = StopBits.One;
-			dfgaHDGSDDFsdrhngerokr.ReadTimeout = 500;
-			dfgaHDGSDDFsdrhngerokr.WriteTimeout = 500;
+			ApplyInterfaceType();
+			serialPort.DataBits = 8;
+			serialPort.Parity = Parity.None;
+			serialPort.StopBits = StopBits.One;
+			serialPort.ReadTimeout = 500;
+			serialPort.WriteTimeout = 500;
 		}
 
 		// opens the chosen port; with none chosen, or one that cannot be opened, it stays closed
-		private void bnlktnrblkvgnfsadjkbhg()
+		private void OpenPort()
 		{
-			if (dfghHDGDsfsdfnrioigion.SelectedItem == null)
+			if (comPortComboBox.SelectedItem == null)
 			{
 				return;
 			}
 			try
 			{
-				dfgaHDGSDDFsdrhngerokr.Open();
+				serialPort.Open();
 			}
 			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is InvalidOperationException)
 			{
@@ -208,39 +208,39 @@ namespace syroRen
 		/// Asks the interface whether it is there and shows the answer. With resync the bytes of
 		/// a half received frame are flushed out of the interface first.
 		/// </summary>
-		private bool nvarnbdjasgvbkjbesfard(bool resync)
+		private bool PingInterface(bool resync)
 		{
-			if (resync && dfgaHDGSDDFsdrhngerokr.IsOpen)
+			if (resync && serialPort.IsOpen)
 			{
-				dfgaHDGSDDFsdrhngerokr.Write(new byte[16], 0, 16);
+				serialPort.Write(new byte[16], 0, 16);
 			}
 			bool answered = Exchange(Interface, 0x01, new byte[0], out byte[] type) == 0;
-			fghsdjJGDGFjdgnbedbavg.Checked = answered;
+			interfaceStatusLabel.Checked = answered;
 			return answered;
 		}
 
 		// resets what the previous read left
-		private void tribgotripotrehbjdausg()
+		private void ResetDriveUnitState()
 		{
-			Module1.cjx = Module1.cjv = Module1.cjt = false;
-			Module1.cdx = 0;
-			Module1.cdp = Module1.cdr = false;
-			Module1.byp = 0;
-			Module1.chu = 0;
-			Module1.cbb = false;
-			Module1.cbx = false;
+			Module1.EP8 = Module1.EP801 = Module1.EP600 = false;
+			Module1.FirmwareNumber = 0;
+			Module1.FirmwareTooNew = Module1.FirmwareTooOld = false;
+			Module1.UnitType = 0;
+			Module1.CircumferenceOnBike = 0;
+			Module1.ReducedSpeedLocked = false;
+			Module1.EntryRead = false;
 		}
 
 		/// <summary>
 		/// Reads everything the drive unit holds into the read-outs and writes the log file.
 		/// </summary>
-		private int bnrtlrwsegvksfdbvgiutr()
+		private int ReadAllInformation()
 		{
-			if (!dfgaHDGSDDFsdrhngerokr.IsOpen)
+			if (!serialPort.IsOpen)
 			{
 				return 10;
 			}
-			if (!nvarnbdjasgvbkjbesfard(false))
+			if (!PingInterface(false))
 			{
 				return 11;
 			}
@@ -249,32 +249,32 @@ namespace syroRen
 			{
 				return code;
 			}
-			dfhjHGDGDSdsdsegvksfds.Checked = true;
+			bikeStatusLabel.Checked = true;
 			dfahdgfFSSHdsrtgeiwtrr.Text = serial;
-			dfhjHGDFDHddswgpvnprew.Text = ReadText(0x02);
-			dfahsfgHDGFsdtrngofedt.Text = ReadText(0x03);
+			firmwareVersionValueLabel.Text = ReadText(0x02);
+			bootloaderVersionValueLabel.Text = ReadText(0x03);
 			int destination = ReadNumber(0x04, 0);
 			string[] destinations = { "EU", "US", "JP", "TW", "KR" };
-			jghGDdhhjHHssewiughvke.Text = destination >= 0 && destination < destinations.Length ? destinations[destination] : "";
-			Module1.chu = (uint)Math.Max(ReadNumber(0x05, 0), 0);
-			dhfgadHSDDshsewnbgirue.Text = Module1.chu.ToString();
-			JGHJKGDSJdhjetrngofedt.Text = (ReadNumber(0x06, 0) / 100m).ToString();
+			destinationValueLabel.Text = destination >= 0 && destination < destinations.Length ? destinations[destination] : "";
+			Module1.CircumferenceOnBike = (uint)Math.Max(ReadNumber(0x05, 0), 0);
+			wheelSizeValueLabel.Text = Module1.CircumferenceOnBike.ToString();
+			maxSpeedValueLabel.Text = (ReadNumber(0x06, 0) / 100m).ToString();
 			ReadParam(0x07, 0, out byte[] gear);
 			bool electronical = gear.Length > 0 && (gear[0] & 2) != 0;
-			hjdhGDGDFjfdsbwsidavgb.Text = Module1.cjd ? (electronical ? "electronical" : "mechanical") : (electronical ? "elektronisch" : "mechanisch");
+			shiftModeValueLabel.Text = Module1.English ? (electronical ? "electronical" : "mechanical") : (electronical ? "elektronisch" : "mechanisch");
 			int light = ReadNumber(0x08, 0);
-			ohihdnKHDGKSdhjhgshdfh.Text = light == 2 ? (Module1.cjd ? "on" : "ein") : light == 1 ? "man" : (Module1.cjd ? "off" : "aus");
+			lightStatusValueLabel.Text = light == 2 ? (Module1.English ? "on" : "ein") : light == 1 ? "man" : (Module1.English ? "off" : "aus");
 			int lightTime = ReadNumber(0x09, 0);
 			decimal lightPower = ReadNumber(0x0A, 0) / 100m;
-			udajfJGDKFkdsnkjdfsvnn.Text = lightTime.ToString();
-			ofjhHJHLJjsdffdsbgvjsf.Text = lightPower.ToString("0.00");
-			jflriuFDSFvndgsdknbjkg.Text = (lightPower * lightTime / 60m).ToString("0.0");
+			remainingLightTimeValueLabel.Text = lightTime.ToString();
+			lightPowerValueLabel.Text = lightPower.ToString("0.00");
+			remainingLightEnergyValueLabel.Text = (lightPower * lightTime / 60m).ToString("0.0");
 			for (sbyte n = 0; n < 6; n++)
 			{
-				sadkvnjrdsajgvbjkeafds(n);
+				ReadProfileEntry(n);
 			}
-			fadshsjdsajJKfjndsgfjn.Text = ReadNumber(0x10, 0).ToString();
-			Control[] peakPower = { JFDSGjsdjJSjdgdfkjhgdf, dfjsahkdjsfJSgfjbnkgfj, dsakjfhjasJJSvnbdfgvnb, dsafjhjasJDSJvbsakdvbs };
+			activeProfileValueLabel.Text = ReadNumber(0x10, 0).ToString();
+			Control[] peakPower = { powerMaxEcoValueLabel, powerMaxTrailValueLabel, powerMaxBoostValueLabel, powerMaxFineTuneValueLabel };
 			for (byte mode = 0; mode < peakPower.Length; mode++)
 			{
 				peakPower[mode].Text = ReadNumber(0x11, mode).ToString();
@@ -282,8 +282,8 @@ namespace syroRen
 			ReadParam(0x12, 0, out byte[] torqueRange);
 			if (torqueRange.Length == 2)
 			{
-				jJHDSJFDjdsddjsngbjjsn.Text = torqueRange[0].ToString();
-				JHUHhHSHHHSdevnjtbnvnj.Text = torqueRange[1].ToString();
+				torqueRangeMinValueLabel.Text = torqueRange[0].ToString();
+				torqueRangeMaxValueLabel.Text = torqueRange[1].ToString();
 			}
 			WriteLog();
 			return 0;
@@ -303,44 +303,44 @@ namespace syroRen
 		}
 
 		// profile entry n: which parts the drive unit holds
-		private void vnekrbnrwebnvkjbkjsrbe(sbyte cNumber)
+		private void ReadEntryParts(sbyte entry)
 		{
-			if (ReadParam(0x0B, (byte)cNumber, out byte[] parts) == 0 && parts.Length == 1)
+			if (ReadParam(0x0B, (byte)entry, out byte[] parts) == 0 && parts.Length == 1)
 			{
-				Module1.cbr = (parts[0] & 1) != 0;
-				Module1.cbn = (parts[0] & 2) != 0;
+				Module1.AssistPartRead = (parts[0] & 1) != 0;
+				Module1.TorquePartRead = (parts[0] & 2) != 0;
 			}
 		}
 
 		// assist part of entry n: the entry as the drive unit names it, and its assist level
-		private void dkfvjnavnujrabjvgvnbsa(sbyte cNumber)
+		private void ReadEntryAssist(sbyte entry)
 		{
-			int code = Exchange(DriveUnit, 0x11, new byte[] { 0x0C, (byte)cNumber }, out byte[] a);
-			Module1.cbr = code == 0 && a.Length == 3;
-			if (Module1.cbr)
+			int code = Exchange(DriveUnit, 0x11, new byte[] { 0x0C, (byte)entry }, out byte[] a);
+			Module1.AssistPartRead = code == 0 && a.Length == 3;
+			if (Module1.AssistPartRead)
 			{
-				Module1.cbv = a[1];
-				Module1.cbt = a[2];
+				Module1.EntryNumber = a[1];
+				Module1.EntryAssist = a[2];
 			}
 		}
 
 		// torque/start part of entry n: max. torque and start level
-		private void fbvjnvfjburdflgjdfvljn(sbyte cNumber)
+		private void ReadEntryTorque(sbyte entry)
 		{
-			Module1.cbn = ReadParam(0x0D, (byte)cNumber, out byte[] value) == 0 && value.Length == 2;
-			if (Module1.cbn)
+			Module1.TorquePartRead = ReadParam(0x0D, (byte)entry, out byte[] value) == 0 && value.Length == 2;
+			if (Module1.TorquePartRead)
 			{
-				Module1.cbp = value[0];
-				Module1.cbl = value[1];
+				Module1.EntryTorque = value[0];
+				Module1.EntryStart = value[1];
 			}
 		}
 
 		// shows one entry: entry, assist level, max. torque, start level
-		private void vjbeajdbsrtvgjbdsabvfg(int entry, int assist, int torque, int start)
+		private void ShowEntry(int entry, int assist, int torque, int start)
 		{
-			Control[] assists = { adsjhjsaeJJSAtrbnkjtrb, adfskjhfjdJSJrknsdkrkn, asdhjfjasfdjdnrblkvnrb, daskjfhjaJJSSefkdjsefk, hasdjKJSGDSJSjrbeagjrb, SHGDHSSHHWSHsrskhnbrsk };
-			Control[] torques = { dkshaflkjdseKeknlkaekn, dsjafhjJSJSJSjvjbjrjvj, sadfhjsakeEJSdfgvjkdfg, dkfhaskdjJSSAknrebhknr, asfkdhjfksaeknbrevbnbr, dhafskjhfjaesrenkgaren };
-			Control[] starts = { dfaskhfjasdjenavnujnav, afskdhfkjjeawbnrwebbnr, kjdshcjfhJJSAnjrdsanjr, dasjfhjJSJJSanfgsdknfg, HDJFhjsajdsdcbjfdgnbjf, dsjhfjdjsaejsvfjburvfj };
+			Control[] assists = { supportEco1ValueLabel, supportTrail1ValueLabel, supportBoost1ValueLabel, supportEco2ValueLabel, supportTrail2ValueLabel, supportBoost2ValueLabel };
+			Control[] torques = { torqueEco1ValueLabel, torqueTrail1ValueLabel, torqueBoost1ValueLabel, torqueEco2ValueLabel, torqueTrail2ValueLabel, torqueBoost2ValueLabel };
+			Control[] starts = { startupEco1ValueLabel, startupTrail1ValueLabel, startupBoost1ValueLabel, startupEco2ValueLabel, startupTrail2ValueLabel, startupBoost2ValueLabel };
 			if (entry >= 0 && entry < assists.Length)
 			{
 				assists[entry].Text = assist.ToString();
@@ -351,12 +351,12 @@ namespace syroRen
 
 		/// <summary>
 		/// Appends what was read to the log file in the program's directory, its text passed
-		/// through kiwghskiwieigvrwhnbgik.
+		/// through EncodeLogText.
 		/// </summary>
 		private unsafe void WriteLog()
 		{
-			Control[] readOuts = { dfahdgfFSSHdsrtgeiwtrr, dfhjHGDFDHddswgpvnprew, dfahsfgHDGFsdtrngofedt, jghGDdhhjHHssewiughvke, dhfgadHSDDshsewnbgirue, JGHJKGDSJdhjetrngofedt, hjdhGDGDFjfdsbwsidavgb, ohihdnKHDGKSdhjhgshdfh, udajfJGDKFkdsnkjdfsvnn, ofjhHJHLJjsdffdsbgvjsf, jflriuFDSFvndgsdknbjkg, fadshsjdsajJKfjndsgfjn, JFDSGjsdjJSjdgdfkjhgdf, dfjsahkdjsfJSgfjbnkgfj, dsakjfhjasJJSvnbdfgvnb, dsafjhjasJDSJvbsakdvbs, jJHDSJFDjdsddjsngbjjsn, JHUHhHSHHHSdevnjtbnvnj };
-			StringBuilder text = new StringBuilder(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Append(" model ").Append(Module1.cjx ? "EP8" : Module1.cjv ? "EP801" : Module1.cjt ? "EP600" : "?").Append(" firmware ").Append(Module1.cdx).Append(" type ").Append(Module1.byp);
+			Control[] readOuts = { dfahdgfFSSHdsrtgeiwtrr, firmwareVersionValueLabel, bootloaderVersionValueLabel, destinationValueLabel, wheelSizeValueLabel, maxSpeedValueLabel, shiftModeValueLabel, lightStatusValueLabel, remainingLightTimeValueLabel, lightPowerValueLabel, remainingLightEnergyValueLabel, activeProfileValueLabel, powerMaxEcoValueLabel, powerMaxTrailValueLabel, powerMaxBoostValueLabel, powerMaxFineTuneValueLabel, torqueRangeMinValueLabel, torqueRangeMaxValueLabel };
+			StringBuilder text = new StringBuilder(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Append(" model ").Append(Module1.EP8 ? "EP8" : Module1.EP801 ? "EP801" : Module1.EP600 ? "EP600" : "?").Append(" firmware ").Append(Module1.FirmwareNumber).Append(" type ").Append(Module1.UnitType);
 			foreach (TextBox readOut in readOuts)
 			{
 				text.Append(' ').Append(readOut.Name).Append('=').Append(readOut.Text);
@@ -364,7 +364,7 @@ namespace syroRen
 			byte[] buffer = Encoding.ASCII.GetBytes(text.Append("\r\n").ToString());
 			fixed (byte* p = buffer)
 			{
-				kiwghskiwieigvrwhnbgik((sbyte*)p, buffer.Length);
+				EncodeLogText((sbyte*)p, buffer.Length);
 			}
 			try
 			{
@@ -382,98 +382,98 @@ namespace syroRen
 		}
 
 		// light mode: 1 manual, 2 permanent, 0 off
-		private int vbnmklertnbrnesgbewkat(int mode)
+		private int WriteLightMode(int mode)
 		{
 			return HandshakeAndWrite(() => WriteParam(0x08, 0, (byte)mode));
 		}
 
 		// remaining light time
-		private int ebnrtrgnbbsvgdkfnrboge()
+		private int WriteLightTime()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x09, 0, Word(kdhdfHKHDGFdjgbksjfdng.Value)));
+			return HandshakeAndWrite(() => WriteParam(0x09, 0, Word(remainingLightTimeComboBox.Value)));
 		}
 
 		// light power
-		private int nsbrtiwhnbgikoervbnioe()
+		private int WriteLightPower()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x0A, 0, Word(fdsadKHHGDFjdndsgnbvnn.Value * 100)));
+			return HandshakeAndWrite(() => WriteParam(0x0A, 0, Word(lightPowerComboBox.Value * 100)));
 		}
 
 		// max. peak power per mode (FineTune on EP801/EP600) and torque range
-		private int vnergbvuebrttflgifvebt()
+		private int WritePowerAndTorqueRange()
 		{
 			return HandshakeAndWrite(
-				() => WriteParam(0x11, 0, Word(fkgdsdfhkJGGgkdjsvbkjk.Value)),
-				() => WriteParam(0x11, 1, Word(tshjgfjjJGJGqbeagjvbdb.Value)),
-				() => WriteParam(0x11, 2, Word(kahdsfgjGGHFfkhnbkltrk.Value)),
-				() => Module1.cjv || Module1.cjt ? WriteParam(0x11, 3, Word(dskfhjfDJFDJDsbvjkbsbv.Value)) : 0,
-				() => WriteParam(0x12, 0, (byte)dksafhfJJSDJSgbvhkjgbv.Value, (byte)JHJSDGHJKJSDJjhgbvdjhg.Value));
+				() => WriteParam(0x11, 0, Word(powerMaxEcoComboBox.Value)),
+				() => WriteParam(0x11, 1, Word(powerMaxTrailComboBox.Value)),
+				() => WriteParam(0x11, 2, Word(powerMaxBoostComboBox.Value)),
+				() => Module1.EP801 || Module1.EP600 ? WriteParam(0x11, 3, Word(powerMaxFineTuneComboBox.Value)) : 0,
+				() => WriteParam(0x12, 0, (byte)torqueRangeMinComboBox.Value, (byte)torqueRangeMaxComboBox.Value));
 		}
 
 		// both profiles: assist level, max. torque, start level, also as defaults when chosen
-		private int bnetrwignbedbavrioebgf()
+		private int WriteProfiles()
 		{
-			NumericUpDown[] assists = { kdfahslfJHGSAnpgvbnvgn, adskfhagfdjJSngivnbrtn, kjdasfgjJJJjdngbnsfdgn, JGjhgdfsjeHFGslhkndsfs, KHSJGDFJdjfsftnwbgidst, fkdghsklhdfajbhprtnhgb };
-			NumericUpDown[] torques = { JGbJBvgfdhsaNvhfdlkvhf, BGVNVXHfvghsahncfvkhnc, JGsfjgasdewHEbnfdkhbnf, JGjgfdsezFDGsbkxdfnbkx, GDGdhsfdahewrkhgflvkhg, HGFGderzgfsdwhnfkljhnf };
-			NumericUpDown[] starts = { HJGSHJFGdshhebjgbadbjg, JGfdshjSFGHSHvjdsagvjd, sdafnkHHDSFHDfbhalkfbh, bgdjsadfewajJgnbfkdgnb, JGJfdgsaejwJHnfdkjlnfd, BJJDSGFjdfewdknfvkdknf };
+			NumericUpDown[] assists = { supportEco1ComboBox, supportTrail1ComboBox, supportBoost1ComboBox, supportEco2ComboBox, supportTrail2ComboBox, supportBoost2ComboBox };
+			NumericUpDown[] torques = { torqueEco1ComboBox, torqueTrail1ComboBox, torqueBoost1ComboBox, torqueEco2ComboBox, torqueTrail2ComboBox, torqueBoost2ComboBox };
+			NumericUpDown[] starts = { startupEco1ComboBox, startupTrail1ComboBox, startupBoost1ComboBox, startupEco2ComboBox, startupTrail2ComboBox, startupBoost2ComboBox };
 			return HandshakeAndWrite(Enumerable.Range(0, 6).SelectMany(n => new Func<int>[]
 			{
 				() => WriteParam(0x0C, (byte)n, (byte)assists[n].Value),
 				() => WriteParam(0x0D, (byte)n, (byte)torques[n].Value, (byte)starts[n].Value),
-				() => djashJSDDDJDSvbjsdfvbj.Checked ? WriteParam(0x0E, (byte)n, (byte)assists[n].Value, (byte)torques[n].Value, (byte)starts[n].Value) : 0
+				() => oemDefaultsCheckBox.Checked ? WriteParam(0x0E, (byte)n, (byte)assists[n].Value, (byte)torques[n].Value, (byte)starts[n].Value) : 0
 			}).ToArray());
 		}
 
 		// active profile
-		private int nvienwriugvhbeibobewit()
+		private int WriteActiveProfile()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x10, 0, (byte)HFGHSDHJSWHSSvkfdgbvkf.Value));
+			return HandshakeAndWrite(() => WriteParam(0x10, 0, (byte)activeProfileComboBox.Value));
 		}
 
 		// gear configuration code and number of gears
-		private int bmnrteklgnvfksdntfekbr(byte code, byte gears)
+		private int WriteGearConfiguration(byte code, byte gears)
 		{
 			return HandshakeAndWrite(() => WriteParam(0x07, 0, code, gears));
 		}
 
 		// motor mounting angle
-		private int anbegteurvgubearuvioue()
+		private int WriteMountAngle()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x13, 0, (byte)dasfjhajSJJJSbeasrgbea.Value));
+			return HandshakeAndWrite(() => WriteParam(0x13, 0, (byte)mountAngleComboBox.Value));
 		}
 
 		// display speed adjustment in 0.1 %
-		private int ebvntrnwtewiortgvbirbw()
+		private int WriteDisplayCorrection()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x14, 0, (byte)(sbyte)(dsjfjJSJSJJSSsebarjseb.Value * 10)));
+			return HandshakeAndWrite(() => WriteParam(0x14, 0, (byte)(sbyte)(displayCorrectionComboBox.Value * 10)));
 		}
 
 		// circumference; once written it is the circumference on the bike
-		private int ednrbtreubhuvbjdausgbl()
+		private int WriteCircumference()
 		{
-			int code = HandshakeAndWrite(() => WriteParam(0x05, 0, Word(sfghHGJDDJDjdlgnvfksdl.Value)));
+			int code = HandshakeAndWrite(() => WriteParam(0x05, 0, Word(wheelSizeComboBox.Value)));
 			if (code == 0)
 			{
-				Module1.chu = (uint)sfghHGJDDJDjdlgnvfksdl.Value;
+				Module1.CircumferenceOnBike = (uint)wheelSizeComboBox.Value;
 			}
 			return code;
 		}
 
 		// reduced max. speed in 0.01 km/h
-		private int vkjbhgejklbfgvasjrdfgu()
+		private int WriteReducedSpeed()
 		{
-			return HandshakeAndWrite(() => WriteParam(0x06, 0, Word(fdgkjslfkHGFhjbjrbeaej.Value * 100)));
+			return HandshakeAndWrite(() => WriteParam(0x06, 0, Word(maxSpeedComboBox.Value * 100)));
 		}
 
 		/// <summary>
 		/// Destination as the six CheckBoxes choose it. A factory reset is read back as the
 		/// factory destination, which the program does not know, so only its read is checked.
 		/// </summary>
-		private int nbiwtrghiosvdbnkdsiubg()
+		private int WriteDestination()
 		{
-			CheckBox[] choices = { jkfhdjHDJDgfjjklbfgvaj, djhfJDHGDJSjseubhuvbje, JGSDJdjsagfjdnhbgtreon, JGJHFGhfHDSTegpnmjpotg, JGJGjhdfgsHHsrpnthgogr };
+			CheckBox[] choices = { destinationEuRadioButton, destinationUsRadioButton, destinationJpRadioButton, destinationTwRadioButton, destinationKrRadioButton };
 			int destination = Array.FindIndex(choices, choice => choice.Checked);
-			if (jhdjgfgDGSgddngbnsfdgn.Checked)
+			if (destinationFactoryRadioButton.Checked)
 			{
 				return HandshakeAndWrite(() => Exchange(DriveUnit, 0x12, new byte[] { 0x04, 0, 0xFF }, out byte[] a), () => ReadParam(0x04, 0, out byte[] back));
 			}
@@ -491,7 +491,7 @@ namespace syroRen
 			{
 				return code;
 			}
-			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "firmware", (Module1.cjv ? "EP801" : "EP600") + (fJHGSDFJKGFJGFjdsgsgds.Checked ? "_modified.fw" : "_original.fw"));
+			string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "firmware", (Module1.EP801 ? "EP801" : "EP600") + (optimizedFirmwareCheckBox.Checked ? "_modified.fw" : "_original.fw"));
 			if (!File.Exists(file))
 			{
 				return 12;
@@ -503,7 +503,7 @@ namespace syroRen
 			for (int offset = 0; code == 0 && offset < image.Length; offset += 128)
 			{
 				code = Exchange(DriveUnit, 0x21, BitConverter.GetBytes(offset).Reverse().Concat(image.Skip(offset).Take(128)).ToArray(), out a);
-				fdjdjjGDGDGDgwtewiortw.Value = offset * 100 / image.Length;
+				progressBar.Value = offset * 100 / image.Length;
 			}
 			if (code == 0)
 			{

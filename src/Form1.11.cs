@@ -17,21 +17,21 @@ namespace syroRen
 		{
 			InitializeComponent();
 			ApplyLanguageTexts();
-			fsgsjkreKKHsdbfsdfbfsd();
+			FillPortList();
 		}
 
 		// open port / close port
-		private void fhjdHDJHFGDhdhiosvdbnh_Click(object sender, EventArgs e)
+		private void openPortButton_Click(object sender, EventArgs e)
 		{
-			if (Module1.ccl)
+			if (Module1.PortOpen)
 			{
-				lertnblerpregpbsndjuig();
+				ClosePort();
 				return;
 			}
-			bntrekiwghsdigrebrlkob();
-			if (!dfgaHDGSDDFsdrhngerokr.IsOpen)
+			OpenInterface();
+			if (!serialPort.IsOpen)
 			{
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!", "no interface found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -41,33 +41,33 @@ namespace syroRen
 				}
 				return;
 			}
-			Module1.ccl = true;
-			dfghHDGDsfsdfnrioigion.Enabled = false;
-			dsjfhsdjaeJDSbgbwlebgb.Enabled = false;
-			JDFGJFGJGJFGJksgsgdfdf.Enabled = false;
-			FDHFJHGFJGFdjgsfgdfgff.Enabled = false;
+			Module1.PortOpen = true;
+			comPortComboBox.Enabled = false;
+			pce02RadioButton.Enabled = false;
+			pceRadioButton.Enabled = false;
+			directConnectionCheckBox.Enabled = false;
 			ApplyLanguageTexts();
-			rwsegvrwsrelgfnsdntfek();
+			EnableControls();
 		}
 
 		// exit
-		private void dfahsgHDGDHfduebrttflu_Click(object sender, EventArgs e)
+		private void exitButton_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
 
 		// change language
-		private void dfajsfDGSDJSdmpobetrlm_Click(object sender, EventArgs e)
+		private void switchLanguageButton_Click(object sender, EventArgs e)
 		{
-			Module1.cjd = !Module1.cjd;
+			Module1.English = !Module1.English;
 			ApplyLanguageTexts();
 		}
 
 		private void ApplyLanguageTexts()
 		{
-			if (Module1.cjd)
+			if (Module1.English)
 			{
-				agdfwHFHGFlsejbkjdjbkj();
+				ApplyEnglishTexts();
 			}
 			else
 			{
@@ -76,18 +76,18 @@ namespace syroRen
 		}
 
 		// activate drive unit: the interface wakes the directly connected drive unit
-		private void sghdsjafgJHSGDHJGDFdsf_Click(object sender, EventArgs e)
+		private void activateLabel_Click(object sender, EventArgs e)
 		{
-			Module1.byt = Exchange(Interface, 0x02, new byte[0], out byte[] answer) == 0;
-			sghdsjafgJHSGDHJGDFdsf.Enabled = !Module1.byt;
+			Module1.DriveUnitActivated = Exchange(Interface, 0x02, new byte[0], out byte[] answer) == 0;
+			activateLabel.Enabled = !Module1.DriveUnitActivated;
 		}
 
 		// reset checkboxes, RA-numbers and clear non defaults: the reduced speed follows the destination
-		private void ebkntgnbhprtnhgirfsdno()
+		private void RefreshSelection()
 		{
-			decimal maximum = djhfJDHGDJSjseubhuvbje.Checked ? 32 : 25;
-			fdgkjslfkHGFhjbjrbeaej.Maximum = maximum;
-			HDFJGHJFdgsjJDFdsfgfgf.Text = maximum.ToString();
+			decimal maximum = destinationUsRadioButton.Checked ? 32 : 25;
+			maxSpeedComboBox.Maximum = maximum;
+			reducedMaxSpeedLimitLabel.Text = maximum.ToString();
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace syroRen
 		}
 
 		// dialog to enter 30 additional licence keys; they are checked when it closes
-		private void dkhjfklasfjjdasHHHSsde(object sender, EventArgs e)
+		private void OpenAdditionalKeysDialog(object sender, EventArgs e)
 		{
 			if (additionalKeysDialog == null)
 			{
@@ -145,15 +145,15 @@ namespace syroRen
 		}
 
 		// update motor firmware
-		private void dksgfjhklJSHDFGDFJdsfg(object sender, EventArgs e)
+		private void updateFirmwareButton_Click(object sender, EventArgs e)
 		{
-			esndjuesnreogbpesgbewk();
-			iegivoieggogbnpvasjrdf();
+			DisableControls();
+			ClearModelFlags();
 			int result = UpdateFirmware();
 			switch (result)
 			{
 			case 0:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("** motor firmware update successful **\n\nplease disconnect all cables and switch power off and on again on bike after exiting this program!", "motor firmware", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
@@ -164,7 +164,7 @@ namespace syroRen
 				break;
 			case 10:
 			case 11:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!", "no interface found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -174,7 +174,7 @@ namespace syroRen
 				}
 				break;
 			case 12:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W98\n\nmotor firmware update not successful!\nplease retry the update!\nplease also try to switch bike off and on again!", "warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -184,7 +184,7 @@ namespace syroRen
 				}
 				break;
 			case 13:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\nplease check all cabling and ensure that the\nelectronic system on the eBike is switched on!", "no connection to bike", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -194,12 +194,12 @@ namespace syroRen
 				}
 				break;
 			default:
-				dfasjjfJGGFKgdkjlghbnd.Text = "???";
+				statusLabel.Text = "???";
 				break;
 			}
-			fdjdjjGDGDGDgwtewiortw.Value = 100;
-			fdjdjjGDGDGDgwtewiortw.Update();
-			rwsegvrwsrelgfnsdntfek();
+			progressBar.Value = 100;
+			progressBar.Update();
+			EnableControls();
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace syroRen
         #region "Methods"
 
         #region " Event Handlers "
-        private void evrnrtghiuorbinvritgio(object sender, EventArgs e)
+        private void standardDefaultsButton_Click(object sender, EventArgs e)
         {
             int defaultLimit = 500;
             int extendedLimit = 600;
@@ -24,86 +24,86 @@ namespace syroRen
             int defaultMinimum = 20;
             int highSpeedLimit = 32;
             int lowSpeedLimit = 25;
-            djashJSDDDJDSvbjsdfvbj.Checked = true;
+            oemDefaultsCheckBox.Checked = true;
             decimal lowSpeed, highSpeed, maximumValue, minimumValue, stepF, stepE, stepD, stepC, stepB, stepA,
                 maximumD, maximumC, maximumB, maximumA, levelH, levelG, levelF, levelE, levelD, levelC, levelB, levelA,
                 extendedD, extendedC, extendedB, extendedA, limitD, limitC, limitB;
             decimal limitA = (decimal)defaultLimit;
-            fkgdsdfhkJGGgkdjsvbkjk.Value = limitA;
+            powerMaxEcoComboBox.Value = limitA;
             limitB = (decimal)defaultLimit;
-            tshjgfjjJGJGqbeagjvbdb.Value = limitB;
+            powerMaxTrailComboBox.Value = limitB;
             limitC = (decimal)defaultLimit;
-            kahdsfgjGGHFfkhnbkltrk.Value = limitC;
+            powerMaxBoostComboBox.Value = limitC;
             limitD = (decimal)defaultLimit;
-            dskfhjfDJFDJDsbvjkbsbv.Value = limitD;
-            if (Module1.cjv)
+            powerMaxFineTuneComboBox.Value = limitD;
+            if (Module1.EP801)
             {
                 extendedA = (decimal)extendedLimit;
-                fkgdsdfhkJGGgkdjsvbkjk.Value = extendedA;
+                powerMaxEcoComboBox.Value = extendedA;
                 extendedB = (decimal)extendedLimit;
-                tshjgfjjJGJGqbeagjvbdb.Value = extendedB;
+                powerMaxTrailComboBox.Value = extendedB;
                 extendedC = (decimal)extendedLimit;
-                kahdsfgjGGHFfkhnbkltrk.Value = extendedC;
+                powerMaxBoostComboBox.Value = extendedC;
                 extendedD = (decimal)extendedLimit;
-                dskfhjfDJFDJDsbvjkbsbv.Value = extendedD;
+                powerMaxFineTuneComboBox.Value = extendedD;
             }
             levelA = (decimal)defaultLevelA;
-            kdfahslfJHGSAnpgvbnvgn.Value = levelA;
+            supportEco1ComboBox.Value = levelA;
             levelB = (decimal)defaultLevelB;
-            JGjhgdfsjeHFGslhkndsfs.Value = levelB;
+            supportEco2ComboBox.Value = levelB;
             levelC = (decimal)defaultStep;
-            adskfhagfdjJSngivnbrtn.Value = levelC;
+            supportTrail1ComboBox.Value = levelC;
             levelD = (decimal)defaultLevelD;
-            KHSJGDFJdjfsftnwbgidst.Value = levelD;
+            supportTrail2ComboBox.Value = levelD;
             levelE = (decimal)defaultLevelE;
-            kjdasfgjJJJjdngbnsfdgn.Value = levelE;
+            supportBoost1ComboBox.Value = levelE;
             levelF = (decimal)defaultLevelF;
-            fkdghsklhdfajbhprtnhgb.Value = levelF;
+            supportBoost2ComboBox.Value = levelF;
             levelG = (decimal)defaultLevelG;
-            JGbJBvgfdhsaNvhfdlkvhf.Value = levelG;
+            torqueEco1ComboBox.Value = levelG;
             levelH = (decimal)defaultLevelH;
-            JGjgfdsezFDGsbkxdfnbkx.Value = levelH;
+            torqueEco2ComboBox.Value = levelH;
             maximumA = (decimal)defaultMaximum;
-            BGVNVXHfvghsahncfvkhnc.Value = maximumA;
+            torqueTrail1ComboBox.Value = maximumA;
             maximumB = (decimal)defaultMaximum;
-            GDGdhsfdahewrkhgflvkhg.Value = maximumB;
+            torqueTrail2ComboBox.Value = maximumB;
             maximumC = (decimal)defaultMaximum;
-            JGsfjgasdewHEbnfdkhbnf.Value = maximumC;
+            torqueBoost1ComboBox.Value = maximumC;
             maximumD = (decimal)defaultMaximum;
-            HGFGderzgfsdwhnfkljhnf.Value = maximumD;
+            torqueBoost2ComboBox.Value = maximumD;
             stepA = (decimal)defaultStep;
-            HJGSHJFGdshhebjgbadbjg.Value = stepA;
+            startupEco1ComboBox.Value = stepA;
             stepB = (decimal)defaultStep;
-            bgdjsadfewajJgnbfkdgnb.Value = stepB;
+            startupEco2ComboBox.Value = stepB;
             stepC = (decimal)defaultStep;
-            JGfdshjSFGHSHvjdsagvjd.Value = stepC;
+            startupTrail1ComboBox.Value = stepC;
             stepD = (decimal)defaultStep;
-            JGJfdgsaejwJHnfdkjlnfd.Value = stepD;
+            startupTrail2ComboBox.Value = stepD;
             stepE = (decimal)defaultStep;
-            sdafnkHHDSFHDfbhalkfbh.Value = stepE;
+            startupBoost1ComboBox.Value = stepE;
             stepF = (decimal)defaultStep;
-            BJJDSGFjdfewdknfvkdknf.Value = stepF;
+            startupBoost2ComboBox.Value = stepF;
             minimumValue = (decimal)defaultMinimum;
-            dksafhfJJSDJSgbvhkjgbv.Value = minimumValue;
+            torqueRangeMinComboBox.Value = minimumValue;
             maximumValue = (decimal)defaultMaximum;
-            JHJSDGHJKJSDJjhgbvdjhg.Value = maximumValue;
-            if (djhfJDHGDJSjseubhuvbje.Checked)
+            torqueRangeMaxComboBox.Value = maximumValue;
+            if (destinationUsRadioButton.Checked)
             {
                 highSpeed = (decimal)highSpeedLimit;
-                fdgkjslfkHGFhjbjrbeaej.Value = highSpeed;
+                maxSpeedComboBox.Value = highSpeed;
             }
             else
             {
                 lowSpeed = (decimal)lowSpeedLimit;
-                fdgkjslfkHGFhjbjrbeaej.Value = lowSpeed;
+                maxSpeedComboBox.Value = lowSpeed;
             }
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void ernbtringoivbrslnwgrio(object sender, EventArgs e)
+        private void setProfileValuesButton_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.DialogResult answer;
-            if (Module1.cjd)
+            if (Module1.English)
             {
                 answer = System.Windows.Forms.MessageBox.Show(
                     "Please change motor settings only if you exactly know what " +
@@ -144,9 +144,9 @@ namespace syroRen
 
             if (System.Windows.Forms.DialogResult.Cancel != answer)
             {
-                if (djashJSDDDJDSvbjsdfvbj.Checked)
+                if (oemDefaultsCheckBox.Checked)
                 {
-                    if (Module1.cjd)
+                    if (Module1.English)
                     {
                         answer = System.Windows.Forms.MessageBox.Show(
                             "You have also selected the \"default\" - checkbox!\n\n" +
@@ -176,17 +176,17 @@ namespace syroRen
                     }
                 }
 
-                esndjuesnreogbpesgbewk();
-                iegivoieggogbnpvasjrdf();
+                DisableControls();
+                ClearModelFlags();
 
-                int result = bnetrwignbedbavrioebgf();
+                int result = WriteProfiles();
 
                 if (result != 0)
                 {
                     switch (result)
                     {
                         case 10:
-                            if (Module1.cjd)
+                            if (Module1.English)
                             {
                                 System.Windows.Forms.MessageBox.Show(
                                     "W58\n\n" +
@@ -215,7 +215,7 @@ namespace syroRen
                             break;
 
                         case 11:
-                            if (Module1.cjd)
+                            if (Module1.English)
                             {
                                 System.Windows.Forms.MessageBox.Show(
                                     "W58\n\n" +
@@ -244,7 +244,7 @@ namespace syroRen
                             break;
 
                         case 12:
-                            if (Module1.cjd)
+                            if (Module1.English)
                             {
                                 System.Windows.Forms.MessageBox.Show(
                                     "W29\n\n" +
@@ -274,7 +274,7 @@ namespace syroRen
                             break;
 
                         case 13:
-                            if (Module1.cjd)
+                            if (Module1.English)
                             {
                                 System.Windows.Forms.MessageBox.Show(
                                     "W49\n\n" +
@@ -312,13 +312,13 @@ namespace syroRen
                             break;
 
                         default:
-                            dfasjjfJGGFKgdkjlghbnd.Text = "???";
+                            statusLabel.Text = "???";
                             break;
                     }
                 }
                 else
                 {
-                    if (Module1.cjd)
+                    if (Module1.English)
                     {
                         System.Windows.Forms.MessageBox.Show(
                             "** programming profile paramters successful **\n\n" +
@@ -349,27 +349,27 @@ namespace syroRen
                             System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
                 }
-                fdjdjjGDGDGDgwtewiortw.Value = 100;
-                fdjdjjGDGDGDgwtewiortw.Update();
-                djashJSDDDJDSvbjsdfvbj.Checked = false;
-                rwsegvrwsrelgfnsdntfek();
-                this.ebkntgnbhprtnhgirfsdno();
+                progressBar.Value = 100;
+                progressBar.Update();
+                oemDefaultsCheckBox.Checked = false;
+                EnableControls();
+                this.RefreshSelection();
             }
         }
 
-        private void vmnetrowgpvnpregpborte(object sender, EventArgs e)
+        private void setActiveProfileButton_Click(object sender, EventArgs e)
         {
-            esndjuesnreogbpesgbewk();
-            iegivoieggogbnpvasjrdf();
+            DisableControls();
+            ClearModelFlags();
 
-            int result = nvienwriugvhbeibobewit();
+            int result = WriteActiveProfile();
 
             if (result != 0)
             {
                 switch (result)
                 {
                     case 10:
-                        if (Module1.cjd)
+                        if (Module1.English)
                         {
                             System.Windows.Forms.MessageBox.Show(
                                 "W58\n\n" +
@@ -398,7 +398,7 @@ namespace syroRen
                         break;
 
                     case 11:
-                        if (Module1.cjd)
+                        if (Module1.English)
                         {
                             System.Windows.Forms.MessageBox.Show(
                                 "W58\n\n" +
@@ -427,7 +427,7 @@ namespace syroRen
                         break;
 
                     case 12:
-                        if (Module1.cjd)
+                        if (Module1.English)
                         {
                             System.Windows.Forms.MessageBox.Show(
                                 "W30\n\n" +
@@ -457,7 +457,7 @@ namespace syroRen
                         break;
 
                     case 13:
-                        if (Module1.cjd)
+                        if (Module1.English)
                         {
                             System.Windows.Forms.MessageBox.Show(
                                 "W49\n\n" +
@@ -496,13 +496,13 @@ namespace syroRen
 
                     default:
 
-                        dfasjjfJGGFKgdkjlghbnd.Text = "???";
+                        statusLabel.Text = "???";
                         break;
                 }
             }
             else
             {
-                if (Module1.cjd)
+                if (Module1.English)
                 {
                     System.Windows.Forms.MessageBox.Show(
                         "** programming of selected profile number successful **\n\n" +
@@ -533,262 +533,262 @@ namespace syroRen
                         System.Windows.Forms.MessageBoxIcon.Asterisk);
                 }
             }
-            fdjdjjGDGDGDgwtewiortw.Value = 100;
-            fdjdjjGDGDGDgwtewiortw.Update();
-            rwsegvrwsrelgfnsdntfek();
-            this.ebkntgnbhprtnhgirfsdno();
+            progressBar.Value = 100;
+            progressBar.Update();
+            EnableControls();
+            this.RefreshSelection();
         }
 
-        private void adrfvnbksetrnkjtserkjg(object sender, EventArgs e)
+        private void torqueRangeMaxComboBox_ValueChanged(object sender, EventArgs e)
         {
             int maximum = 85;
             int minimum = 20;
             decimal lowerValue, lowerLimit, upperValue;
             decimal upperLimit = (decimal)maximum;
-            if (this.JHJSDGHJKJSDJjhgbvdjhg.Value > upperLimit)
+            if (this.torqueRangeMaxComboBox.Value > upperLimit)
             {
                 upperValue = (decimal)maximum;
-                this.JHJSDGHJKJSDJjhgbvdjhg.Value = upperValue;
+                this.torqueRangeMaxComboBox.Value = upperValue;
             }
             else
             {
                 lowerLimit = (decimal)minimum;
-                if (this.JHJSDGHJKJSDJjhgbvdjhg.Value < lowerLimit)
+                if (this.torqueRangeMaxComboBox.Value < lowerLimit)
                 {
                     lowerValue = (decimal)minimum;
-                    this.JHJSDGHJKJSDJjhgbvdjhg.Value = lowerValue;
+                    this.torqueRangeMaxComboBox.Value = lowerValue;
                 }
             }
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
 
         }
 
-        private void vnaeksbbrvdsjkbjeragff(object sender, EventArgs e)
+        private void activeProfileComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnkejavbnjkstdrjvnakeb(object sender, EventArgs e)
+        private void maxSpeedComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnkrelvbebevbjnkejanfv(object sender, EventArgs e)
+        private void powerMaxFineTuneComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void anvkaerbnvkejwtnrknrnt(object sender, EventArgs e)
+        private void powerMaxEcoComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnkjearvbnlbrjwbelkwbr(object sender, EventArgs e)
+        private void powerMaxTrailComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnjerbvblwebjberbgbkns(object sender, EventArgs e)
+        private void powerMaxBoostComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void bnrektnbgskjdvbkjbeave(object sender, EventArgs e)
+        private void supportEco1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vbnekbnejwnkjtgbvjberk(object sender, EventArgs e)
+        private void supportTrail1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vckhbertvbkejbvjkfreav(object sender, EventArgs e)
+        private void supportBoost1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnjdbvjfsbgkrjsteajgfv(object sender, EventArgs e)
+        private void torqueEco1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnekjtbretwehugvnbadsf(object sender, EventArgs e)
+        private void torqueTrail1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vnakwebjrsedvfbsajdfaj(object sender, EventArgs e)
+        private void torqueBoost1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vanskjrebsarjbfvfjkevj(object sender, EventArgs e)
+        private void startupEco1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void avbnrkenbgbvrtekjbejrb(object sender, EventArgs e)
+        private void startupTrail1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void vanbrebgkgvurbtjewkgrj(object sender, EventArgs e)
+        private void startupBoost1ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            this.ebkntgnbhprtnhgirfsdno();
+            this.RefreshSelection();
         }
 
-        private void gbejkrvbgjrewbvjbefgjb(object sender, EventArgs e)
+        private void supportEco2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void vnekrgjwhelvkljtberwje(object sender, EventArgs e)
+        private void supportTrail2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void vnbjketrntreklbgfvjrbe(object sender, EventArgs e)
+        private void supportBoost2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void evnbrejtrbguvfgurbevur(object sender, EventArgs e)
+        private void torqueEco2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void vnkrebgbwleukrbvgjbujw(object sender, EventArgs e)
+        private void torqueTrail2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void abnernuwgbvtlrjasdvjad(object sender, EventArgs e)
+        private void torqueBoost2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void abnrkewbnevkjbrbegfwqf(object sender, EventArgs e)
+        private void startupEco2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void avsanbrewiughvkdafhngb(object sender, EventArgs e)
+        private void startupTrail2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void aebnrklewnbgirugfvkdsa(object sender, EventArgs e)
+        private void startupBoost2ComboBox_ValueChanged(object sender, EventArgs e)
         {
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void ebmntprgnmorefgjvnbpog(object sender, EventArgs e)
+        private void derailleurRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             bool selected = true;
 
-            if (KJFDDJFdjsdesfkgsdnfkg.Checked == selected)
+            if (derailleurRadioButton.Checked == selected)
             {
-                KSHDKLJFsdjeddkghfddkg.Checked = false;
-                JSDKJHFKJJDSsfdsghnfds.Checked = false;
-                if (JHDJKFsfjfasevbhjdbvbh.Checked == selected)
+                hubChainRadioButton.Checked = false;
+                hubBeltRadioButton.Checked = false;
+                if (electronicShiftRadioButton.Checked == selected)
                 {
-                    dsjfhjJHSGJDFbkfdsbbkf.Visible = true;
-                    JHGSDJFGDsajddjsvnbdjs.Visible = true;
+                    largestSprocketComboBox.Visible = true;
+                    largestSprocketLabel.Visible = true;
 
                 }
                 else
                 {
-                    if ((!Module1.cjt) && (!Module1.cjv))
+                    if ((!Module1.EP600) && (!Module1.EP801))
                     {
-                        JHGSDJFGDsajddjsvnbdjs.Visible = false;
-                        dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
+                        largestSprocketLabel.Visible = false;
+                        largestSprocketComboBox.Visible = false;
                     }
                     else
                     {
-                        JHGSDJFGDsajddjsvnbdjs.Visible = true;
-                        dsjfhjJHSGJDFbkfdsbbkf.Visible = true;
+                        largestSprocketLabel.Visible = true;
+                        largestSprocketComboBox.Visible = true;
                     }
                 }
 
             }
             else
             {
-                dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
-                JHGSDJFGDsajddjsvnbdjs.Visible = false;
+                largestSprocketComboBox.Visible = false;
+                largestSprocketLabel.Visible = false;
             }
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void vbknotrngbirewgorfnbsr(object sender, EventArgs e)
+        private void hubChainRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             bool selected = true;
-            if (KSHDKLJFsdjeddkghfddkg.Checked == selected)
+            if (hubChainRadioButton.Checked == selected)
             {
-                KJFDDJFdjsdesfkgsdnfkg.Checked = false;
-                JSDKJHFKJJDSsfdsghnfds.Checked = false;
+                derailleurRadioButton.Checked = false;
+                hubBeltRadioButton.Checked = false;
             }
-            dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
-            JHGSDJFGDsajddjsvnbdjs.Visible = false;
-            ebkntgnbhprtnhgirfsdno();
+            largestSprocketComboBox.Visible = false;
+            largestSprocketLabel.Visible = false;
+            RefreshSelection();
         }
 
-        private void vmnkewtrhngerokvbnotfe(object sender, EventArgs e)
-        {
-            bool selected = true;
-
-            if (JSDKJHFKJJDSsfdsghnfds.Checked == selected)
-            {
-                KJFDDJFdjsdesfkgsdnfkg.Checked = false;
-                KSHDKLJFsdjeddkghfddkg.Checked = false;
-            }
-            dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
-            JHGSDJFGDsajddjsvnbdjs.Visible = false;
-            ebkntgnbhprtnhgirfsdno();
-        }
-
-        private void erbnmktnrioigiofdejbio(object sender, EventArgs e)
+        private void hubBeltRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             bool selected = true;
 
-            if (JFSDGHJFsdjdHhjfdsghjf.Checked == selected)
+            if (hubBeltRadioButton.Checked == selected)
             {
-                JHDJKFsfjfasevbhjdbvbh.Checked = false;
+                derailleurRadioButton.Checked = false;
+                hubChainRadioButton.Checked = false;
+            }
+            largestSprocketComboBox.Visible = false;
+            largestSprocketLabel.Visible = false;
+            RefreshSelection();
+        }
+
+        private void mechanicalShiftRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            bool selected = true;
+
+            if (mechanicalShiftRadioButton.Checked == selected)
+            {
+                electronicShiftRadioButton.Checked = false;
             }
 
-            if (((!Module1.cjt) && (!Module1.cjv)) || (KJFDDJFdjsdesfkgsdnfkg.Checked != selected))
+            if (((!Module1.EP600) && (!Module1.EP801)) || (derailleurRadioButton.Checked != selected))
             {
-                JHGSDJFGDsajddjsvnbdjs.Visible = false;
-                dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
+                largestSprocketLabel.Visible = false;
+                largestSprocketComboBox.Visible = false;
             }
             else
             {
-                JHGSDJFGDsajddjsvnbdjs.Visible = true;
-                dsjfhjJHSGJDFbkfdsbbkf.Visible = true;
+                largestSprocketLabel.Visible = true;
+                largestSprocketComboBox.Visible = true;
             }
 
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
 
-        private void ervmfgkfetntrelgfnvbis(object sender, EventArgs e)
+        private void electronicShiftRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             bool selected = true;
 
-            if (JHDJKFsfjfasevbhjdbvbh.Checked == selected)
+            if (electronicShiftRadioButton.Checked == selected)
             {
-                JFSDGHJFsdjdHhjfdsghjf.Checked = false;
-                if (KJFDDJFdjsdesfkgsdnfkg.Checked == selected)
+                mechanicalShiftRadioButton.Checked = false;
+                if (derailleurRadioButton.Checked == selected)
                 {
-                    dsjfhjJHSGJDFbkfdsbbkf.Visible = true;
-                    JHGSDJFGDsajddjsvnbdjs.Visible = true;
+                    largestSprocketComboBox.Visible = true;
+                    largestSprocketLabel.Visible = true;
                 }
             }
             else
             {
-                dsjfhjJHSGJDFbkfdsbbkf.Visible = false;
-                JHGSDJFGDsajddjsvnbdjs.Visible = false;
+                largestSprocketComboBox.Visible = false;
+                largestSprocketLabel.Visible = false;
             }
-            ebkntgnbhprtnhgirfsdno();
+            RefreshSelection();
         }
         #endregion
 

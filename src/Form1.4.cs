@@ -18,7 +18,7 @@ namespace syroRen
 		/// writable bytes. A zero or negative length leaves the buffer untouched. The substitution
 		/// is not undone anywhere in this file.
 		/// </summary>
-		private unsafe void kiwghskiwieigvrwhnbgik(sbyte* szFileBuffer, int iStrLen)
+		private unsafe void EncodeLogText(sbyte* szFileBuffer, int iStrLen)
 		{
 			// The outer length check and the inner one are equivalent. Either alone stops the
 			// do-while from touching the buffer when the length is zero or negative.
@@ -340,15 +340,15 @@ namespace syroRen
 		/// If the call with false fails, it runs once with true and then retries with false. No
 		/// further retry follows, and the outcome of the retry is not checked.
 		/// </summary>
-		private void bntrekiwghsdigrebrlkob()
+		private void OpenInterface()
 		{
-			eklgnveklbrslnwwsegvks();
-			bnlktnrblkvgnfsadjkbhg();
+			ConfigurePort();
+			OpenPort();
 
-			if (!nvarnbdjasgvbkjbesfard(false))
+			if (!PingInterface(false))
 			{
-				nvarnbdjasgvbkjbesfard(true);
-				nvarnbdjasgvbkjbesfard(false);
+				PingInterface(true);
+				PingInterface(false);
 			}
 
 		}
@@ -360,9 +360,9 @@ namespace syroRen
 		private void Form1_FormClosing(object sender, EventArgs e)
 		{
 
-			if (dfgaHDGSDDFsdrhngerokr.IsOpen)
+			if (serialPort.IsOpen)
 			{
-				dfgaHDGSDDFsdrhngerokr.Close();
+				serialPort.Close();
 			}
 
 			Module1.exit(1);
@@ -374,63 +374,63 @@ namespace syroRen
 		/// closed only after the four helper calls, so any traffic they send still has an open
 		/// port.
 		/// </summary>
-		private void lertnblerpregpbsndjuig()
+		private void ClosePort()
 		{
-			rghiosrghgiofdeghnreoi();
-			esndjuesnreogbpesgbewk();
-			tribgotripotrehbjdausg();
-			iegivoieggogbnpvasjrdf();
-			dfgaHDGSDDFsdrhngerokr.Close();
-			dfghHDGDsfsdfnrioigion.Enabled = true;
-			dsjfhsdjaeJDSbgbwlebgb.Enabled = true;
-			JDFGJFGJGJFGJksgsgdfdf.Enabled = true;
-			FDHFJHGFJGFdjgsfgdfgff.Enabled = true;
-			// Module1.ccl is cleared before the port button is re-enabled, so a click on that
+			ClearInformation();
+			DisableControls();
+			ResetDriveUnitState();
+			ClearModelFlags();
+			serialPort.Close();
+			comPortComboBox.Enabled = true;
+			pce02RadioButton.Enabled = true;
+			pceRadioButton.Enabled = true;
+			directConnectionCheckBox.Enabled = true;
+			// Module1.PortOpen is cleared before the port button is re-enabled, so a click on that
 			// button sees the port-closed state.
-			Module1.ccl = false;
-			fhjdHDJHFGDhdhiosvdbnh.Enabled = true;
-			fhjdHDJHFGDhdhiosvdbnh.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			Module1.PortOpen = false;
+			openPortButton.Enabled = true;
+			openPortButton.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 
-			// Module1.cjd selects English when true and German otherwise. Every message in this
+			// Module1.English selects English when true and German otherwise. Every message in this
 			// file follows the same switch.
-			if (Module1.cjd == true)
+			if (Module1.English == true)
 			{
-				fhjdHDJHFGDhdhiosvdbnh.Text = "open port";
-				dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fhjdHDJHFGDhdhiosvdbnh, "tries to open the choosen COM port");
+				openPortButton.Text = "open port";
+				toolTip.SetToolTip(openPortButton, "tries to open the choosen COM port");
 			}
 			else
 			{
-				fhjdHDJHFGDhdhiosvdbnh.Text = "Öffne Port";
-				dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fhjdHDJHFGDhdhiosvdbnh, "Versucht den gewählten COM Port zu öffnen");
+				openPortButton.Text = "Öffne Port";
+				toolTip.SetToolTip(openPortButton, "Versucht den gewählten COM Port zu öffnen");
 			}
 
-			dfahsgHDGDHfduebrttflu.Enabled = true;
+			exitButton.Enabled = true;
 		}
 		
 		/// <summary>
-		/// Programming handler. When Module1.cjv or Module1.cjt is set, programming goes ahead only
-		/// when Module1.bxp and Module1.bxr are in particular states. Module1.bxr records how far
+		/// Programming handler. When Module1.EP801 or Module1.EP600 is set, programming goes ahead only
+		/// when Module1.HelpRequests and Module1.CircumferenceWarningStage are in particular states. Module1.CircumferenceWarningStage records how far
 		/// the warning sequence has advanced: 0 means none shown, 1 means the first warning was
-		/// shown at bxp == 2, and 2 means the confirmation was shown at bxp == 5.
+		/// shown at HelpRequests == 2, and 2 means the confirmation was shown at HelpRequests == 5.
 		/// </summary>
-		private void rbntresndjuigbeiurnlks(object sender, EventArgs e)
+		private void setWheelSizeButton_Click(object sender, EventArgs e)
 		{
-			if (Module1.cjv || Module1.cjt)
+			if (Module1.EP801 || Module1.EP600)
 			{
-				// If the selected value equals Module1.chu, which is taken to be the value already
+				// If the selected value equals Module1.CircumferenceOnBike, which is taken to be the value already
 				// on the bike, the handler returns without a dialog and without resetting the
 				// counters.
-				if (Module1.chu == (uint)sfghHGJDDJDjdlgnvfksdl.Value)
+				if (Module1.CircumferenceOnBike == (uint)wheelSizeComboBox.Value)
 				{
 					return;
 				}
 
-				// First stage: the warning is shown and bxr advances to 1. The handler then
+				// First stage: the warning is shown and CircumferenceWarningStage advances to 1. The handler then
 				// returns without programming.
-				if (Module1.bxp == 2 && Module1.bxr == 0)
+				if (Module1.HelpRequests == 2 && Module1.CircumferenceWarningStage == 0)
 				{
-					Module1.bxr = 1;
-					if (Module1.cjd)
+					Module1.CircumferenceWarningStage = 1;
+					if (Module1.English)
 					{
 						MessageBox.Show("Please change wheel circumference only if you exactly know what you are doing!!!\nOn an EP801 or EP600 based bike you only have the chance to change wheel circumference 4 times and then the change of the wheel circumference will be blocked forever from Shimano!\nDue to the fact that it is not possible to know how often the wheel circumference already had been changed, there is a high risk that a suspiciously small wheel circumference will be programmed on the last programming attempt and then the warranty of the bike will voided!\n\nYou are very close to the programming sequence already, please stay patient...", "Important information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					}
@@ -441,14 +441,14 @@ namespace syroRen
 					return;
 				}
 
-				// Second stage: bxr is set to 2 before the dialog opens. Cancel therefore leaves
-				// bxr at 2 and bxp unchanged, and the next attempt falls into the reset branch.
+				// Second stage: CircumferenceWarningStage is set to 2 before the dialog opens. Cancel therefore leaves
+				// CircumferenceWarningStage at 2 and HelpRequests unchanged, and the next attempt falls into the reset branch.
 				// Only OK resets both counters and continues to programming.
-				if (Module1.bxp == 5 && Module1.bxr == 1)
+				if (Module1.HelpRequests == 5 && Module1.CircumferenceWarningStage == 1)
 				{
-					Module1.bxr = 2;
+					Module1.CircumferenceWarningStage = 2;
 					DialogResult answer;
-					if (Module1.cjd)
+					if (Module1.English)
 					{
 						answer = MessageBox.Show("Please change wheel circumference only if you exactly know what you are doing!!!\nOn an EP801 or EP600 based bike you only have the chance to change wheel circumference 4 times and then the change of the wheel circumference will be blocked forever from Shimano!\nDue to the fact that it is not possible to know how often the wheel circumference already had been changed, there is a high risk that a suspiciously small wheel circumference will be programmed on the last programming attempt and then the warranty of the bike will voided!\n\nDo you really want to program the selected wheel circumference to your connected bike now?", "Important information", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
 					}
@@ -460,16 +460,16 @@ namespace syroRen
 					{
 						return;
 					}
-					Module1.bxr = 0;
-					Module1.bxp = 0;
+					Module1.CircumferenceWarningStage = 0;
+					Module1.HelpRequests = 0;
 				}
 				else
 				{
 					// In every other state both counters reset to 0 and the handler returns, so
 					// the sequence has to start again from the beginning.
-					Module1.bxr = 0;
-					Module1.bxp = 0;
-					if (Module1.cjd)
+					Module1.CircumferenceWarningStage = 0;
+					Module1.HelpRequests = 0;
+					if (Module1.English)
 					{
 						MessageBox.Show("Please change wheel circumference only if you exactly know what you are doing!!!\nOn an EP801 or EP600 based bike you only have the chance to change wheel circumference 4 times and then the change of the wheel circumference will be blocked forever from Shimano!\nDue to the fact that it is not possible to know how often the wheel circumference already had been changed, there is a high risk that a suspiciously small wheel circumference will be programmed on the last programming attempt and then the warranty of the bike will voided!\n\nIf you really want to program the selected wheel circumference to your connected bike then please send an email to service@vendor.example and get the instructions to do so.", "Important information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					}
@@ -481,16 +481,16 @@ namespace syroRen
 				}
 			}
 
-			// These two calls run before ednrbtreubhuvbjdausgbl, which returns the status code: 0
+			// These two calls run before WriteCircumference, which returns the status code: 0
 			// means success, 10 and 11 mean no interface, 12 means programming failed, and 13
 			// means no bike connection.
-			esndjuesnreogbpesgbewk();
-			iegivoieggogbnpvasjrdf();
-			int num = ednrbtreubhuvbjdausgbl();
+			DisableControls();
+			ClearModelFlags();
+			int num = WriteCircumference();
 			switch (num)
 			{
 			case 0:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("** programming circumference successful **\n\nplease disconnect all cables and switch power off and on again on bike after exiting this program!\n\nin case of shown \"save backup\" message on bikedisplay,\nplease confirm this message with \"yes\" via pressing\nbike display button now!", "save backup message on bike display", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
@@ -502,7 +502,7 @@ namespace syroRen
 			// Codes 10 and 11 both show message W58.
 			case 10:
 			case 11:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!", "no interface found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -512,7 +512,7 @@ namespace syroRen
 				}
 				break;
 			case 12:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W25\n\nprograming circumference not successful!\nplease retry programming!\nplease also try to switch bike off and on again!\nplease write an email to \"service@vendor.example\"\nin case the programming still fails after some retries!", "warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -522,7 +522,7 @@ namespace syroRen
 				}
 				break;
 			case 13:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\nplease check all cabling and ensure that the\nelectronic system on the eBike is switched on!\n\nif you have connected the interface directly to the drive unit and removed all other cables from the motor, then please press the button \"close port\", activate the checkbox \"direct connection\", then press the buttons \"open port\" and \"get information\" again!", "no connection to bike", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
@@ -533,15 +533,15 @@ namespace syroRen
 				break;
 			// Any unknown code shows only "???" in the status label, without a dialog.
 			default:
-				dfasjjfJGGFKgdkjlghbnd.Text = "???";
+				statusLabel.Text = "???";
 				break;
 			}
 
 			// The progress bar is set to 100 and redrawn for every outcome, including failures,
 			// before the final call runs.
-			fdjdjjGDGDGDgwtewiortw.Value = 100;
-			fdjdjjGDGDGDgwtewiortw.Update();
-			rwsegvrwsrelgfnsdntfek();
+			progressBar.Value = 100;
+			progressBar.Update();
+			EnableControls();
 		}
 	}
 }

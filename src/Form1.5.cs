@@ -12,499 +12,499 @@ namespace syroRen
 		/// motor model, resizes the window and then reports any connection error. Layout is done
 		/// before the error box, so the form is already updated when the message appears.
 		/// </summary>
-		private void dfhajGDDGsjdfbwleukrbb(object sender, EventArgs e)
+		private void showInfoButton_Click(object sender, EventArgs e)
 		{
-			rghiosrghgiofdeghnreoi();
-			esndjuesnreogbpesgbewk();
-			tribgotripotrehbjdausg();
-			iegivoieggogbnpvasjrdf();
-			inbwsiinbfednbvflgifve();
+			ClearInformation();
+			DisableControls();
+			ResetDriveUnitState();
+			ClearModelFlags();
+			ResetCheckboxFlags();
 			// The status code is read here but only acted on in the switch at the end. Codes 10
 			// and 11 mean no interface and 13 means no bike. 0 and any other value show nothing.
-			int result = bnrtlrwsegvksfdbvgiutr();
-			// The model blocks below run in a fixed order. If cjx and cjv or cjt are both set, the
+			int result = ReadAllInformation();
+			// The model blocks below run in a fixed order. If EP8 and EP801 or EP600 are both set, the
 			// second block runs last and its hidden/disabled state wins. Reordering them changes
 			// what such a case shows.
-			if (Module1.cjx)
+			if (Module1.EP8)
 			{
 				// Every control in the list is made visible, but the Enabled lines below leave
 				// some of them disabled, so they show as greyed out.
-				djashJSDDDJDSvbjsdfvbj.Visible = true;
-				dksahfkafgjJSoirtenbio.Visible = true;
-				djsfhakjaHJJSnbtrengpn.Visible = true;
-				dsajfhjsafjdsbnejwnbne.Visible = true;
-				dsafhjsdajdjdvjfsbgvjf.Visible = true;
-				dfjsahfjJDJDJertvbkert.Visible = true;
-				JDFJDJJDJDJDJtbretwtbr.Visible = true;
-				fdsajhfkjJDJdjrebsajre.Visible = true;
-				fjdsahjfjDJDJebjrseebj.Visible = true;
-				jdfshjdfJDJJDkenbgbken.Visible = true;
-				dfhxcdcmcdcjdrvbgjrrvb.Visible = true;
-				dsfahdfjDJJDDebgkgvebg.Visible = true;
-				adsjhjsaeJJSAtrbnkjtrb.Visible = true;
-				adfskjhfjdJSJrknsdkrkn.Visible = true;
-				asdhjfjasfdjdnrblkvnrb.Visible = true;
-				dkshaflkjdseKeknlkaekn.Visible = true;
-				dsjafhjJSJSJSjvjbjrjvj.Visible = true;
-				sadfhjsakeEJSdfgvjkdfg.Visible = true;
-				dfaskhfjasdjenavnujnav.Visible = true;
-				afskdhfkjjeawbnrwebbnr.Visible = true;
-				kjdshcjfhJJSAnjrdsanjr.Visible = true;
-				kdfahslfJHGSAnpgvbnvgn.Visible = true;
-				adskfhagfdjJSngivnbrtn.Visible = true;
-				kjdasfgjJJJjdngbnsfdgn.Visible = true;
-				JGbJBvgfdhsaNvhfdlkvhf.Visible = true;
-				BGVNVXHfvghsahncfvkhnc.Visible = true;
-				JGsfjgasdewHEbnfdkhbnf.Visible = true;
-				HJGSHJFGdshhebjgbadbjg.Visible = true;
-				JGfdshjSFGHSHvjdsagvjd.Visible = true;
-				sdafnkHHDSFHDfbhalkfbh.Visible = true;
-				daskjfhjaJJSSefkdjsefk.Visible = true;
-				hasdjKJSGDSJSjrbeagjrb.Visible = true;
-				SHGDHSSHHWSHsrskhnbrsk.Visible = true;
-				dkfhaskdjJSSAknrebhknr.Visible = true;
-				asfkdhjfksaeknbrevbnbr.Visible = true;
-				dhafskjhfjaesrenkgaren.Visible = true;
-				dasjfhjJSJJSanfgsdknfg.Visible = true;
-				HDJFhjsajdsdcbjfdgnbjf.Visible = true;
-				dsjhfjdjsaejsvfjburvfj.Visible = true;
-				JGjhgdfsjeHFGslhkndsfs.Visible = true;
-				KHSJGDFJdjfsftnwbgidst.Visible = true;
-				fkdghsklhdfajbhprtnhgb.Visible = true;
-				JGjgfdsezFDGsbkxdfnbkx.Visible = true;
-				GDGdhsfdahewrkhgflvkhg.Visible = true;
-				HGFGderzgfsdwhnfkljhnf.Visible = true;
-				bgdjsadfewajJgnbfkdgnb.Visible = true;
-				JGJfdgsaejwJHnfdkjlnfd.Visible = true;
-				BJJDSGFjdfewdknfvkdknf.Visible = true;
-				JGSDJFGdsjfeGvjfdsgvjf.Visible = true;
-				cxvhjcdTsdyxxgjwhelgjw.Visible = true;
-				fadshsjdsajJKfjndsgfjn.Visible = true;
-				HFGHSDHJSWHSSvkfdgbvkf.Visible = true;
-				JHJSGfdjsadeJgvkjldgvk.Visible = true;
-				dfkjshjdsJDFDerbnvkerb.Visible = true;
-				JGHJKGDSJdhjetrngofedt.Visible = true;
-				fdgkjslfkHGFhjbjrbeaej.Visible = true;
-				fdkjghHJGFDffgvjkdafrg.Visible = true;
-				djashJSDDDJDSvbjsdfvbj.Enabled = true;
-				dksahfkafgjJSoirtenbio.Enabled = true;
-				djsfhakjaHJJSnbtrengpn.Enabled = true;
-				dsajfhjsafjdsbnejwnbne.Enabled = true;
-				dsafhjsdajdjdvjfsbgvjf.Enabled = true;
-				dfjsahfjJDJDJertvbkert.Enabled = true;
-				JDFJDJJDJDJDJtbretwtbr.Enabled = true;
-				fdsajhfkjJDJdjrebsajre.Enabled = true;
-				fjdsahjfjDJDJebjrseebj.Enabled = true;
-				jdfshjdfJDJJDkenbgbken.Enabled = true;
-				dfhxcdcmcdcjdrvbgjrrvb.Enabled = true;
-				dsfahdfjDJJDDebgkgvebg.Enabled = true;
-				adsjhjsaeJJSAtrbnkjtrb.Enabled = false;
-				adfskjhfjdJSJrknsdkrkn.Enabled = false;
-				asdhjfjasfdjdnrblkvnrb.Enabled = false;
-				dkshaflkjdseKeknlkaekn.Enabled = false;
-				dsjafhjJSJSJSjvjbjrjvj.Enabled = false;
-				sadfhjsakeEJSdfgvjkdfg.Enabled = false;
-				dfaskhfjasdjenavnujnav.Enabled = false;
-				afskdhfkjjeawbnrwebbnr.Enabled = false;
-				kjdshcjfhJJSAnjrdsanjr.Enabled = false;
-				kdfahslfJHGSAnpgvbnvgn.Enabled = true;
-				adskfhagfdjJSngivnbrtn.Enabled = true;
-				kjdasfgjJJJjdngbnsfdgn.Enabled = true;
-				JGbJBvgfdhsaNvhfdlkvhf.Enabled = true;
-				BGVNVXHfvghsahncfvkhnc.Enabled = true;
-				JGsfjgasdewHEbnfdkhbnf.Enabled = true;
-				HJGSHJFGdshhebjgbadbjg.Enabled = true;
-				JGfdshjSFGHSHvjdsagvjd.Enabled = true;
-				sdafnkHHDSFHDfbhalkfbh.Enabled = true;
-				daskjfhjaJJSSefkdjsefk.Enabled = false;
-				hasdjKJSGDSJSjrbeagjrb.Enabled = false;
-				SHGDHSSHHWSHsrskhnbrsk.Enabled = false;
-				dkfhaskdjJSSAknrebhknr.Enabled = false;
-				asfkdhjfksaeknbrevbnbr.Enabled = false;
-				dhafskjhfjaesrenkgaren.Enabled = false;
-				dasjfhjJSJJSanfgsdknfg.Enabled = false;
-				HDJFhjsajdsdcbjfdgnbjf.Enabled = false;
-				dsjhfjdjsaejsvfjburvfj.Enabled = false;
-				JGjhgdfsjeHFGslhkndsfs.Enabled = true;
-				KHSJGDFJdjfsftnwbgidst.Enabled = true;
-				fkdghsklhdfajbhprtnhgb.Enabled = true;
-				JGjgfdsezFDGsbkxdfnbkx.Enabled = true;
-				GDGdhsfdahewrkhgflvkhg.Enabled = true;
-				HGFGderzgfsdwhnfkljhnf.Enabled = true;
-				bgdjsadfewajJgnbfkdgnb.Enabled = true;
-				JGJfdgsaejwJHnfdkjlnfd.Enabled = true;
-				BJJDSGFjdfewdknfvkdknf.Enabled = true;
-				JGSDJFGdsjfeGvjfdsgvjf.Enabled = true;
-				cxvhjcdTsdyxxgjwhelgjw.Enabled = true;
-				fadshsjdsajJKfjndsgfjn.Enabled = false;
-				HFGHSDHJSWHSSvkfdgbvkf.Enabled = true;
-				JHJSGfdjsadeJgvkjldgvk.Enabled = true;
-				dfkjshjdsJDFDerbnvkerb.Enabled = true;
-				JGHJKGDSJdhjetrngofedt.Enabled = false;
+				oemDefaultsCheckBox.Visible = true;
+				profile1Label.Visible = true;
+				profile2Label.Visible = true;
+				supportEcoLabel.Visible = true;
+				supportTrailLabel.Visible = true;
+				supportBoostLabel.Visible = true;
+				torqueEcoLabel.Visible = true;
+				torqueTrailLabel.Visible = true;
+				torqueBoostLabel.Visible = true;
+				startupEcoLabel.Visible = true;
+				startupTrailLabel.Visible = true;
+				startupBoostLabel.Visible = true;
+				supportEco1ValueLabel.Visible = true;
+				supportTrail1ValueLabel.Visible = true;
+				supportBoost1ValueLabel.Visible = true;
+				torqueEco1ValueLabel.Visible = true;
+				torqueTrail1ValueLabel.Visible = true;
+				torqueBoost1ValueLabel.Visible = true;
+				startupEco1ValueLabel.Visible = true;
+				startupTrail1ValueLabel.Visible = true;
+				startupBoost1ValueLabel.Visible = true;
+				supportEco1ComboBox.Visible = true;
+				supportTrail1ComboBox.Visible = true;
+				supportBoost1ComboBox.Visible = true;
+				torqueEco1ComboBox.Visible = true;
+				torqueTrail1ComboBox.Visible = true;
+				torqueBoost1ComboBox.Visible = true;
+				startupEco1ComboBox.Visible = true;
+				startupTrail1ComboBox.Visible = true;
+				startupBoost1ComboBox.Visible = true;
+				supportEco2ValueLabel.Visible = true;
+				supportTrail2ValueLabel.Visible = true;
+				supportBoost2ValueLabel.Visible = true;
+				torqueEco2ValueLabel.Visible = true;
+				torqueTrail2ValueLabel.Visible = true;
+				torqueBoost2ValueLabel.Visible = true;
+				startupEco2ValueLabel.Visible = true;
+				startupTrail2ValueLabel.Visible = true;
+				startupBoost2ValueLabel.Visible = true;
+				supportEco2ComboBox.Visible = true;
+				supportTrail2ComboBox.Visible = true;
+				supportBoost2ComboBox.Visible = true;
+				torqueEco2ComboBox.Visible = true;
+				torqueTrail2ComboBox.Visible = true;
+				torqueBoost2ComboBox.Visible = true;
+				startupEco2ComboBox.Visible = true;
+				startupTrail2ComboBox.Visible = true;
+				startupBoost2ComboBox.Visible = true;
+				setProfileValuesButton.Visible = true;
+				activeProfileLabel.Visible = true;
+				activeProfileValueLabel.Visible = true;
+				activeProfileComboBox.Visible = true;
+				setActiveProfileButton.Visible = true;
+				reducedMaxSpeedLabel.Visible = true;
+				maxSpeedValueLabel.Visible = true;
+				maxSpeedComboBox.Visible = true;
+				setMaxSpeedButton.Visible = true;
+				oemDefaultsCheckBox.Enabled = true;
+				profile1Label.Enabled = true;
+				profile2Label.Enabled = true;
+				supportEcoLabel.Enabled = true;
+				supportTrailLabel.Enabled = true;
+				supportBoostLabel.Enabled = true;
+				torqueEcoLabel.Enabled = true;
+				torqueTrailLabel.Enabled = true;
+				torqueBoostLabel.Enabled = true;
+				startupEcoLabel.Enabled = true;
+				startupTrailLabel.Enabled = true;
+				startupBoostLabel.Enabled = true;
+				supportEco1ValueLabel.Enabled = false;
+				supportTrail1ValueLabel.Enabled = false;
+				supportBoost1ValueLabel.Enabled = false;
+				torqueEco1ValueLabel.Enabled = false;
+				torqueTrail1ValueLabel.Enabled = false;
+				torqueBoost1ValueLabel.Enabled = false;
+				startupEco1ValueLabel.Enabled = false;
+				startupTrail1ValueLabel.Enabled = false;
+				startupBoost1ValueLabel.Enabled = false;
+				supportEco1ComboBox.Enabled = true;
+				supportTrail1ComboBox.Enabled = true;
+				supportBoost1ComboBox.Enabled = true;
+				torqueEco1ComboBox.Enabled = true;
+				torqueTrail1ComboBox.Enabled = true;
+				torqueBoost1ComboBox.Enabled = true;
+				startupEco1ComboBox.Enabled = true;
+				startupTrail1ComboBox.Enabled = true;
+				startupBoost1ComboBox.Enabled = true;
+				supportEco2ValueLabel.Enabled = false;
+				supportTrail2ValueLabel.Enabled = false;
+				supportBoost2ValueLabel.Enabled = false;
+				torqueEco2ValueLabel.Enabled = false;
+				torqueTrail2ValueLabel.Enabled = false;
+				torqueBoost2ValueLabel.Enabled = false;
+				startupEco2ValueLabel.Enabled = false;
+				startupTrail2ValueLabel.Enabled = false;
+				startupBoost2ValueLabel.Enabled = false;
+				supportEco2ComboBox.Enabled = true;
+				supportTrail2ComboBox.Enabled = true;
+				supportBoost2ComboBox.Enabled = true;
+				torqueEco2ComboBox.Enabled = true;
+				torqueTrail2ComboBox.Enabled = true;
+				torqueBoost2ComboBox.Enabled = true;
+				startupEco2ComboBox.Enabled = true;
+				startupTrail2ComboBox.Enabled = true;
+				startupBoost2ComboBox.Enabled = true;
+				setProfileValuesButton.Enabled = true;
+				activeProfileLabel.Enabled = true;
+				activeProfileValueLabel.Enabled = false;
+				activeProfileComboBox.Enabled = true;
+				setActiveProfileButton.Enabled = true;
+				reducedMaxSpeedLabel.Enabled = true;
+				maxSpeedValueLabel.Enabled = false;
 			}
-			// This fully overrides the cjx block for the same controls. All are hidden and
+			// This fully overrides the EP8 block for the same controls. All are hidden and
 			// disabled except the last four, which stay visible.
-			if (Module1.cjv || Module1.cjt)
+			if (Module1.EP801 || Module1.EP600)
 			{
-				djashJSDDDJDSvbjsdfvbj.Visible = false;
-				dksahfkafgjJSoirtenbio.Visible = false;
-				djsfhakjaHJJSnbtrengpn.Visible = false;
-				dsajfhjsafjdsbnejwnbne.Visible = false;
-				dsafhjsdajdjdvjfsbgvjf.Visible = false;
-				dfjsahfjJDJDJertvbkert.Visible = false;
-				JDFJDJJDJDJDJtbretwtbr.Visible = false;
-				fdsajhfkjJDJdjrebsajre.Visible = false;
-				fjdsahjfjDJDJebjrseebj.Visible = false;
-				jdfshjdfJDJJDkenbgbken.Visible = false;
-				dfhxcdcmcdcjdrvbgjrrvb.Visible = false;
-				dsfahdfjDJJDDebgkgvebg.Visible = false;
-				adsjhjsaeJJSAtrbnkjtrb.Visible = false;
-				adfskjhfjdJSJrknsdkrkn.Visible = false;
-				asdhjfjasfdjdnrblkvnrb.Visible = false;
-				dkshaflkjdseKeknlkaekn.Visible = false;
-				dsjafhjJSJSJSjvjbjrjvj.Visible = false;
-				sadfhjsakeEJSdfgvjkdfg.Visible = false;
-				dfaskhfjasdjenavnujnav.Visible = false;
-				afskdhfkjjeawbnrwebbnr.Visible = false;
-				kjdshcjfhJJSAnjrdsanjr.Visible = false;
-				kdfahslfJHGSAnpgvbnvgn.Visible = false;
-				adskfhagfdjJSngivnbrtn.Visible = false;
-				kjdasfgjJJJjdngbnsfdgn.Visible = false;
-				JGbJBvgfdhsaNvhfdlkvhf.Visible = false;
-				BGVNVXHfvghsahncfvkhnc.Visible = false;
-				JGsfjgasdewHEbnfdkhbnf.Visible = false;
-				HJGSHJFGdshhebjgbadbjg.Visible = false;
-				JGfdshjSFGHSHvjdsagvjd.Visible = false;
-				sdafnkHHDSFHDfbhalkfbh.Visible = false;
-				daskjfhjaJJSSefkdjsefk.Visible = false;
-				hasdjKJSGDSJSjrbeagjrb.Visible = false;
-				SHGDHSSHHWSHsrskhnbrsk.Visible = false;
-				dkfhaskdjJSSAknrebhknr.Visible = false;
-				asfkdhjfksaeknbrevbnbr.Visible = false;
-				dhafskjhfjaesrenkgaren.Visible = false;
-				dasjfhjJSJJSanfgsdknfg.Visible = false;
-				HDJFhjsajdsdcbjfdgnbjf.Visible = false;
-				dsjhfjdjsaejsvfjburvfj.Visible = false;
-				JGjhgdfsjeHFGslhkndsfs.Visible = false;
-				KHSJGDFJdjfsftnwbgidst.Visible = false;
-				fkdghsklhdfajbhprtnhgb.Visible = false;
-				JGjgfdsezFDGsbkxdfnbkx.Visible = false;
-				GDGdhsfdahewrkhgflvkhg.Visible = false;
-				HGFGderzgfsdwhnfkljhnf.Visible = false;
-				bgdjsadfewajJgnbfkdgnb.Visible = false;
-				JGJfdgsaejwJHnfdkjlnfd.Visible = false;
-				BJJDSGFjdfewdknfvkdknf.Visible = false;
-				JGSDJFGdsjfeGvjfdsgvjf.Visible = false;
-				cxvhjcdTsdyxxgjwhelgjw.Visible = false;
-				fadshsjdsajJKfjndsgfjn.Visible = false;
-				HFGHSDHJSWHSSvkfdgbvkf.Visible = false;
-				JHJSGfdjsadeJgvkjldgvk.Visible = false;
-				// These four stay visible for cjv/cjt, but only dfkjshjdsJDFDerbnvkerb is enabled.
-				// JGHJKGDSJdhjetrngofedt is visible yet greyed out.
-				dfkjshjdsJDFDerbnvkerb.Visible = true;
-				JGHJKGDSJdhjetrngofedt.Visible = true;
-				fdgkjslfkHGFhjbjrbeaej.Visible = true;
-				fdkjghHJGFDffgvjkdafrg.Visible = true;
-				djashJSDDDJDSvbjsdfvbj.Enabled = false;
-				dksahfkafgjJSoirtenbio.Enabled = false;
-				djsfhakjaHJJSnbtrengpn.Enabled = false;
-				dsajfhjsafjdsbnejwnbne.Enabled = false;
-				dsafhjsdajdjdvjfsbgvjf.Enabled = false;
-				dfjsahfjJDJDJertvbkert.Enabled = false;
-				JDFJDJJDJDJDJtbretwtbr.Enabled = false;
-				fdsajhfkjJDJdjrebsajre.Enabled = false;
-				fjdsahjfjDJDJebjrseebj.Enabled = false;
-				jdfshjdfJDJJDkenbgbken.Enabled = false;
-				dfhxcdcmcdcjdrvbgjrrvb.Enabled = false;
-				dsfahdfjDJJDDebgkgvebg.Enabled = false;
-				adsjhjsaeJJSAtrbnkjtrb.Enabled = false;
-				adfskjhfjdJSJrknsdkrkn.Enabled = false;
-				asdhjfjasfdjdnrblkvnrb.Enabled = false;
-				dkshaflkjdseKeknlkaekn.Enabled = false;
-				dsjafhjJSJSJSjvjbjrjvj.Enabled = false;
-				sadfhjsakeEJSdfgvjkdfg.Enabled = false;
-				dfaskhfjasdjenavnujnav.Enabled = false;
-				afskdhfkjjeawbnrwebbnr.Enabled = false;
-				kjdshcjfhJJSAnjrdsanjr.Enabled = false;
-				kdfahslfJHGSAnpgvbnvgn.Enabled = false;
-				adskfhagfdjJSngivnbrtn.Enabled = false;
-				kjdasfgjJJJjdngbnsfdgn.Enabled = false;
-				JGbJBvgfdhsaNvhfdlkvhf.Enabled = false;
-				BGVNVXHfvghsahncfvkhnc.Enabled = false;
-				JGsfjgasdewHEbnfdkhbnf.Enabled = false;
-				HJGSHJFGdshhebjgbadbjg.Enabled = false;
-				JGfdshjSFGHSHvjdsagvjd.Enabled = false;
-				sdafnkHHDSFHDfbhalkfbh.Enabled = false;
-				daskjfhjaJJSSefkdjsefk.Enabled = false;
-				hasdjKJSGDSJSjrbeagjrb.Enabled = false;
-				SHGDHSSHHWSHsrskhnbrsk.Enabled = false;
-				dkfhaskdjJSSAknrebhknr.Enabled = false;
-				asfkdhjfksaeknbrevbnbr.Enabled = false;
-				dhafskjhfjaesrenkgaren.Enabled = false;
-				dasjfhjJSJJSanfgsdknfg.Enabled = false;
-				HDJFhjsajdsdcbjfdgnbjf.Enabled = false;
-				dsjhfjdjsaejsvfjburvfj.Enabled = false;
-				JGjhgdfsjeHFGslhkndsfs.Enabled = false;
-				KHSJGDFJdjfsftnwbgidst.Enabled = false;
-				fkdghsklhdfajbhprtnhgb.Enabled = false;
-				JGjgfdsezFDGsbkxdfnbkx.Enabled = false;
-				GDGdhsfdahewrkhgflvkhg.Enabled = false;
-				HGFGderzgfsdwhnfkljhnf.Enabled = false;
-				bgdjsadfewajJgnbfkdgnb.Enabled = false;
-				JGJfdgsaejwJHnfdkjlnfd.Enabled = false;
-				BJJDSGFjdfewdknfvkdknf.Enabled = false;
-				JGSDJFGdsjfeGvjfdsgvjf.Enabled = false;
-				cxvhjcdTsdyxxgjwhelgjw.Enabled = false;
-				fadshsjdsajJKfjndsgfjn.Enabled = false;
-				HFGHSDHJSWHSSvkfdgbvkf.Enabled = false;
-				JHJSGfdjsadeJgvkjldgvk.Enabled = false;
-				dfkjshjdsJDFDerbnvkerb.Enabled = true;
-				JGHJKGDSJdhjetrngofedt.Enabled = false;
+				oemDefaultsCheckBox.Visible = false;
+				profile1Label.Visible = false;
+				profile2Label.Visible = false;
+				supportEcoLabel.Visible = false;
+				supportTrailLabel.Visible = false;
+				supportBoostLabel.Visible = false;
+				torqueEcoLabel.Visible = false;
+				torqueTrailLabel.Visible = false;
+				torqueBoostLabel.Visible = false;
+				startupEcoLabel.Visible = false;
+				startupTrailLabel.Visible = false;
+				startupBoostLabel.Visible = false;
+				supportEco1ValueLabel.Visible = false;
+				supportTrail1ValueLabel.Visible = false;
+				supportBoost1ValueLabel.Visible = false;
+				torqueEco1ValueLabel.Visible = false;
+				torqueTrail1ValueLabel.Visible = false;
+				torqueBoost1ValueLabel.Visible = false;
+				startupEco1ValueLabel.Visible = false;
+				startupTrail1ValueLabel.Visible = false;
+				startupBoost1ValueLabel.Visible = false;
+				supportEco1ComboBox.Visible = false;
+				supportTrail1ComboBox.Visible = false;
+				supportBoost1ComboBox.Visible = false;
+				torqueEco1ComboBox.Visible = false;
+				torqueTrail1ComboBox.Visible = false;
+				torqueBoost1ComboBox.Visible = false;
+				startupEco1ComboBox.Visible = false;
+				startupTrail1ComboBox.Visible = false;
+				startupBoost1ComboBox.Visible = false;
+				supportEco2ValueLabel.Visible = false;
+				supportTrail2ValueLabel.Visible = false;
+				supportBoost2ValueLabel.Visible = false;
+				torqueEco2ValueLabel.Visible = false;
+				torqueTrail2ValueLabel.Visible = false;
+				torqueBoost2ValueLabel.Visible = false;
+				startupEco2ValueLabel.Visible = false;
+				startupTrail2ValueLabel.Visible = false;
+				startupBoost2ValueLabel.Visible = false;
+				supportEco2ComboBox.Visible = false;
+				supportTrail2ComboBox.Visible = false;
+				supportBoost2ComboBox.Visible = false;
+				torqueEco2ComboBox.Visible = false;
+				torqueTrail2ComboBox.Visible = false;
+				torqueBoost2ComboBox.Visible = false;
+				startupEco2ComboBox.Visible = false;
+				startupTrail2ComboBox.Visible = false;
+				startupBoost2ComboBox.Visible = false;
+				setProfileValuesButton.Visible = false;
+				activeProfileLabel.Visible = false;
+				activeProfileValueLabel.Visible = false;
+				activeProfileComboBox.Visible = false;
+				setActiveProfileButton.Visible = false;
+				// These four stay visible for EP801/EP600, but only reducedMaxSpeedLabel is enabled.
+				// maxSpeedValueLabel is visible yet greyed out.
+				reducedMaxSpeedLabel.Visible = true;
+				maxSpeedValueLabel.Visible = true;
+				maxSpeedComboBox.Visible = true;
+				setMaxSpeedButton.Visible = true;
+				oemDefaultsCheckBox.Enabled = false;
+				profile1Label.Enabled = false;
+				profile2Label.Enabled = false;
+				supportEcoLabel.Enabled = false;
+				supportTrailLabel.Enabled = false;
+				supportBoostLabel.Enabled = false;
+				torqueEcoLabel.Enabled = false;
+				torqueTrailLabel.Enabled = false;
+				torqueBoostLabel.Enabled = false;
+				startupEcoLabel.Enabled = false;
+				startupTrailLabel.Enabled = false;
+				startupBoostLabel.Enabled = false;
+				supportEco1ValueLabel.Enabled = false;
+				supportTrail1ValueLabel.Enabled = false;
+				supportBoost1ValueLabel.Enabled = false;
+				torqueEco1ValueLabel.Enabled = false;
+				torqueTrail1ValueLabel.Enabled = false;
+				torqueBoost1ValueLabel.Enabled = false;
+				startupEco1ValueLabel.Enabled = false;
+				startupTrail1ValueLabel.Enabled = false;
+				startupBoost1ValueLabel.Enabled = false;
+				supportEco1ComboBox.Enabled = false;
+				supportTrail1ComboBox.Enabled = false;
+				supportBoost1ComboBox.Enabled = false;
+				torqueEco1ComboBox.Enabled = false;
+				torqueTrail1ComboBox.Enabled = false;
+				torqueBoost1ComboBox.Enabled = false;
+				startupEco1ComboBox.Enabled = false;
+				startupTrail1ComboBox.Enabled = false;
+				startupBoost1ComboBox.Enabled = false;
+				supportEco2ValueLabel.Enabled = false;
+				supportTrail2ValueLabel.Enabled = false;
+				supportBoost2ValueLabel.Enabled = false;
+				torqueEco2ValueLabel.Enabled = false;
+				torqueTrail2ValueLabel.Enabled = false;
+				torqueBoost2ValueLabel.Enabled = false;
+				startupEco2ValueLabel.Enabled = false;
+				startupTrail2ValueLabel.Enabled = false;
+				startupBoost2ValueLabel.Enabled = false;
+				supportEco2ComboBox.Enabled = false;
+				supportTrail2ComboBox.Enabled = false;
+				supportBoost2ComboBox.Enabled = false;
+				torqueEco2ComboBox.Enabled = false;
+				torqueTrail2ComboBox.Enabled = false;
+				torqueBoost2ComboBox.Enabled = false;
+				startupEco2ComboBox.Enabled = false;
+				startupTrail2ComboBox.Enabled = false;
+				startupBoost2ComboBox.Enabled = false;
+				setProfileValuesButton.Enabled = false;
+				activeProfileLabel.Enabled = false;
+				activeProfileValueLabel.Enabled = false;
+				activeProfileComboBox.Enabled = false;
+				setActiveProfileButton.Enabled = false;
+				reducedMaxSpeedLabel.Enabled = true;
+				maxSpeedValueLabel.Enabled = false;
 			}
 			// If no model flag is set, none of the control blocks above ran, so every control
 			// keeps whatever state it had before this call.
-			if (!Module1.cjx && !Module1.cjv && !Module1.cjt)
+			if (!Module1.EP8 && !Module1.EP801 && !Module1.EP600)
 			{
-				// Minimum and maximum are set to the same size, which locks the window at can x
-				// cal so it cannot be resized.
-				MinimumSize = new Size(Module1.can, Module1.cal);
-				MaximumSize = new Size(Module1.can, Module1.cal);
+				// Minimum and maximum are set to the same size, which locks the window at
+				// WidthWithoutModel x HeightWithoutModel so it cannot be resized.
+				MinimumSize = new Size(Module1.WidthWithoutModel, Module1.HeightWithoutModel);
+				MaximumSize = new Size(Module1.WidthWithoutModel, Module1.HeightWithoutModel);
 			}
 			else
 			{
-				// cjd selects English text; otherwise the German text is used. If several model
-				// flags are set, the first match wins: cjx, then cjt, then cjv.
-				if (Module1.cjd)
+				// English selects English text; otherwise the German text is used. If several model
+				// flags are set, the first match wins: EP8, then EP600, then EP801.
+				if (Module1.English)
 				{
-					if (Module1.cjx)
+					if (Module1.EP8)
 					{
 						// Two buttons each select one set of defaults, and this one is the "-RS"
 						// variant.
-						JSGDFKJDSJDwesdfbgssdf.Text = "select EP8-RS default values";
-						NKJGHSDJKGFDSgnfdsggnf.Text = "select EP8 default values";
+						rsDefaultsButton.Text = "select EP8-RS default values";
+						standardDefaultsButton.Text = "select EP8 default values";
 					}
-					else if (Module1.cjt)
+					else if (Module1.EP600)
 					{
-						JSGDFKJDSJDwesdfbgssdf.Text = "select EP600-RS default values";
-						NKJGHSDJKGFDSgnfdsggnf.Text = "select EP600 default values";
+						rsDefaultsButton.Text = "select EP600-RS default values";
+						standardDefaultsButton.Text = "select EP600 default values";
 					}
-					else if (Module1.cjv)
+					else if (Module1.EP801)
 					{
-						JSGDFKJDSJDwesdfbgssdf.Text = "select EP801-RS default values";
-						NKJGHSDJKGFDSgnfdsggnf.Text = "select EP801 default values";
+						rsDefaultsButton.Text = "select EP801-RS default values";
+						standardDefaultsButton.Text = "select EP801 default values";
 					}
 				}
-				else if (Module1.cjx)
+				else if (Module1.EP8)
 				{
-					JSGDFKJDSJDwesdfbgssdf.Text = "Wählt EP8-RS Standardwerte";
-					NKJGHSDJKGFDSgnfdsggnf.Text = "Wählt EP8 Standardwerte";
+					rsDefaultsButton.Text = "Wählt EP8-RS Standardwerte";
+					standardDefaultsButton.Text = "Wählt EP8 Standardwerte";
 				}
-				else if (Module1.cjt)
+				else if (Module1.EP600)
 				{
-					JSGDFKJDSJDwesdfbgssdf.Text = "Wählt EP600-RS Standardwerte";
-					NKJGHSDJKGFDSgnfdsggnf.Text = "Wählt EP600 Standardwerte";
+					rsDefaultsButton.Text = "Wählt EP600-RS Standardwerte";
+					standardDefaultsButton.Text = "Wählt EP600 Standardwerte";
 				}
-				else if (Module1.cjv)
+				else if (Module1.EP801)
 				{
-					JSGDFKJDSJDwesdfbgssdf.Text = "Wählt EP801-RS Standardwerte";
-					NKJGHSDJKGFDSgnfdsggnf.Text = "Wählt EP801 Standardwerte";
+					rsDefaultsButton.Text = "Wählt EP801-RS Standardwerte";
+					standardDefaultsButton.Text = "Wählt EP801 Standardwerte";
 				}
-				// The window is locked at caj x cah in the same way as the no-model case. Since
+				// The window is locked at WidthWithModel x HeightWithModel in the same way as the no-model case. Since
 				// both limits get the same value, the order of these two lines does not change the
 				// final size.
-				MaximumSize = new Size(Module1.caj, Module1.cah);
-				MinimumSize = new Size(Module1.caj, Module1.cah);
+				MaximumSize = new Size(Module1.WidthWithModel, Module1.HeightWithModel);
+				MinimumSize = new Size(Module1.WidthWithModel, Module1.HeightWithModel);
 				// All three model-specific controls are hidden first so that at most one of them
 				// is shown below. This clears anything left over from an earlier refresh with a
 				// different model.
-				JDFHJDDJkekedewbnevewb.Visible = false;
-				JDFHJDDJkekedewbnevewb.Enabled = false;
-				dsfasHSHahsjdkertgeker.Visible = false;
-				dsfasHSHahsjdkertgeker.Enabled = false;
-				dfksdfkdkdlssbrewiubre.Visible = false;
-				dfksdfkdkdlssbrewiubre.Enabled = false;
-				if (Module1.cjt)
+				ep600ModelLabel.Visible = false;
+				ep600ModelLabel.Enabled = false;
+				ep8ModelLabel.Visible = false;
+				ep8ModelLabel.Enabled = false;
+				ep801ModelLabel.Visible = false;
+				ep801ModelLabel.Enabled = false;
+				if (Module1.EP600)
 				{
-					JDFHJDDJkekedewbnevewb.Visible = true;
-					JDFHJDDJkekedewbnevewb.Enabled = true;
+					ep600ModelLabel.Visible = true;
+					ep600ModelLabel.Enabled = true;
 				}
-				else if (Module1.cjx)
+				else if (Module1.EP8)
 				{
-					dsfasHSHahsjdkertgeker.Visible = true;
-					dsfasHSHahsjdkertgeker.Enabled = true;
+					ep8ModelLabel.Visible = true;
+					ep8ModelLabel.Enabled = true;
 				}
-				else if (Module1.cjv)
+				else if (Module1.EP801)
 				{
-					dfksdfkdkdlssbrewiubre.Visible = true;
-					dfksdfkdkdlssbrewiubre.Enabled = true;
+					ep801ModelLabel.Visible = true;
+					ep801ModelLabel.Enabled = true;
 				}
-				// Only cjx reaches this branch, because the else path needs at least one flag set
-				// and this test excludes cjt and cjv.
-				if (!Module1.cjt && !Module1.cjv)
+				// Only EP8 reaches this branch, because the else path needs at least one flag set
+				// and this test excludes EP600 and EP801.
+				if (!Module1.EP600 && !Module1.EP801)
 				{
-					// These three controls are only shown for cjt/cjv. Here they are hidden.
-					fdskjahJDJDJDnuwgbvnuw.Visible = false;
-					fdskjahJDJDJDnuwgbvnuw.Enabled = false;
-					dsafjhjasJDSJvbsakdvbs.Visible = false;
-					dsafjhjasJDSJvbsakdvbs.Enabled = false;
-					dskfhjfDJFDJDsbvjkbsbv.Visible = false;
-					dskfhjfDJFDJDsbvjkbsbv.Enabled = false;
-					// With cjx, a cdx value above 402 gets the same control set as cjt/cjv, minus
+					// These three controls are only shown for EP600/EP801. Here they are hidden.
+					powerMaxFineTuneLabel.Visible = false;
+					powerMaxFineTuneLabel.Enabled = false;
+					powerMaxFineTuneValueLabel.Visible = false;
+					powerMaxFineTuneValueLabel.Enabled = false;
+					powerMaxFineTuneComboBox.Visible = false;
+					powerMaxFineTuneComboBox.Enabled = false;
+					// With EP8, a FirmwareNumber value above 402 gets the same control set as EP600/EP801, minus
 					// the three hidden above. A value of 402 or less gets the alternate
 					// five-control set in the else branch.
-					if (Module1.cdx > 402 && Module1.cjx)
+					if (Module1.FirmwareNumber > 402 && Module1.EP8)
 					{
-						dsfahjdsDJDJDarvbnlarv.Visible = true;
-						dsfahjdsDJDJDarvbnlarv.Enabled = true;
-						fdsajfhgJDJJDbvblwebvb.Visible = true;
-						fdsajfhgJDJJDbvblwebvb.Enabled = true;
-						JDFJDSHFJDKJktnbgsktnb.Visible = true;
-						JDFJDSHFJDKJktnbgsktnb.Enabled = true;
-						JFDSGjsdjJSjdgdfkjhgdf.Visible = true;
+						powerMaxEcoLabel.Visible = true;
+						powerMaxEcoLabel.Enabled = true;
+						powerMaxTrailLabel.Visible = true;
+						powerMaxTrailLabel.Enabled = true;
+						powerMaxBoostLabel.Visible = true;
+						powerMaxBoostLabel.Enabled = true;
+						powerMaxEcoValueLabel.Visible = true;
 						// Visible but disabled. The same pattern is used for the other "Enabled =
-						// false" lines in this set, matching the cjt/cjv branch.
-						JFDSGjsdjJSjdgdfkjhgdf.Enabled = false;
-						dfjsahkdjsfJSgfjbnkgfj.Visible = true;
-						dfjsahkdjsfJSgfjbnkgfj.Enabled = false;
-						dsakjfhjasJJSvnbdfgvnb.Visible = true;
-						dsakjfhjasJJSvnbdfgvnb.Enabled = false;
-						fkgdsdfhkJGGgkdjsvbkjk.Visible = true;
-						fkgdsdfhkJGGgkdjsvbkjk.Enabled = true;
-						tshjgfjjJGJGqbeagjvbdb.Visible = true;
-						tshjgfjjJGJGqbeagjvbdb.Enabled = true;
-						kahdsfgjGGHFfkhnbkltrk.Visible = true;
-						kahdsfgjGGHFfkhnbkltrk.Enabled = true;
-						dfasdjsjaJSJSklewnbkle.Visible = true;
-						dfasdjsjaJSJSklewnbkle.Enabled = true;
-						ckxyjhvgjxcfdetrntretr.Visible = true;
-						ckxyjhvgjxcfdetrntretr.Enabled = true;
-						jJHDSJFDjdsddjsngbjjsn.Visible = true;
-						jJHDSJFDjdsddjsngbjjsn.Enabled = false;
-						JHUHhHSHHHSdevnjtbnvnj.Visible = true;
-						JHUHhHSHHHSdevnjtbnvnj.Enabled = false;
-						dksafhfJJSDJSgbvhkjgbv.Visible = true;
-						dksafhfJJSDJSgbvhkjgbv.Enabled = true;
-						JHJSDGHJKJSDJjhgbvdjhg.Visible = true;
-						JHJSDGHJKJSDJjhgbvdjhg.Enabled = true;
-						dasfjhghjHFffbnkjngvkb.Visible = true;
-						dasfjhghjHFffbnkjngvkb.Enabled = true;
+						// false" lines in this set, matching the EP600/EP801 branch.
+						powerMaxEcoValueLabel.Enabled = false;
+						powerMaxTrailValueLabel.Visible = true;
+						powerMaxTrailValueLabel.Enabled = false;
+						powerMaxBoostValueLabel.Visible = true;
+						powerMaxBoostValueLabel.Enabled = false;
+						powerMaxEcoComboBox.Visible = true;
+						powerMaxEcoComboBox.Enabled = true;
+						powerMaxTrailComboBox.Visible = true;
+						powerMaxTrailComboBox.Enabled = true;
+						powerMaxBoostComboBox.Visible = true;
+						powerMaxBoostComboBox.Enabled = true;
+						torqueRangeMinLabel.Visible = true;
+						torqueRangeMinLabel.Enabled = true;
+						torqueRangeMaxLabel.Visible = true;
+						torqueRangeMaxLabel.Enabled = true;
+						torqueRangeMinValueLabel.Visible = true;
+						torqueRangeMinValueLabel.Enabled = false;
+						torqueRangeMaxValueLabel.Visible = true;
+						torqueRangeMaxValueLabel.Enabled = false;
+						torqueRangeMinComboBox.Visible = true;
+						torqueRangeMinComboBox.Enabled = true;
+						torqueRangeMaxComboBox.Visible = true;
+						torqueRangeMaxComboBox.Enabled = true;
+						setPowerTorqueButton.Visible = true;
+						setPowerTorqueButton.Enabled = true;
 						// The two control sets exclude each other: this group is shown only when
 						// the larger set is hidden.
-						dsafhjDJJDKDKnbrjbenbr.Visible = false;
-						dsafhjDJJDKDKnbrjbenbr.Enabled = false;
-						LDSFHKDHDJJDjnbksetnbk.Visible = false;
-						LDSFHKDHDJJDjnbksetnbk.Enabled = false;
-						JKDFHKJDFKksdsbbrvdsbb.Visible = false;
-						JKDFHKJDFKksdsbbrvdsbb.Enabled = false;
-						fsdajjhfjfDJDavbnjkavb.Visible = false;
-						fsdajjhfjfDJDavbnjkavb.Enabled = false;
-						dfashdjJDJDJDlvbebelvb.Visible = false;
-						dfashdjJDJDJDlvbebelvb.Enabled = false;
+						powerWarningLabel0.Visible = false;
+						powerWarningLabel0.Enabled = false;
+						powerWarningLabel1.Visible = false;
+						powerWarningLabel1.Enabled = false;
+						powerWarningLabel2.Visible = false;
+						powerWarningLabel2.Enabled = false;
+						powerWarningLabel3.Visible = false;
+						powerWarningLabel3.Enabled = false;
+						powerWarningLabel4.Visible = false;
+						powerWarningLabel4.Enabled = false;
 					}
 					else
 					{
-						// This is the exact inverse of the branch above, so switching between cdx
+						// This is the exact inverse of the branch above, so switching between FirmwareNumber
 						// ranges on refresh leaves no control from the other set visible.
-						dsfahjdsDJDJDarvbnlarv.Visible = false;
-						dsfahjdsDJDJDarvbnlarv.Enabled = false;
-						fdsajfhgJDJJDbvblwebvb.Visible = false;
-						fdsajfhgJDJJDbvblwebvb.Enabled = false;
-						JDFJDSHFJDKJktnbgsktnb.Visible = false;
-						JDFJDSHFJDKJktnbgsktnb.Enabled = false;
-						JFDSGjsdjJSjdgdfkjhgdf.Visible = false;
-						JFDSGjsdjJSjdgdfkjhgdf.Enabled = false;
-						dfjsahkdjsfJSgfjbnkgfj.Visible = false;
-						dfjsahkdjsfJSgfjbnkgfj.Enabled = false;
-						dsakjfhjasJJSvnbdfgvnb.Visible = false;
-						dsakjfhjasJJSvnbdfgvnb.Enabled = false;
-						fkgdsdfhkJGGgkdjsvbkjk.Visible = false;
-						fkgdsdfhkJGGgkdjsvbkjk.Enabled = false;
-						tshjgfjjJGJGqbeagjvbdb.Visible = false;
-						tshjgfjjJGJGqbeagjvbdb.Enabled = false;
-						kahdsfgjGGHFfkhnbkltrk.Visible = false;
-						kahdsfgjGGHFfkhnbkltrk.Enabled = false;
-						dfasdjsjaJSJSklewnbkle.Visible = false;
-						dfasdjsjaJSJSklewnbkle.Enabled = false;
-						ckxyjhvgjxcfdetrntretr.Visible = false;
-						ckxyjhvgjxcfdetrntretr.Enabled = false;
-						jJHDSJFDjdsddjsngbjjsn.Visible = false;
-						jJHDSJFDjdsddjsngbjjsn.Enabled = false;
-						JHUHhHSHHHSdevnjtbnvnj.Visible = false;
-						JHUHhHSHHHSdevnjtbnvnj.Enabled = false;
-						dksafhfJJSDJSgbvhkjgbv.Visible = false;
-						dksafhfJJSDJSgbvhkjgbv.Enabled = false;
-						JHJSDGHJKJSDJjhgbvdjhg.Visible = false;
-						JHJSDGHJKJSDJjhgbvdjhg.Enabled = false;
-						dasfjhghjHFffbnkjngvkb.Visible = false;
-						dasfjhghjHFffbnkjngvkb.Enabled = false;
-						dsafhjDJJDKDKnbrjbenbr.Visible = true;
-						dsafhjDJJDKDKnbrjbenbr.Enabled = true;
-						LDSFHKDHDJJDjnbksetnbk.Visible = true;
-						LDSFHKDHDJJDjnbksetnbk.Enabled = true;
-						JKDFHKJDFKksdsbbrvdsbb.Visible = true;
-						JKDFHKJDFKksdsbbrvdsbb.Enabled = true;
-						fsdajjhfjfDJDavbnjkavb.Visible = true;
-						fsdajjhfjfDJDavbnjkavb.Enabled = true;
-						dfashdjJDJDJDlvbebelvb.Visible = true;
-						dfashdjJDJDJDlvbebelvb.Enabled = true;
+						powerMaxEcoLabel.Visible = false;
+						powerMaxEcoLabel.Enabled = false;
+						powerMaxTrailLabel.Visible = false;
+						powerMaxTrailLabel.Enabled = false;
+						powerMaxBoostLabel.Visible = false;
+						powerMaxBoostLabel.Enabled = false;
+						powerMaxEcoValueLabel.Visible = false;
+						powerMaxEcoValueLabel.Enabled = false;
+						powerMaxTrailValueLabel.Visible = false;
+						powerMaxTrailValueLabel.Enabled = false;
+						powerMaxBoostValueLabel.Visible = false;
+						powerMaxBoostValueLabel.Enabled = false;
+						powerMaxEcoComboBox.Visible = false;
+						powerMaxEcoComboBox.Enabled = false;
+						powerMaxTrailComboBox.Visible = false;
+						powerMaxTrailComboBox.Enabled = false;
+						powerMaxBoostComboBox.Visible = false;
+						powerMaxBoostComboBox.Enabled = false;
+						torqueRangeMinLabel.Visible = false;
+						torqueRangeMinLabel.Enabled = false;
+						torqueRangeMaxLabel.Visible = false;
+						torqueRangeMaxLabel.Enabled = false;
+						torqueRangeMinValueLabel.Visible = false;
+						torqueRangeMinValueLabel.Enabled = false;
+						torqueRangeMaxValueLabel.Visible = false;
+						torqueRangeMaxValueLabel.Enabled = false;
+						torqueRangeMinComboBox.Visible = false;
+						torqueRangeMinComboBox.Enabled = false;
+						torqueRangeMaxComboBox.Visible = false;
+						torqueRangeMaxComboBox.Enabled = false;
+						setPowerTorqueButton.Visible = false;
+						setPowerTorqueButton.Enabled = false;
+						powerWarningLabel0.Visible = true;
+						powerWarningLabel0.Enabled = true;
+						powerWarningLabel1.Visible = true;
+						powerWarningLabel1.Enabled = true;
+						powerWarningLabel2.Visible = true;
+						powerWarningLabel2.Enabled = true;
+						powerWarningLabel3.Visible = true;
+						powerWarningLabel3.Enabled = true;
+						powerWarningLabel4.Visible = true;
+						powerWarningLabel4.Enabled = true;
 					}
 				}
 				else
 				{
-					// This is the cjt/cjv path. It shows the three extra controls as well as the
-					// large set used by cjx with cdx above 402.
-					fdskjahJDJDJDnuwgbvnuw.Visible = true;
-					fdskjahJDJDJDnuwgbvnuw.Enabled = true;
-					dsafjhjasJDSJvbsakdvbs.Visible = true;
-					dsafjhjasJDSJvbsakdvbs.Enabled = true;
-					dskfhjfDJFDJDsbvjkbsbv.Visible = true;
-					dskfhjfDJFDJDsbvjkbsbv.Enabled = true;
-					dsfahjdsDJDJDarvbnlarv.Visible = true;
-					dsfahjdsDJDJDarvbnlarv.Enabled = true;
-					fdsajfhgJDJJDbvblwebvb.Visible = true;
-					fdsajfhgJDJJDbvblwebvb.Enabled = true;
-					JDFJDSHFJDKJktnbgsktnb.Visible = true;
-					JDFJDSHFJDKJktnbgsktnb.Enabled = true;
-					JFDSGjsdjJSjdgdfkjhgdf.Visible = true;
-					JFDSGjsdjJSjdgdfkjhgdf.Enabled = false;
-					dfjsahkdjsfJSgfjbnkgfj.Visible = true;
-					dfjsahkdjsfJSgfjbnkgfj.Enabled = false;
-					dsakjfhjasJJSvnbdfgvnb.Visible = true;
-					dsakjfhjasJJSvnbdfgvnb.Enabled = false;
+					// This is the EP600/EP801 path. It shows the three extra controls as well as the
+					// large set used by EP8 with FirmwareNumber above 402.
+					powerMaxFineTuneLabel.Visible = true;
+					powerMaxFineTuneLabel.Enabled = true;
+					powerMaxFineTuneValueLabel.Visible = true;
+					powerMaxFineTuneValueLabel.Enabled = true;
+					powerMaxFineTuneComboBox.Visible = true;
+					powerMaxFineTuneComboBox.Enabled = true;
+					powerMaxEcoLabel.Visible = true;
+					powerMaxEcoLabel.Enabled = true;
+					powerMaxTrailLabel.Visible = true;
+					powerMaxTrailLabel.Enabled = true;
+					powerMaxBoostLabel.Visible = true;
+					powerMaxBoostLabel.Enabled = true;
+					powerMaxEcoValueLabel.Visible = true;
+					powerMaxEcoValueLabel.Enabled = false;
+					powerMaxTrailValueLabel.Visible = true;
+					powerMaxTrailValueLabel.Enabled = false;
+					powerMaxBoostValueLabel.Visible = true;
+					powerMaxBoostValueLabel.Enabled = false;
 					// This repeats the control set two lines up. The later assignment wins, so it
 					// ends visible but disabled.
-					dsafjhjasJDSJvbsakdvbs.Visible = true;
-					dsafjhjasJDSJvbsakdvbs.Enabled = false;
-					fkgdsdfhkJGGgkdjsvbkjk.Visible = true;
-					fkgdsdfhkJGGgkdjsvbkjk.Enabled = true;
-					tshjgfjjJGJGqbeagjvbdb.Visible = true;
-					tshjgfjjJGJGqbeagjvbdb.Enabled = true;
-					kahdsfgjGGHFfkhnbkltrk.Visible = true;
-					kahdsfgjGGHFfkhnbkltrk.Enabled = true;
-					dfasdjsjaJSJSklewnbkle.Visible = true;
-					dfasdjsjaJSJSklewnbkle.Enabled = true;
-					ckxyjhvgjxcfdetrntretr.Visible = true;
-					ckxyjhvgjxcfdetrntretr.Enabled = true;
-					jJHDSJFDjdsddjsngbjjsn.Visible = true;
-					jJHDSJFDjdsddjsngbjjsn.Enabled = false;
-					JHUHhHSHHHSdevnjtbnvnj.Visible = true;
-					JHUHhHSHHHSdevnjtbnvnj.Enabled = false;
-					dksafhfJJSDJSgbvhkjgbv.Visible = true;
-					dksafhfJJSDJSgbvhkjgbv.Enabled = true;
-					JHJSDGHJKJSDJjhgbvdjhg.Visible = true;
-					JHJSDGHJKJSDJjhgbvdjhg.Enabled = true;
-					dasfjhghjHFffbnkjngvkb.Visible = true;
-					dasfjhghjHFffbnkjngvkb.Enabled = true;
-					dsafhjDJJDKDKnbrjbenbr.Visible = false;
-					dsafhjDJJDKDKnbrjbenbr.Enabled = false;
-					LDSFHKDHDJJDjnbksetnbk.Visible = false;
-					LDSFHKDHDJJDjnbksetnbk.Enabled = false;
-					JKDFHKJDFKksdsbbrvdsbb.Visible = false;
-					JKDFHKJDFKksdsbbrvdsbb.Enabled = false;
-					fsdajjhfjfDJDavbnjkavb.Visible = false;
-					fsdajjhfjfDJDavbnjkavb.Enabled = false;
-					dfashdjJDJDJDlvbebelvb.Visible = false;
-					dfashdjJDJDJDlvbebelvb.Enabled = false;
+					powerMaxFineTuneValueLabel.Visible = true;
+					powerMaxFineTuneValueLabel.Enabled = false;
+					powerMaxEcoComboBox.Visible = true;
+					powerMaxEcoComboBox.Enabled = true;
+					powerMaxTrailComboBox.Visible = true;
+					powerMaxTrailComboBox.Enabled = true;
+					powerMaxBoostComboBox.Visible = true;
+					powerMaxBoostComboBox.Enabled = true;
+					torqueRangeMinLabel.Visible = true;
+					torqueRangeMinLabel.Enabled = true;
+					torqueRangeMaxLabel.Visible = true;
+					torqueRangeMaxLabel.Enabled = true;
+					torqueRangeMinValueLabel.Visible = true;
+					torqueRangeMinValueLabel.Enabled = false;
+					torqueRangeMaxValueLabel.Visible = true;
+					torqueRangeMaxValueLabel.Enabled = false;
+					torqueRangeMinComboBox.Visible = true;
+					torqueRangeMinComboBox.Enabled = true;
+					torqueRangeMaxComboBox.Visible = true;
+					torqueRangeMaxComboBox.Enabled = true;
+					setPowerTorqueButton.Visible = true;
+					setPowerTorqueButton.Enabled = true;
+					powerWarningLabel0.Visible = false;
+					powerWarningLabel0.Enabled = false;
+					powerWarningLabel1.Visible = false;
+					powerWarningLabel1.Enabled = false;
+					powerWarningLabel2.Visible = false;
+					powerWarningLabel2.Enabled = false;
+					powerWarningLabel3.Visible = false;
+					powerWarningLabel3.Enabled = false;
+					powerWarningLabel4.Visible = false;
+					powerWarningLabel4.Enabled = false;
 				}
 			}
 			switch (result)
@@ -515,7 +515,7 @@ namespace syroRen
 			// Both interface-level codes share one message.
 			case 10:
 			case 11:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					// The W58 prefix is kept in both languages so the warning can be identified
 					// whatever the UI language.
@@ -527,7 +527,7 @@ namespace syroRen
 				}
 				break;
 			case 13:
-				if (Module1.cjd)
+				if (Module1.English)
 				{
 					// The English and German texts both refer to buttons and a checkbox by their
 					// on-screen captions. If those captions change, these texts need the same
@@ -542,9 +542,9 @@ namespace syroRen
 			}
 			// The progress bar is set to full and repainted at once. Without Update, the bar may
 			// not redraw before the blocking call that follows.
-			fdjdjjGDGDGDgwtewiortw.Value = 100;
-			fdjdjjGDGDGDgwtewiortw.Update();
-			rwsegvrwsrelgfnsdntfek();
+			progressBar.Value = 100;
+			progressBar.Update();
+			EnableControls();
 		}
 	}
 }

@@ -7,22 +7,22 @@ namespace syroRen
   public partial class Form1:Form
   {
   /// <summary>
-  /// Click handler that only forwards to rghiosrghgiofdeghnreoi, so the same routine can be reached
+  /// Click handler that only forwards to ClearInformation, so the same routine can be reached
   /// from other places.
   /// </summary>
-  private	void	jdfgaJGSGDsjabarjfvgjb(object sender, System.EventArgs e)
+  private	void	clearInfoButton_Click(object sender, System.EventArgs e)
 	{
-	rghiosrghgiofdeghnreoi();	
+	ClearInformation();	
 	}
 	/// <summary>
-	/// Help button. Module1.bxp counts every help request, whatever the language.
+	/// Help button. Module1.HelpRequests counts every help request, whatever the language.
 	/// </summary>
-	private void jhdfgaHGHSHsavbnlbrjwv(object sender, System.EventArgs e)
+	private void helpButton_Click(object sender, System.EventArgs e)
 	{
-	Module1.bxp++;
-	// Module1.cjd selects the language: true shows English and false shows German. Every dialog in
+	Module1.HelpRequests++;
+	// Module1.English selects the language: true shows English and false shows German. Every dialog in
 	// this class uses the same test, so both branches must be kept in step when a text changes.
-	if(Module1.cjd==true)
+	if(Module1.English==true)
 		{
 		MessageBox.Show("1. Connect SHIMANO SM-PCE1, SM-BCR2 or SM-PCE2 interface " +
 		"to computer and bike before you will start the miniMax - program.\n\n" +
@@ -61,9 +61,9 @@ namespace syroRen
 	/// <summary>
 	/// Explains how to request a licence key. It only shows text and changes no state.
 	/// </summary>
-	private void hdagfHGFSDFdsblwebjbeb(object sender, System.EventArgs e)
+	private void licenseHelpButton_Click(object sender, System.EventArgs e)
 	{
-	if(Module1.cjd==true)
+	if(Module1.English==true)
 	{
 	MessageBox.Show("to obtain the licence key to change the circumference or the\n" +
 	"maximum speed for motor support on your bike, please send\nan email to\n\n" +
@@ -113,7 +113,7 @@ namespace syroRen
 			// entry stays in effect.
 			if(Module1.cel>=105)
 			{
-			if(Module1.cjd==true)
+			if(Module1.English==true)
 			{
 			MessageBox.Show("maximum number of licence key entries reached!" +
 			"\nplease restart program and enter licence key again.", "licence key entry", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -130,85 +130,85 @@ namespace syroRen
 			// the firmware warnings below are never shown for an invalid key.
 			if(fgbbfsarGadfgfjkdagblg()==true)
 			{
-			// Module1.cdp and Module1.cdr flag firmware problems. If either is set, a valid key
+			// Module1.FirmwareTooNew and Module1.FirmwareTooOld flag firmware problems. If either is set, a valid key
 			// still leaves all editing controls disabled, and the matching warning is shown below.
-			if(Module1.cdp == false && Module1.cdr == false)
+			if(Module1.FirmwareTooNew == false && Module1.FirmwareTooOld == false)
 			{
-			dfajsdfhJGSDswghsdigrw.Enabled = true;
-			sfghHGJDDJDjdlgnvfksdl.Enabled = true;
-			// This pair is shown and enabled only when cjv or cjt is set. Its Visible flag is
+			setWheelSizeButton.Enabled = true;
+			wheelSizeComboBox.Enabled = true;
+			// This pair is shown and enabled only when EP801 or EP600 is set. Its Visible flag is
 			// never turned off in this method.
-			if(Module1.cjv == true || Module1.cjt == true)
+			if(Module1.EP801 == true || Module1.EP600 == true)
 			{
-			fdkgjhsdhJGFDJDFGJdfgs.Visible = true;
-			fdkgjhsdhJGFDJDFGJdfgs.Enabled = true;
-			fJHGSDFJKGFJGFjdsgsgds.Visible = true;
-			fJHGSDFJKGFJGFjdsgsgds.Enabled= true;
+			updateFirmwareButton.Visible = true;
+			updateFirmwareButton.Enabled = true;
+			optimizedFirmwareCheckBox.Visible = true;
+			optimizedFirmwareCheckBox.Enabled= true;
 			}
-			// Module1.cbb blocks this pair even when the key is valid.
-			if(Module1.cbb != true)
+			// Module1.ReducedSpeedLocked blocks this pair even when the key is valid.
+			if(Module1.ReducedSpeedLocked != true)
 			{
-			fdkjghHJGFDffgvjkdafrg.Enabled = true;
-			fdgkjslfkHGFhjbjrbeaej.Enabled = true;
+			setMaxSpeedButton.Enabled = true;
+			maxSpeedComboBox.Enabled = true;
 			}
 			else
 			{
-			fdkjghHJGFDffgvjkdafrg.Enabled = false;
-			fdgkjslfkHGFhjbjrbeaej.Enabled = false;
+			setMaxSpeedButton.Enabled = false;
+			maxSpeedComboBox.Enabled = false;
 			}
-			// The seven checkboxes are enabled only when neither cjv nor cjt is set. Otherwise
+			// The seven checkboxes are enabled only when neither EP801 nor EP600 is set. Otherwise
 			// they keep their previous Enabled state.
-			if(Module1.cjv == false && Module1.cjt == false)
+			if(Module1.EP801 == false && Module1.EP600 == false)
 			{
-			jfdhadGDDGShstngsdlght.Enabled = true;
-			jkfhdjHDJDgfjjklbfgvaj.Enabled = true;
-			djhfJDHGDJSjseubhuvbje.Enabled = true;
-			JGSDJdjsagfjdnhbgtreon.Enabled = true;
-			JGJHFGhfHDSTegpnmjpotg.Enabled = true;
-			JGJGjhdfgsHHsrpnthgogr.Enabled = true;
-			jhdjgfgDGSgddngbnsfdgn.Enabled = true;
+			setDestinationButton.Enabled = true;
+			destinationEuRadioButton.Enabled = true;
+			destinationUsRadioButton.Enabled = true;
+			destinationJpRadioButton.Enabled = true;
+			destinationTwRadioButton.Enabled = true;
+			destinationKrRadioButton.Enabled = true;
+			destinationFactoryRadioButton.Enabled = true;
 			}
 			}
 			else
 			{
-			dfajsdfhJGSDswghsdigrw.Enabled = false;
-			fdkjghHJGFDffgvjkdafrg.Enabled = false;
-			sfghHGJDDJDjdlgnvfksdl.Enabled = false;
-			fdgkjslfkHGFhjbjrbeaej.Enabled = false;
-			fdkgjhsdhJGFDJDFGJdfgs.Enabled = false;
-			fJHGSDFJKGFJGFjdsgsgds.Enabled = false;
-			jfdhadGDDGShstngsdlght.Enabled = false;
-			jkfhdjHDJDgfjjklbfgvaj.Enabled = false;
-			djhfJDHGDJSjseubhuvbje.Enabled = false;
-			JGSDJdjsagfjdnhbgtreon.Enabled = false;
-			JGJHFGhfHDSTegpnmjpotg.Enabled = false;
-			JGJGjhdfgsHHsrpnthgogr.Enabled = false;
-			jhdjgfgDGSgddngbnsfdgn.Enabled = false;
+			setWheelSizeButton.Enabled = false;
+			setMaxSpeedButton.Enabled = false;
+			wheelSizeComboBox.Enabled = false;
+			maxSpeedComboBox.Enabled = false;
+			updateFirmwareButton.Enabled = false;
+			optimizedFirmwareCheckBox.Enabled = false;
+			setDestinationButton.Enabled = false;
+			destinationEuRadioButton.Enabled = false;
+			destinationUsRadioButton.Enabled = false;
+			destinationJpRadioButton.Enabled = false;
+			destinationTwRadioButton.Enabled = false;
+			destinationKrRadioButton.Enabled = false;
+			destinationFactoryRadioButton.Enabled = false;
 			}
 						
 			}
 			else
 			{
-			dfajsdfhJGSDswghsdigrw.Enabled = false;
-			fdkjghHJGFDffgvjkdafrg.Enabled = false;
-			sfghHGJDDJDjdlgnvfksdl.Enabled = false;
-			fdgkjslfkHGFhjbjrbeaej.Enabled = false;
-			fdkgjhsdhJGFDJDFGJdfgs.Enabled = false;
-			fJHGSDFJKGFJGFjdsgsgds.Enabled = false;
-			jfdhadGDDGShstngsdlght.Enabled = false;
-			jkfhdjHDJDgfjjklbfgvaj.Enabled = false;
-			djhfJDHGDJSjseubhuvbje.Enabled = false;
-			JGSDJdjsagfjdnhbgtreon.Enabled = false;
-			JGJHFGhfHDSTegpnmjpotg.Enabled = false;
-			JGJGjhdfgsHHsrpnthgogr.Enabled = false;
-			jhdjgfgDGSgddngbnsfdgn.Enabled = false;
+			setWheelSizeButton.Enabled = false;
+			setMaxSpeedButton.Enabled = false;
+			wheelSizeComboBox.Enabled = false;
+			maxSpeedComboBox.Enabled = false;
+			updateFirmwareButton.Enabled = false;
+			optimizedFirmwareCheckBox.Enabled = false;
+			setDestinationButton.Enabled = false;
+			destinationEuRadioButton.Enabled = false;
+			destinationUsRadioButton.Enabled = false;
+			destinationJpRadioButton.Enabled = false;
+			destinationTwRadioButton.Enabled = false;
+			destinationKrRadioButton.Enabled = false;
+			destinationFactoryRadioButton.Enabled = false;
 			return;
 			}
 			// These two tests are independent, so W38 and W50 can both appear, one after the
 			// other.
-			if(Module1.cdp == true)
+			if(Module1.FirmwareTooNew == true)
 			{
-			if(Module1.cjd==true)
+			if(Module1.English==true)
 			{
 			MessageBox.Show("W38\n\nactual firmware version of connected STEPS motor " +
 			"is not already tested with this miniMax software!\n\n" +
@@ -223,9 +223,9 @@ namespace syroRen
 			"\n\nschreiben Sie eine Email an \"info@drive-service.example\"!", "Firmwareversion nicht kompatibel mit miniMax", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			}
-			if(Module1.cdr == true)
+			if(Module1.FirmwareTooOld == true)
 			{
-			if(Module1.cjd==true)
+			if(Module1.English==true)
 			{
 			MessageBox.Show("W50\n\nactual firmware version of connected STEPS motor " +
 			"is too old for being used with this miniMax software!\n\n" +
@@ -246,118 +246,118 @@ namespace syroRen
 	/// Fills the port list from the names Windows reports. AddRange appends to the list, so a
 	/// second call would add duplicate entries.
 	/// </summary>
-	private void fsgsjkreKKHsdbfsdfbfsd()
+	private void FillPortList()
 	{
 		object [] ports = SerialPort.GetPortNames();
-		dfghHDGDsfsdfnrioigion.Items.AddRange(ports);
+		comPortComboBox.Items.AddRange(ports);
 		// With no ports found, nothing is selected and SelectedIndex stays at -1.
-		if(dfghHDGDsfsdfnrioigion.Items.Count>0)
+		if(comPortComboBox.Items.Count>0)
 		{
-		dfghHDGDsfsdfnrioigion.SelectedIndex = 0;
+		comPortComboBox.SelectedIndex = 0;
 		}
 	}
 	/// <summary>
 	/// The six checkboxes form a hand-made radio group. Checking one clears the other five, while
 	/// unchecking it leaves the others alone, so none at all may be selected.
 	/// </summary>
-	private void djfHDJDSFhdkdgkgvurbtg(object sender, System.EventArgs e)
+	private void destinationEuRadioButton_CheckedChanged(object sender, System.EventArgs e)
 	{
-		if(jkfhdjHDJDgfjjklbfgvaj.Checked == true)
+		if(destinationEuRadioButton.Checked == true)
 		{
-		djhfJDHGDJSjseubhuvbje.Checked = false;
-		JGSDJdjsagfjdnhbgtreon.Checked = false;
-		JGJHFGhfHDSTegpnmjpotg.Checked = false;
-		JGJGjhdfgsHHsrpnthgogr.Checked = false;
-		jhdjgfgDGSgddngbnsfdgn.Checked = false;
+		destinationUsRadioButton.Checked = false;
+		destinationJpRadioButton.Checked = false;
+		destinationTwRadioButton.Checked = false;
+		destinationKrRadioButton.Checked = false;
+		destinationFactoryRadioButton.Checked = false;
 		}
 	 // Runs on every change, checked or unchecked. If the cleared boxes are wired to the handlers
-	 // below, each of them also calls ebkntgnbhprtnhgirfsdno again.
-	 ebkntgnbhprtnhgirfsdno();
+	 // below, each of them also calls RefreshSelection again.
+	 RefreshSelection();
 	}
 	/// <summary>
 	/// Same rule as above, for the second box of the group.
 	/// </summary>
-	private void sfdahDSHGDjdfbgjrewbvb(object sender, System.EventArgs e)
+	private void destinationUsRadioButton_CheckedChanged(object sender, System.EventArgs e)
 	{
-		if(djhfJDHGDJSjseubhuvbje.Checked == true)
+		if(destinationUsRadioButton.Checked == true)
 		{
-		jkfhdjHDJDgfjjklbfgvaj.Checked = false;
-		JGSDJdjsagfjdnhbgtreon.Checked = false;
-		JGJHFGhfHDSTegpnmjpotg.Checked = false;
-		JGJGjhdfgsHHsrpnthgogr.Checked = false;
-		jhdjgfgDGSgddngbnsfdgn.Checked = false;
+		destinationEuRadioButton.Checked = false;
+		destinationJpRadioButton.Checked = false;
+		destinationTwRadioButton.Checked = false;
+		destinationKrRadioButton.Checked = false;
+		destinationFactoryRadioButton.Checked = false;
 		}
-	 ebkntgnbhprtnhgirfsdno();
+	 RefreshSelection();
 	}
 	/// <summary>
 	/// Same rule, for the third box.
 	/// </summary>
-	private void bnvotrnigderfiovbrntgo(object sender, System.EventArgs e)
+	private void destinationJpRadioButton_CheckedChanged(object sender, System.EventArgs e)
 	{
-		if(JGSDJdjsagfjdnhbgtreon.Checked == true)
+		if(destinationJpRadioButton.Checked == true)
 		{
-		jkfhdjHDJDgfjjklbfgvaj.Checked = false;
-		djhfJDHGDJSjseubhuvbje.Checked = false;
-		JGJHFGhfHDSTegpnmjpotg.Checked = false;	
-		JGJGjhdfgsHHsrpnthgogr.Checked = false;
-		jhdjgfgDGSgddngbnsfdgn.Checked = false;
+		destinationEuRadioButton.Checked = false;
+		destinationUsRadioButton.Checked = false;
+		destinationTwRadioButton.Checked = false;	
+		destinationKrRadioButton.Checked = false;
+		destinationFactoryRadioButton.Checked = false;
 		}
-	ebkntgnbhprtnhgirfsdno();
+	RefreshSelection();
 	}
 	/// <summary>
 	/// Same rule, for the fourth box.
 	/// </summary>
-	private void vlorjtgmpobetrlofhnbpo(object sender, System.EventArgs e)
+	private void destinationTwRadioButton_CheckedChanged(object sender, System.EventArgs e)
 	{
-	if(JGJHFGhfHDSTegpnmjpotg.Checked == true)
+	if(destinationTwRadioButton.Checked == true)
 		{
-		jkfhdjHDJDgfjjklbfgvaj.Checked = false;
-		djhfJDHGDJSjseubhuvbje.Checked = false;
-		JGSDJdjsagfjdnhbgtreon.Checked = false;
-		JGJGjhdfgsHHsrpnthgogr.Checked = false;
-		jhdjgfgDGSgddngbnsfdgn.Checked = false;	
+		destinationEuRadioButton.Checked = false;
+		destinationUsRadioButton.Checked = false;
+		destinationJpRadioButton.Checked = false;
+		destinationKrRadioButton.Checked = false;
+		destinationFactoryRadioButton.Checked = false;	
 		}
-	ebkntgnbhprtnhgirfsdno();
+	RefreshSelection();
 	}
 	/// <summary>
 	/// Same rule, for the fifth box.
 	/// </summary>
-	private void vmnetrikwngifdogkneoir(object sender, System.EventArgs e)
+	private void destinationKrRadioButton_CheckedChanged(object sender, System.EventArgs e)
 	{
-		if(JGJGjhdfgsHHsrpnthgogr.Checked == true)
+		if(destinationKrRadioButton.Checked == true)
 		{
-		jkfhdjHDJDgfjjklbfgvaj.Checked = false;
-		djhfJDHGDJSjseubhuvbje.Checked = false;
-		JGSDJdjsagfjdnhbgtreon.Checked = false;
-		JGJHFGhfHDSTegpnmjpotg.Checked = false;
-		jhdjgfgDGSgddngbnsfdgn.Checked = false;	
+		destinationEuRadioButton.Checked = false;
+		destinationUsRadioButton.Checked = false;
+		destinationJpRadioButton.Checked = false;
+		destinationTwRadioButton.Checked = false;
+		destinationFactoryRadioButton.Checked = false;	
 		}
-	ebkntgnbhprtnhgirfsdno();
+	RefreshSelection();
 	}
 	/// <summary>
 	/// Same rule, for the sixth box.
 	/// </summary>
-	private void dajJHGDGjdfhgrntreklbr(object sender, System.EventArgs e)
+	private void destinationFactoryRadioButton_CheckedChanged(object sender, System.EventArgs e)
 	{
-	if(jhdjgfgDGSgddngbnsfdgn.Checked == true)
+	if(destinationFactoryRadioButton.Checked == true)
 		{
-		jkfhdjHDJDgfjjklbfgvaj.Checked = false;
-		djhfJDHGDJSjseubhuvbje.Checked = false;
-		JGSDJdjsagfjdnhbgtreon.Checked = false;
-		JGJHFGhfHDSTegpnmjpotg.Checked = false;	
-		JGJGjhdfgsHHsrpnthgogr.Checked = false;
+		destinationEuRadioButton.Checked = false;
+		destinationUsRadioButton.Checked = false;
+		destinationJpRadioButton.Checked = false;
+		destinationTwRadioButton.Checked = false;	
+		destinationKrRadioButton.Checked = false;
 		}
-	ebkntgnbhprtnhgirfsdno();
+	RefreshSelection();
 	}
 	/// <summary>
 	/// Programs the market destination. The two preparation calls must come before
-	/// nbiwtrghiosvdbnkdsiubg, which returns 0 on success or an error code.
+	/// WriteDestination, which returns 0 on success or an error code.
 	/// </summary>
-	private void fjdJHDHDJFgdftrbguvfgt(object sender, System.EventArgs e)
+	private void setDestinationButton_Click(object sender, System.EventArgs e)
 	{	
-		esndjuesnreogbpesgbewk();	
-		iegivoieggogbnpvasjrdf();	
-		int f = nbiwtrghiosvdbnkdsiubg();
+		DisableControls();	
+		ClearModelFlags();	
+		int f = WriteDestination();
 		if(f!=0)
 		{
 			switch(f)
@@ -365,7 +365,7 @@ namespace syroRen
 				// Codes 10 and 11 both mean the interface was not reached, and they show the same
 				// W58 text.
 				case 10: 				
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\n" +
 				"please check all cabling and that the correct COM port and interface type is selected!", "no interface found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -379,7 +379,7 @@ namespace syroRen
 				break;
 				
 				case 11:
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W58\n\nsystem could not detect connection to interface!" +
 				"\n\nplease check all cabling and that the correct COM port " +
@@ -395,7 +395,7 @@ namespace syroRen
 				
 				// Code 12 means the write reached the bike but the destination was not programmed.
 				case 12:
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W26\n\nprograming destination not successful!\n" +
 				"please retry programming!\n" +
@@ -417,7 +417,7 @@ namespace syroRen
 				// Code 13 means the interface answered but the bike did not. The text suggests
 				// direct-connection mode as the remedy.
 				case 13:
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\n"+
 				"please check all cabling and ensure " +
@@ -441,14 +441,14 @@ namespace syroRen
 				break;
 				// Any other code gives no dialog and only sets the label to "???".
 				default:
-					dfasjjfJGGFKgdkjlghbnd.Text = "???";
+					statusLabel.Text = "???";
 					break;
 			}
 			
 		}
 		else
 		{		
-			if(Module1.cjd==true)
+			if(Module1.English==true)
 			{
 			MessageBox.Show("** programming destination successful **\n\nplease disconnect all cables and " +
 			"switch power off and on again on bike after exiting this program!\n\nin case of shown " +
@@ -466,29 +466,29 @@ namespace syroRen
 			}
 		}
 		// The progress bar is set to full whether the result was success or failure. Update forces
-		// a repaint before rwsegvrwsrelgfnsdntfek runs.
-		fdjdjjGDGDGDgwtewiortw.Value = 100;
-	fdjdjjGDGDGDgwtewiortw.Update();
-	rwsegvrwsrelgfnsdntfek();
+		// a repaint before EnableControls runs.
+		progressBar.Value = 100;
+	progressBar.Update();
+	EnableControls();
 	}
 	/// <summary>
 	/// Programs permanent light activation. It follows the same steps and the same code meanings as
 	/// the destination handler, except that code 12 reports W90.
 	/// </summary>
-	private void dsvnjtribgoiewrkitghiv(object sender, System.EventArgs e)
+	private void lightPermanentButton_Click(object sender, System.EventArgs e)
 	{
-	esndjuesnreogbpesgbewk();
-	iegivoieggogbnpvasjrdf();
-		// The argument 2 is passed unchanged to vbnmklertnbrnesgbewkat, and a return of 0 means
+	DisableControls();
+	ClearModelFlags();
+		// The argument 2 is passed unchanged to WriteLightMode, and a return of 0 means
 		// success.
-		int f = vbnmklertnbrnesgbewkat(2);
+		int f = WriteLightMode(2);
 		if(f!=0)
 		{
 			switch(f)
 		{
 		
 				case 10: 				
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\n" +
 				"please check all cabling and that the correct COM port and interface type is selected!", "no interface found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -502,7 +502,7 @@ namespace syroRen
 				break;
 				
 				case 11:
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W58\n\nsystem could not detect connection to interface!" +
 				"\n\nplease check all cabling and that the correct COM port " +
@@ -517,7 +517,7 @@ namespace syroRen
 				break;
 				
 				case 12:
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W90\n\nprograming of continuous light activation not successful!\n" +
 				"please retry programming!\n" +
@@ -537,7 +537,7 @@ namespace syroRen
 				break;
 				
 				case 13:
-				if(Module1.cjd==true)
+				if(Module1.English==true)
 				{
 				MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\n"+
 				"please check all cabling and ensure " +
@@ -561,14 +561,14 @@ namespace syroRen
 				break;
 				// An unknown code only sets the label to "???" and shows no dialog.
 				default:
-					dfasjjfJGGFKgdkjlghbnd.Text = "???";
+					statusLabel.Text = "???";
 					break;
 			}
 			
 		}
 		else
 		{		
-			if(Module1.cjd==true)
+			if(Module1.English==true)
 			{
 			MessageBox.Show("** programming continuous light activation successful **\n\nplease disconnect all cables and " +
 			"switch power off and on again on bike after exiting this program!\n\nin case of shown " +
@@ -587,9 +587,9 @@ namespace syroRen
 		}
 		// As in the destination handler, the bar is set to full on every outcome, then repainted
 		// before the final call.
-		fdjdjjGDGDGDgwtewiortw.Value = 100;
-	fdjdjjGDGDGDgwtewiortw.Update();
-	rwsegvrwsrelgfnsdntfek();
+		progressBar.Value = 100;
+	progressBar.Update();
+	EnableControls();
 	}  
 }
 }

@@ -10,24 +10,24 @@ namespace syroRen
         /// Handler for programming manual light activation. It shows a success dialog or one error
         /// dialog, then completes the bar and runs the closing call.
         /// </summary>
-        private void nbtrniegivorfrkdesthgi(
+        private void lightManualButton_Click(
             object sender, System.EventArgs e)
         {
             // Both preparation calls run before the request in every handler. Their order is the
             // same in all four handlers.
-            esndjuesnreogbpesgbewk();
-            iegivoieggogbnpvasjrdf();
+            DisableControls();
+            ClearModelFlags();
             // The argument 1 selects the activation request, and the deactivation handler passes
             // 0. The result code drives every message below: 0 means success, 10 and 11 mean the
             // interface was not found, 12 means programming failed, and 13 means the bike did not
             // answer.
-            int result = vbnmklertnbrnesgbewkat(1);
+            int result = WriteLightMode(1);
             if (result == 0)
             {
-                // Module1.cjd set to true selects the English text, and any other value selects
+                // Module1.English set to true selects the English text, and any other value selects
                 // German. Every message box in these handlers follows this rule, so both language
                 // branches must be kept in step.
-                if (Module1.cjd == true)
+                if (Module1.English == true)
                 {
                     // A success dialog asks the user to power-cycle the bike and confirm any
                     // backup prompt on the bike display. The same wording, apart from the
@@ -58,7 +58,7 @@ namespace syroRen
                 switch (result)
                 {
                     case 10:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -75,7 +75,7 @@ namespace syroRen
                         }
                         break;
                     case 11:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -95,7 +95,7 @@ namespace syroRen
                     // activation, W91 for deactivation, W92 for remaining time and W95 for power.
                     // This lets a user report tell the operations apart.
                     case 12:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W90"
                                             + "\n\nprograming of manual light activation not successful!"
@@ -119,7 +119,7 @@ namespace syroRen
                     // W49 tells the user to switch to direct connection and reopen the port. The
                     // button names in this text have to match the captions on the form.
                     case 13:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W49"
                                             + "\n\nsystem could not detect connection to bike!"
@@ -147,32 +147,32 @@ namespace syroRen
                     // The status label is the only trace of an unknown code. The progress bar
                     // below still shows 100.
                     default:
-                            dfasjjfJGGFKgdkjlghbnd.Text = "???";
+                            statusLabel.Text = "???";
                         break;
                 }
             }
 
             // This runs for every outcome, success or failure, so the bar always ends full before
             // the closing call.
-            fdjdjjGDGDGDgwtewiortw.Value = 100;
-            fdjdjjGDGDGDgwtewiortw.Update();
+            progressBar.Value = 100;
+            progressBar.Update();
                 // This is the last step of every handler, and it always comes after the dialog has
                 // been closed.
-                rwsegvrwsrelgfnsdntfek();
+                EnableControls();
         }
         /// <summary>
         /// Same flow as the activation handler, with argument 0 and the W91 message for a failed
         /// write.
         /// </summary>
-        private void nbetrinbwsidavgtreikon(
+        private void lightOffButton_Click(
             object sender, System.EventArgs e)
         {
-            esndjuesnreogbpesgbewk();
-            iegivoieggogbnpvasjrdf();
-            int result = vbnmklertnbrnesgbewkat(0);
+            DisableControls();
+            ClearModelFlags();
+            int result = WriteLightMode(0);
             if (result == 0)
             {
-                if (Module1.cjd == true)
+                if (Module1.English == true)
                 {
                     MessageBox.Show("** programming light deactivation successful **"
                                     + "\n\nplease disconnect all cables and switch power off and on again on bike "
@@ -198,7 +198,7 @@ namespace syroRen
                 switch (result)
                 {
                     case 10:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -215,7 +215,7 @@ namespace syroRen
                         }
                         break;
                     case 11:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -232,7 +232,7 @@ namespace syroRen
                         }
                         break;
                     case 12:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W91"
                                             + "\n\nprograming of light deactivation not successful!"
@@ -254,7 +254,7 @@ namespace syroRen
                         }
                         break;
                     case 13:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W49"
                                             + "\n\nsystem could not detect connection to bike!"
@@ -280,28 +280,28 @@ namespace syroRen
                         }
                         break;
                     default:
-                            dfasjjfJGGFKgdkjlghbnd.Text = "???";
+                            statusLabel.Text = "???";
                         break;
                 }
             }
 
-            fdjdjjGDGDGDgwtewiortw.Value = 100;
-            fdjdjjGDGDGDgwtewiortw.Update();
-                rwsegvrwsrelgfnsdntfek();
+            progressBar.Value = 100;
+            progressBar.Update();
+                EnableControls();
         }
         /// <summary>
-        /// Same flow as the other handlers, but the request comes from ebnrtrgnbbsvgdkfnrboge,
+        /// Same flow as the other handlers, but the request comes from WriteLightTime,
         /// which takes no argument.
         /// </summary>
-        private void bntreiwhifvehsvkifdini(
+        private void setRemainingLightTimeButton_Click(
             object sender, System.EventArgs e)
         {
-            esndjuesnreogbpesgbewk();
-            iegivoieggogbnpvasjrdf();
-            int result = ebnrtrgnbbsvgdkfnrboge();
+            DisableControls();
+            ClearModelFlags();
+            int result = WriteLightTime();
             if (result == 0)
             {
-                if (Module1.cjd == true)
+                if (Module1.English == true)
                 {
                     MessageBox.Show("** programming remaining light time successful **"
                                     + "\n\nplease disconnect all cables and switch power off and on again on bike "
@@ -327,7 +327,7 @@ namespace syroRen
                 switch (result)
                 {
                     case 10:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -344,7 +344,7 @@ namespace syroRen
                         }
                         break;
                     case 11:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -361,7 +361,7 @@ namespace syroRen
                         }
                         break;
                     case 12:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W92"
                                             + "\n\nprograming of remaining light time not successful!"
@@ -383,7 +383,7 @@ namespace syroRen
                         }
                         break;
                     case 13:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W49"
                                             + "\n\nsystem could not detect connection to bike!"
@@ -409,26 +409,26 @@ namespace syroRen
                         }
                         break;
                     default:
-                            dfasjjfJGGFKgdkjlghbnd.Text = "???";
+                            statusLabel.Text = "???";
                         break;
                 }
             }
-            fdjdjjGDGDGDgwtewiortw.Value = 100;
-            fdjdjjGDGDGDgwtewiortw.Update();
-                rwsegvrwsrelgfnsdntfek();
+            progressBar.Value = 100;
+            progressBar.Update();
+                EnableControls();
         }
         /// <summary>
-        /// Same flow, with the request from nsbrtiwhnbgikoervbnioe and W95 for a failed write.
+        /// Same flow, with the request from WriteLightPower and W95 for a failed write.
         /// </summary>
-        private void bmiotrewniofvtnsbidbbt(
+        private void setLightPowerButton_Click(
             object sender, System.EventArgs e)
         {
-            esndjuesnreogbpesgbewk();
-            iegivoieggogbnpvasjrdf();
-            int result = nsbrtiwhnbgikoervbnioe();
+            DisableControls();
+            ClearModelFlags();
+            int result = WriteLightPower();
             if (result == 0)
             {
-                if (Module1.cjd == true)
+                if (Module1.English == true)
                 {
                     MessageBox.Show("** programming light power successful **"
                                     + "\n\nplease disconnect all cables and switch power off and on again on bike "
@@ -454,7 +454,7 @@ namespace syroRen
                 switch (result)
                 {
                     case 10:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -471,7 +471,7 @@ namespace syroRen
                         }
                         break;
                     case 11:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W58"
                                             + "\n\nsystem could not detect connection to interface!"
@@ -488,7 +488,7 @@ namespace syroRen
                         }
                         break;
                     case 12:
-                        if (Module1.cjd == true)
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W95"
                                             + "\n\nprograming of light power not successful!"
@@ -512,8 +512,8 @@ namespace syroRen
                     case 13:
                         // Only in this handler does code 13 repeat the second preparation call
                         // before the message is shown.
-                        iegivoieggogbnpvasjrdf();
-                        if (Module1.cjd == true)
+                        ClearModelFlags();
+                        if (Module1.English == true)
                         {
                             MessageBox.Show("W49"
                                             + "\n\nsystem could not detect connection to bike!"
@@ -539,52 +539,52 @@ namespace syroRen
                         }
                         break;
                     default:
-                            dfasjjfJGGFKgdkjlghbnd.Text = "???";
+                            statusLabel.Text = "???";
                         break;
                 }
             }
 
-            fdjdjjGDGDGDgwtewiortw.Value = 100;
-            fdjdjjGDGDGDgwtewiortw.Update();
-                rwsegvrwsrelgfnsdntfek();
+            progressBar.Value = 100;
+            progressBar.Update();
+                EnableControls();
         }
         /// <summary>
         /// Runs the steps for one sbyte number. The flags and counters in Module1 are zeroed first,
         /// so a value from an earlier run is never taken as the result of this one.
         /// </summary>
-        private void sadkvnjrdsajgvbjkeafds(
-            sbyte cNumber)
+        private void ReadProfileEntry(
+            sbyte entry)
         {
-            // These resets must stay before the call to vnekrbnrwebnvkjbkjsrbe, which can set cbr
-            // and cbn. Moving them after it would discard what that call reports.
-            Module1.cbv = 0;
-            Module1.cbt = 0;
-            Module1.cbr = false;
-            Module1.cbp = 0;
-            Module1.cbn = false;
-            Module1.cbl = 0;
+            // These resets must stay before the call to ReadEntryParts, which can set AssistPartRead
+            // and TorquePartRead. Moving them after it would discard what that call reports.
+            Module1.EntryNumber = 0;
+            Module1.EntryAssist = 0;
+            Module1.AssistPartRead = false;
+            Module1.EntryTorque = 0;
+            Module1.TorquePartRead = false;
+            Module1.EntryStart = 0;
             Module1.cbj = false;
-            vnekrbnrwebnvkjbkjsrbe(cNumber);
-            // Each of the two follow-up steps runs only when its own flag was raised. cbx is set
+            ReadEntryParts(entry);
+            // Each of the two follow-up steps runs only when its own flag was raised. EntryRead is set
             // true in either case and is never cleared in this method.
-            if (Module1.cbr == true)
+            if (Module1.AssistPartRead == true)
             {
-                Module1.cbx = true;
-                dkfvjnavnujrabjvgvnbsa(cNumber);
+                Module1.EntryRead = true;
+                ReadEntryAssist(entry);
             }
-            // This check reads cbn after dkfvjnavnujrabjvgvnbsa may already have run, so that call
+            // This check reads TorquePartRead after ReadEntryAssist may already have run, so that call
             // can affect whether this branch is taken.
-            if (Module1.cbn == true)
+            if (Module1.TorquePartRead == true)
             {
-                Module1.cbx = true;
-                fbvjnvfjburdflgjdfvljn(cNumber);
+                Module1.EntryRead = true;
+                ReadEntryTorque(entry);
             }
-            // The combining call needs both flags set, and it receives the four values cbv, cbt,
-            // cbp and cbl as they stand after both earlier steps. If either flag is still false,
+            // The combining call needs both flags set, and it receives the four values EntryNumber, EntryAssist,
+            // EntryTorque and EntryStart as they stand after both earlier steps. If either flag is still false,
             // nothing is combined.
-            if (Module1.cbr == true && Module1.cbn == true)
+            if (Module1.AssistPartRead == true && Module1.TorquePartRead == true)
             {
-                vjbeajdbsrtvgjbdsabvfg(Module1.cbv, Module1.cbt, Module1.cbp, Module1.cbl);
+                ShowEntry(Module1.EntryNumber, Module1.EntryAssist, Module1.EntryTorque, Module1.EntryStart);
             }
         }
         /// <summary>
@@ -613,53 +613,53 @@ namespace syroRen
         /// Returns the form to an empty state. Both checkboxes are cleared, every text field is
         /// emptied and the progress bar goes back to 0.
         /// </summary>
-        private void rghiosrghgiofdeghnreoi()
+        private void ClearInformation()
         {
-            fghsdjJGDGFjdgnbedbavg.Checked = false;
-            dfhjHGDGDSdsdsegvksfds.Checked = false;
+            interfaceStatusLabel.Checked = false;
+            bikeStatusLabel.Checked = false;
             // Update() redraws each field right away, so the cleared text shows even while the UI
             // thread is still busy in this method.
-            jghGDdhhjHHssewiughvke.Text = ""; jghGDdhhjHHssewiughvke.Update();
-            hjdhGDGDFjfdsbwsidavgb.Text = ""; hjdhGDGDFjfdsbwsidavgb.Update();
-            dhfgadHSDDshsewnbgirue.Text = ""; dhfgadHSDDshsewnbgirue.Update();
-            dfhjHGDFDHddswgpvnprew.Text = ""; dfhjHGDFDHddswgpvnprew.Update();
-            dfahsfgHDGFsdtrngofedt.Text = ""; dfahsfgHDGFsdtrngofedt.Update();
-            ohihdnKHDGKSdhjhgshdfh.Text = ""; ohihdnKHDGKSdhjhgshdfh.Update();
-            udajfJGDKFkdsnkjdfsvnn.Text = ""; udajfJGDKFkdsnkjdfsvnn.Update();
-            ofjhHJHLJjsdffdsbgvjsf.Text = ""; ofjhHJHLJjsdffdsbgvjsf.Update();
-            jflriuFDSFvndgsdknbjkg.Text = "";  jflriuFDSFvndgsdknbjkg.Update();
+            destinationValueLabel.Text = ""; destinationValueLabel.Update();
+            shiftModeValueLabel.Text = ""; shiftModeValueLabel.Update();
+            wheelSizeValueLabel.Text = ""; wheelSizeValueLabel.Update();
+            firmwareVersionValueLabel.Text = ""; firmwareVersionValueLabel.Update();
+            bootloaderVersionValueLabel.Text = ""; bootloaderVersionValueLabel.Update();
+            lightStatusValueLabel.Text = ""; lightStatusValueLabel.Update();
+            remainingLightTimeValueLabel.Text = ""; remainingLightTimeValueLabel.Update();
+            lightPowerValueLabel.Text = ""; lightPowerValueLabel.Update();
+            remainingLightEnergyValueLabel.Text = "";  remainingLightEnergyValueLabel.Update();
             dfahdgfFSSHdsrtgeiwtrr.Text = ""; dfahdgfFSSHdsrtgeiwtrr.Update();
-            dfasjjfJGGFKgdkjlghbnd.Text = ""; dfasjjfJGGFKgdkjlghbnd.Update();
-            dsafjhjasJDSJvbsakdvbs.Text = ""; dsafjhjasJDSJvbsakdvbs.Update();
-            JFDSGjsdjJSjdgdfkjhgdf.Text = ""; JFDSGjsdjJSjdgdfkjhgdf.Update();
-            dfjsahkdjsfJSgfjbnkgfj.Text = ""; dfjsahkdjsfJSgfjbnkgfj.Update();
-            dsakjfhjasJJSvnbdfgvnb.Text = ""; dsakjfhjasJJSvnbdfgvnb.Update();
-            jJHDSJFDjdsddjsngbjjsn.Text = ""; jJHDSJFDjdsddjsngbjjsn.Update();
-            JHUHhHSHHHSdevnjtbnvnj.Text = ""; JHUHhHSHHHSdevnjtbnvnj.Update();
-            adsjhjsaeJJSAtrbnkjtrb.Text = ""; adsjhjsaeJJSAtrbnkjtrb.Update();
-            daskjfhjaJJSSefkdjsefk.Text = ""; daskjfhjaJJSSefkdjsefk.Update();
-            adfskjhfjdJSJrknsdkrkn.Text = ""; adfskjhfjdJSJrknsdkrkn.Update();
-            hasdjKJSGDSJSjrbeagjrb.Text = ""; hasdjKJSGDSJSjrbeagjrb.Update();
-            asdhjfjasfdjdnrblkvnrb.Text = ""; asdhjfjasfdjdnrblkvnrb.Update();
-            SHGDHSSHHWSHsrskhnbrsk.Text = ""; SHGDHSSHHWSHsrskhnbrsk.Update();
-            dkshaflkjdseKeknlkaekn.Text = ""; dkshaflkjdseKeknlkaekn.Update();
-            dkfhaskdjJSSAknrebhknr.Text = ""; dkfhaskdjJSSAknrebhknr.Update();
-            dsjafhjJSJSJSjvjbjrjvj.Text = ""; dsjafhjJSJSJSjvjbjrjvj.Update();
-            asfkdhjfksaeknbrevbnbr.Text = ""; asfkdhjfksaeknbrevbnbr.Update();
-            sadfhjsakeEJSdfgvjkdfg.Text = ""; sadfhjsakeEJSdfgvjkdfg.Update();
-            dhafskjhfjaesrenkgaren.Text = ""; dhafskjhfjaesrenkgaren.Update();
-            dfaskhfjasdjenavnujnav.Text = ""; dfaskhfjasdjenavnujnav.Update();
-            dasjfhjJSJJSanfgsdknfg.Text = ""; dasjfhjJSJJSanfgsdknfg.Update();
-            afskdhfkjjeawbnrwebbnr.Text = ""; afskdhfkjjeawbnrwebbnr.Update();
-            HDJFhjsajdsdcbjfdgnbjf.Text = ""; HDJFhjsajdsdcbjfdgnbjf.Update();
-            kjdshcjfhJJSAnjrdsanjr.Text = ""; kjdshcjfhJJSAnjrdsanjr.Update();
-            dsjhfjdjsaejsvfjburvfj.Text = ""; dsjhfjdjsaejsvfjburvfj.Update();
-            fadshsjdsajJKfjndsgfjn.Text = ""; fadshsjdsajJKfjndsgfjn.Update();
-            JGHJKGDSJdhjetrngofedt.Text = ""; JGHJKGDSJdhjetrngofedt.Update();
-            HDFJGHJFdgsjJDFdsfgfgf.Text = "";
+            statusLabel.Text = ""; statusLabel.Update();
+            powerMaxFineTuneValueLabel.Text = ""; powerMaxFineTuneValueLabel.Update();
+            powerMaxEcoValueLabel.Text = ""; powerMaxEcoValueLabel.Update();
+            powerMaxTrailValueLabel.Text = ""; powerMaxTrailValueLabel.Update();
+            powerMaxBoostValueLabel.Text = ""; powerMaxBoostValueLabel.Update();
+            torqueRangeMinValueLabel.Text = ""; torqueRangeMinValueLabel.Update();
+            torqueRangeMaxValueLabel.Text = ""; torqueRangeMaxValueLabel.Update();
+            supportEco1ValueLabel.Text = ""; supportEco1ValueLabel.Update();
+            supportEco2ValueLabel.Text = ""; supportEco2ValueLabel.Update();
+            supportTrail1ValueLabel.Text = ""; supportTrail1ValueLabel.Update();
+            supportTrail2ValueLabel.Text = ""; supportTrail2ValueLabel.Update();
+            supportBoost1ValueLabel.Text = ""; supportBoost1ValueLabel.Update();
+            supportBoost2ValueLabel.Text = ""; supportBoost2ValueLabel.Update();
+            torqueEco1ValueLabel.Text = ""; torqueEco1ValueLabel.Update();
+            torqueEco2ValueLabel.Text = ""; torqueEco2ValueLabel.Update();
+            torqueTrail1ValueLabel.Text = ""; torqueTrail1ValueLabel.Update();
+            torqueTrail2ValueLabel.Text = ""; torqueTrail2ValueLabel.Update();
+            torqueBoost1ValueLabel.Text = ""; torqueBoost1ValueLabel.Update();
+            torqueBoost2ValueLabel.Text = ""; torqueBoost2ValueLabel.Update();
+            startupEco1ValueLabel.Text = ""; startupEco1ValueLabel.Update();
+            startupEco2ValueLabel.Text = ""; startupEco2ValueLabel.Update();
+            startupTrail1ValueLabel.Text = ""; startupTrail1ValueLabel.Update();
+            startupTrail2ValueLabel.Text = ""; startupTrail2ValueLabel.Update();
+            startupBoost1ValueLabel.Text = ""; startupBoost1ValueLabel.Update();
+            startupBoost2ValueLabel.Text = ""; startupBoost2ValueLabel.Update();
+            activeProfileValueLabel.Text = ""; activeProfileValueLabel.Update();
+            maxSpeedValueLabel.Text = ""; maxSpeedValueLabel.Update();
+            reducedMaxSpeedLimitLabel.Text = "";
             // Setting the bar to 0 here is the counterpart of the value 100 that each handler sets
             // once its request finishes.
-            fdjdjjGDGDGDgwtewiortw.Value=0;
+            progressBar.Value=0;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace syroRen
 	public partial class Form1 : Form
 	{
 		// *** EVENT HANDLERS - START
-		void Button1Click(object sender, EventArgs e)
+		void setGearConfigButton_Click(object sender, EventArgs e)
 		{
 			// These are tooth counts and a third-field value for the checks below. value10 and
 			// value12 are also reused as values for the third field, so changing one changes
@@ -29,44 +29,44 @@ namespace syroRen
 
 #region check current configuration and check for valid assistant sensor configuration
 			bool configValid;
-			// The cassette check runs only while dsjfhjJHSGJDFbkfdsbbkf is visible. When it is
+			// The cassette check runs only while largestSprocketComboBox is visible. When it is
 			// hidden, the values are written without any check.
-			if ( (Module1.cjt == false) && (Module1.cjv == false) )
+			if ( (Module1.EP600 == false) && (Module1.EP801 == false) )
 			{ // old tablet
 				// Each pair is smallest sprocket, then largest sprocket. Valid pairs: 11 with 46,
 				// 42, 40, 34, 32, 30, 28 or 25; 12 with 28 or 25; and 14 with 28. Any other pair
 				// aborts before anything is written.
-				if (dsjfhjJHSGJDFbkfdsbbkf.Visible == true)  // 2x11 configuration
+				if (largestSprocketComboBox.Visible == true)  // 2x11 configuration
 				{
 					configValid = false;
 					// The tests do not short-circuit: every pair is checked, and any single match
 					// leaves configValid true.
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value2) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value2) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value3) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value3) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value4) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value4) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value5) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value5) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value6) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value6) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value7) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value7) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value8) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value8) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value9) )
+					if ( (smallestSprocketComboBox.Value == value1) && (largestSprocketComboBox.Value == value9) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value10) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value8) )
+					if ( (smallestSprocketComboBox.Value == value10) && (largestSprocketComboBox.Value == value8) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value10) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value9) )
+					if ( (smallestSprocketComboBox.Value == value10) && (largestSprocketComboBox.Value == value9) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value11) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value8) )
+					if ( (smallestSprocketComboBox.Value == value11) && (largestSprocketComboBox.Value == value8) )
 					{ configValid = true; }
 
 					if (configValid == false)
 					{
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							// This list must stay in step with the pairs checked above. Otherwise
 							// the user is offered combinations that are then rejected.
@@ -92,24 +92,24 @@ namespace syroRen
 			}
 			else
 			{ // new tablet
-				if (dsjfhjJHSGJDFbkfdsbbkf.Visible == true)
+				if (largestSprocketComboBox.Visible == true)
 				{
 					configValid = false;
 					// A new-tablet setup also needs the third field to match. Accepted triples:
 					// 10-51 with 12, 11-50 with 11, and 11-43 with 10, which match the 12-, 11-
 					// and 10-speed labels in the message.
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value12) && (dsjfhjJHSGJDFbkfdsbbkf.Value == value13) && (JSDGHJFDDJDJSgbhjhggbh.Value == value10) )
+					if ( (smallestSprocketComboBox.Value == value12) && (largestSprocketComboBox.Value == value13) && (gearCountComboBox.Value == value10) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1)  && (dsjfhjJHSGJDFbkfdsbbkf.Value == value14) && (JSDGHJFDDJDJSgbhjhggbh.Value == value1) )
+					if ( (smallestSprocketComboBox.Value == value1)  && (largestSprocketComboBox.Value == value14) && (gearCountComboBox.Value == value1) )
 					{ configValid = true; }
-					if ( (dfaskhfjjewadbjfdndbjf.Value == value1)  && (dsjfhjJHSGJDFbkfdsbbkf.Value == value15) && (JSDGHJFDDJDJSgbhjhggbh.Value == value12) )
+					if ( (smallestSprocketComboBox.Value == value1)  && (largestSprocketComboBox.Value == value15) && (gearCountComboBox.Value == value12) )
 					{ configValid = true; }
 
 					// The early return skips the reset calls and the write, so the screen and
 					// progress bar are left as they were.
 					if (configValid == false)
 					{
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W61\n\nSelected cassette configuration not possible!\n\nPlease select one of the following configurations:\n(smallest sprocket - largest sprocket)\n10-51 (12 gears derailleur), \n11-50 (11 gears derailleur), \n11-43 (10 gears derailleur)",
 															 "configuration warning!",
@@ -119,7 +119,7 @@ namespace syroRen
 						}
 						else
 						{
-							// Module1.cjd chooses between the English and German text. Both
+							// Module1.English chooses between the English and German text. Both
 							// branches must carry the same options.
 							System.Windows.Forms.MessageBox.Show("W61\n\nGewählte Kassettenkonfiguration nicht möglich!\n\nBitte wählen Sie eine der nachfolgenden Konfigurationen:\n(kleinestes Ritzel - größtes Ritzel)\n10-51 (12 Gang Schaltwerk), \n11-50 (11 Gang Schaltwerk), \n11-43 (10 Gang Schaltwerk)",
 															 "Warnung bzgl. Konfiguration!",
@@ -136,46 +136,46 @@ namespace syroRen
 #endregion
 
 			int value;
-			byte temp1;
-			byte temp2;
+			byte gearCode;
+			byte gearCount;
 
 			// reset main screen
-			esndjuesnreogbpesgbewk();
+			DisableControls();
 			// The main screen is reset only after validation passes, so a rejected configuration
 			// leaves the previous results visible.
-			iegivoieggogbnpvasjrdf();
+			ClearModelFlags();
 
 			// gather derailleur configuration
-			temp1 = 0;
-			// The JSDGHJFDDJDJSgbhjhggbh value is sent as the second byte unchanged, so it must
+			gearCode = 0;
+			// The gearCountComboBox value is sent as the second byte unchanged, so it must
 			// fit 0..255; the accepted combinations above only allow 10, 11 or 12 on the
 			// new-tablet path.
-			temp2 = (byte)(JSDGHJFDDJDJSgbhjhggbh.Value);
-			// temp1 combines two radio groups into one code: the first group gives a base of 0 or
+			gearCount = (byte)(gearCountComboBox.Value);
+			// gearCode combines two radio groups into one code: the first group gives a base of 0 or
 			// 2, and the second adds 0, 1 or a larger step. Example: the second group's third
 			// option gives 5 or 7.
-			if (JFSDGHJFsdjdHhjfdsghjf.Checked == true)
+			if (mechanicalShiftRadioButton.Checked == true)
 			{
-				// If no option in the inner group is checked, temp1 stays at the 0 set above,
+				// If no option in the inner group is checked, gearCode stays at the 0 set above,
 				// which is the same code as the first option in the first group.
-				if (KJFDDJFdjsdesfkgsdnfkg.Checked == true) { temp1 = 0; }
-				else if (KSHDKLJFsdjeddkghfddkg.Checked == true) { temp1 = 1; }
-				else if (JSDKJHFKJJDSsfdsghnfds.Checked == true) { temp1 = 5; }
+				if (derailleurRadioButton.Checked == true) { gearCode = 0; }
+				else if (hubChainRadioButton.Checked == true) { gearCode = 1; }
+				else if (hubBeltRadioButton.Checked == true) { gearCode = 5; }
 			}
-			else if (JHDJKFsfjfasevbhjdbvbh.Checked == true)
+			else if (electronicShiftRadioButton.Checked == true)
 			{
-				if (KJFDDJFdjsdesfkgsdnfkg.Checked == true) { temp1 = 2; }
-				else if (KSHDKLJFsdjeddkghfddkg.Checked == true) { temp1 = 3; }
-				else if (JSDKJHFKJJDSsfdsghnfds.Checked == true) { temp1 = (3 + 4); }
+				if (derailleurRadioButton.Checked == true) { gearCode = 2; }
+				else if (hubChainRadioButton.Checked == true) { gearCode = 3; }
+				else if (hubBeltRadioButton.Checked == true) { gearCode = (3 + 4); }
 			}
 
 			// Any nonzero return is an error code. 10 to 13 get a dialog, and anything else only
-			// puts "???" into dfasjjfJGGFKgdkjlghbnd.
-			value = bmnrteklgnvfksdntfekbr(temp1, temp2);
+			// puts "???" into statusLabel.
+			value = WriteGearConfiguration(gearCode, gearCount);
 
 			if (value == 0)
 			{
-				if (Module1.cjd == true)
+				if (Module1.English == true)
 				{
 					System.Windows.Forms.MessageBox.Show("** programming of gear mode settings successful **\n\nplease disconnect all cables and switch power off and on again on bike after exiting this program!\n\nin case of shown \"save backup\" message on bikedisplay,\nplease confirm this message with \"yes\" via pressing\nbike display button now!",
 													 "save backup message on bike display",
@@ -200,7 +200,7 @@ namespace syroRen
 					// two causes apart.
 					case 10:
 					{ // interface does not respond, likely COM port not available
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!",
 															 "no interface found",
@@ -220,7 +220,7 @@ namespace syroRen
 					}
 					case 11:
 					{ // interface does not respond, likely cabling issues
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!",
 															 "no interface found",
@@ -242,7 +242,7 @@ namespace syroRen
 					// and to power-cycle the bike.
 					case 12:
 					{ // readback fault, writing not successful!
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W94\n\nprograming of gear mode configuration not successful!\nplease retry programming!\nplease also try to switch bike off and on again!\nplease write an email to \"support@bikeservice.example\"\nin case the programming still fails after some retries!",
 															 "warning",
@@ -261,10 +261,10 @@ namespace syroRen
 						break;
 					}
 					// Code 13 points the user to the direct-connection checkbox handled in
-					// Checkbox1CheckedChanged.
+					// directConnectionCheckBox_CheckedChanged.
 					case 13:
 					{ // communication not working
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\nplease check all cabling and ensure that the\nelectronic system on the eBike is switched on!\n\nif you have connected the interface directly to the drive unit and removed all other cables from the motor, then please press the button \"close port\", activate the checkbox \"direct connection\", then press the buttons \"open port\" and \"get information\" again!",
 															 "no connection to bike",
@@ -285,24 +285,24 @@ namespace syroRen
 					// Unknown codes show no dialog; only the status text changes.
 					default:
 					{
-						dfasjjfJGGFKgdkjlghbnd.Text = "???";
+						statusLabel.Text = "???";
 						break;
 					}
 				} // end of switch(value)
 			}
 
 			// set progress bar to finished
-			fdjdjjGDGDGDgwtewiortw.Value = 100;
+			progressBar.Value = 100;
 			// Update forces an immediate repaint, because this handler runs on the UI thread and
-			// no message loop turn happens before rwsegvrwsrelgfnsdntfek.
-			fdjdjjGDGDGDgwtewiortw.Update();
+			// no message loop turn happens before EnableControls.
+			progressBar.Update();
 			// This runs on success and on every error code, but not after the validation return
 			// above.
-			rwsegvrwsrelgfnsdntfek();
-		} // end of void Button1Click(object sender, System.EventArgs e)
+			EnableControls();
+		} // end of void setGearConfigButton_Click(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
-		void Button2Click(object sender, EventArgs e)
+		void torqueRangeMinComboBox_ValueChanged(object sender, EventArgs e)
 		{
 			int value4 = 85;
 			int value5 = 20;
@@ -310,40 +310,40 @@ namespace syroRen
 			Decimal oput27;
 
 #region check current configuration and keep motor mounting angle value >= 20 and <= 85
-			// The motor mounting angle is clamped to 20..85 before ebkntgnbhprtnhgirfsdno runs.
+			// The motor mounting angle is clamped to 20..85 before RefreshSelection runs.
 			// Example: 90 becomes 85 and 10 becomes 20; values inside the range are left alone.
-			if (dksafhfJJSDJSgbvhkjgbv.Value > value4)
+			if (torqueRangeMinComboBox.Value > value4)
 			{
 				oput27 = value4;
 				// Setting Value here may also raise that control's ValueChanged event, if it is
-				// wired to a handler that calls ebkntgnbhprtnhgirfsdno.
-				dksafhfJJSDJSgbvhkjgbv.Value = oput27;
+				// wired to a handler that calls RefreshSelection.
+				torqueRangeMinComboBox.Value = oput27;
 			}
-			else if (dksafhfJJSDJSgbvhkjgbv.Value < value5)
+			else if (torqueRangeMinComboBox.Value < value5)
 			{
 				oput26 = value5;
-				dksafhfJJSDJSgbvhkjgbv.Value = oput26;
+				torqueRangeMinComboBox.Value = oput26;
 			}
 #endregion
 
-			// This handler only clamps and refreshes. The actual write is done by Button3Click.
-			ebkntgnbhprtnhgirfsdno();
-		} // end of void Button2Click(object sender, System.EventArgs e)
+			// This handler only clamps and refreshes. The actual write is done by setMountAngleButton_Click.
+			RefreshSelection();
+		} // end of void torqueRangeMinComboBox_ValueChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
-		void Button3Click(object sender, EventArgs e)
+		void setMountAngleButton_Click(object sender, EventArgs e)
 		{
 			// reset main screen
-			esndjuesnreogbpesgbewk();
-			iegivoieggogbnpvasjrdf();
+			DisableControls();
+			ClearModelFlags();
 
-			// This uses the same return-code set as Button1Click: 0 means success, and 10 to 13
+			// This uses the same return-code set as setGearConfigButton_Click: 0 means success, and 10 to 13
 			// are the known errors.
-			int value = anbegteurvgubearuvioue();
+			int value = WriteMountAngle();
 
 			if (value == 0)
 			{
-				if (Module1.cjd == true)
+				if (Module1.English == true)
 				{
 					System.Windows.Forms.MessageBox.Show("** programming motor mounting angle successful **\n\nplease disconnect all cables and switch power off and on again on bike after exiting this program!\n\nin case of shown \"save backup\" message on bikedisplay,\nplease confirm this message with \"yes\" via pressing\nbike display button now!",
 													 "save backup message on bike display",
@@ -366,7 +366,7 @@ namespace syroRen
 				{
 					case 10:
 					{ // interface does not respond, likely COM port not available
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!",
 															 "no interface found",
@@ -386,7 +386,7 @@ namespace syroRen
 					}
 					case 11:
 					{ // interface does not respond, likely cabling issues
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!",
 															 "no interface found",
@@ -406,7 +406,7 @@ namespace syroRen
 					}
 					case 12:
 					{ // readback fault, writing not successful!
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							// Only code 12 has a setting-specific message (W96). The other codes
 							// share their texts with the other write handlers.
@@ -428,7 +428,7 @@ namespace syroRen
 					}
 					case 13:
 					{ // communication not working
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\nplease check all cabling and ensure that the\nelectronic system on the eBike is switched on!\n\nif you have connected the interface directly to the drive unit and removed all other cables from the motor, then please press the button \"close port\", activate the checkbox \"direct connection\", then press the buttons \"open port\" and \"get information\" again!",
 															 "no connection to bike",
@@ -448,31 +448,31 @@ namespace syroRen
 					}
 					default:
 					{
-						dfasjjfJGGFKgdkjlghbnd.Text = "???";
+						statusLabel.Text = "???";
 						break;
 					}
 				} // end of switch(value)
 			}
 
 			// set progress bar to finished
-			fdjdjjGDGDGDgwtewiortw.Value = 100;
-			fdjdjjGDGDGDgwtewiortw.Update();
-			rwsegvrwsrelgfnsdntfek();
-		} // end of void Button3Click(object sender, System.EventArgs e)
+			progressBar.Value = 100;
+			progressBar.Update();
+			EnableControls();
+		} // end of void setMountAngleButton_Click(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
-		void Button4Click(object sender, EventArgs e)
+		void setDisplayCorrectionButton_Click(object sender, EventArgs e)
 		{
 			// reset main screen
-			esndjuesnreogbpesgbewk();
-			iegivoieggogbnpvasjrdf();
+			DisableControls();
+			ClearModelFlags();
 
 			// The display speed write has no range or combination check in this handler.
-			int value = ebvntrnwtewiortgvbirbw();
+			int value = WriteDisplayCorrection();
 
 			if (value == 0)
 			{
-				if (Module1.cjd == true)
+				if (Module1.English == true)
 				{
 					System.Windows.Forms.MessageBox.Show("** programming display speed adjustment successful **\n\nplease disconnect all cables and switch power off and on again on bike after exiting this program!\n\nin case of shown \"save backup\" message on bikedisplay,\nplease confirm this message with \"yes\" via pressing\nbike display button now!",
 													 "save backup message on bike display",
@@ -495,7 +495,7 @@ namespace syroRen
 				{
 					case 10:
 					{ // interface does not respond, likely COM port not available
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!",
 															 "no interface found",
@@ -515,7 +515,7 @@ namespace syroRen
 					}
 					case 11:
 					{ // interface does not respond, likely cabling issues
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W58\n\nsystem could not detect connection to interface!\n\nplease check all cabling and that the correct COM port and interface type is selected!",
 															 "no interface found",
@@ -535,7 +535,7 @@ namespace syroRen
 					}
 					case 12:
 					{ // readback fault, writing not successful!
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							// W97 is the code specific to the speed correction; W94 and W96 belong
 							// to the other two writes.
@@ -557,7 +557,7 @@ namespace syroRen
 					}
 					case 13:
 					{ // communication not working
-						if (Module1.cjd == true)
+						if (Module1.English == true)
 						{
 							System.Windows.Forms.MessageBox.Show("W49\n\nsystem could not detect connection to bike!\n\nplease check all cabling and ensure that the\nelectronic system on the eBike is switched on!\n\nif you have connected the interface directly to the drive unit and removed all other cables from the motor, then please press the button \"close port\", activate the checkbox \"direct connection\", then press the buttons \"open port\" and \"get information\" again!",
 															 "no connection to bike",
@@ -577,65 +577,65 @@ namespace syroRen
 					}
 					default:
 					{
-						dfasjjfJGGFKgdkjlghbnd.Text = "???";
+						statusLabel.Text = "???";
 						break;
 					}
 				} // end of switch(value)
 			}
 
 			// set progress bar to finished
-			fdjdjjGDGDGDgwtewiortw.Value = 100;
-			fdjdjjGDGDGDgwtewiortw.Update();
-			rwsegvrwsrelgfnsdntfek();
-		} // end of void Button4Click(object sender, System.EventArgs e)
+			progressBar.Value = 100;
+			progressBar.Update();
+			EnableControls();
+		} // end of void setDisplayCorrectionButton_Click(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
 		// the following number value has been changed
-		void Numericupdown1ValueChanged(object sender, EventArgs e)
+		void gearCountComboBox_ValueChanged(object sender, EventArgs e)
 		{
 			// Every number or selection change recomputes through the same call, so this call must
 			// cope with any intermediate control state.
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
-		} // end of void Numericupdown1ValueChanged(object sender, System.EventArgs e)
-
-		// *** EVENT HANDLERS - START
-		// the following number value has been changed
-		void Numericupdown2ValueChanged(object sender, EventArgs e)
-		{
-			ebkntgnbhprtnhgirfsdno();
-
-		} // end of void Numericupdown2ValueChanged(object sender, System.EventArgs e)
+		} // end of void gearCountComboBox_ValueChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
 		// the following number value has been changed
-		void Numericupdown3ValueChanged(object sender, EventArgs e)
+		void chainringComboBox_ValueChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
-		} // end of void Numericupdown3ValueChanged(object sender, System.EventArgs e)
+		} // end of void chainringComboBox_ValueChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
 		// the following number value has been changed
-		void Numericupdown4ValueChanged(object sender, EventArgs e)
+		void smallestSprocketComboBox_ValueChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
-		} // end of void Numericupdown4ValueChanged(object sender, System.EventArgs e)
+		} // end of void smallestSprocketComboBox_ValueChanged(object sender, System.EventArgs e)
+
+		// *** EVENT HANDLERS - START
+		// the following number value has been changed
+		void largestSprocketComboBox_ValueChanged(object sender, EventArgs e)
+		{
+			RefreshSelection();
+
+		} // end of void largestSprocketComboBox_ValueChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
 		// the following selection has been changed
-		void Radiobutton1CheckedChanged(object sender, EventArgs e)
+		void setting_ValueChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
-		} // end of void Radiobutton1CheckedChanged(object sender, System.EventArgs e)
+		} // end of void setting_ValueChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
 		// the following selection has been changed
 		void Radiobutton2CheckedChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
 		} // end of void Radiobutton2CheckedChanged(object sender, System.EventArgs e)
 
@@ -643,7 +643,7 @@ namespace syroRen
 		// the following selection has been changed
 		void Radiobutton3CheckedChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
 		} // end of void Radiobutton3CheckedChanged(object sender, System.EventArgs e)
 
@@ -651,7 +651,7 @@ namespace syroRen
 		// the following selection has been changed
 		void Radiobutton4CheckedChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
 		} // end of void Radiobutton4CheckedChanged(object sender, System.EventArgs e)
 
@@ -659,48 +659,48 @@ namespace syroRen
 		// the following selection has been changed
 		void Radiobutton5CheckedChanged(object sender, EventArgs e)
 		{
-			ebkntgnbhprtnhgirfsdno();
+			RefreshSelection();
 
 		} // end of void Radiobutton5CheckedChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
-		void Radiobutton1checkupdate(object sender, EventArgs e)
+		void interfaceRadioButton_CheckedChanged(object sender, EventArgs e)
 		{
 			// This uses a different refresh call from the CheckedChanged handlers above.
-			KJHDSKJFHDFskjhkjdsafd();
-		} // end of void Radiobutton1checkupdate(object sender, System.EventArgs e)
+			ApplyInterfaceType();
+		} // end of void interfaceRadioButton_CheckedChanged(object sender, System.EventArgs e)
 
 		// *** EVENT HANDLERS - START
-		void Checkbox1CheckedChanged(object sender, EventArgs e)
+		void directConnectionCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			// Checking the box shows and enables sghdsjafgJHSGDHJGDFdsf and sets Module1.byr.
+			// Checking the box shows and enables activateLabel and sets Module1.DirectConnection.
 			// Unchecking it hides the control and clears both flags.
-			if (FDHFJHGFJGFdjgsfgdfgff.Checked == true)
+			if (directConnectionCheckBox.Checked == true)
 			{ // direct connection, adapter still connected to motor
-				if (Module1.cjd == true)
+				if (Module1.English == true)
 				{
-					sghdsjafgJHSGDHJGDFdsf.Text = "activate drive unit";
+					activateLabel.Text = "activate drive unit";
 				}
 				else
 				{
 					// The German text is padded with leading spaces, so the label lines up
 					// differently from the English one.
-					sghdsjafgJHSGDHJGDFdsf.Text = "    aktiviere Motor";
+					activateLabel.Text = "    aktiviere Motor";
 				}
-				sghdsjafgJHSGDHJGDFdsf.Enabled = true;
-				sghdsjafgJHSGDHJGDFdsf.Visible = true;
-				// Module1.byt is cleared on both paths, so toggling the checkbox always resets it.
-				Module1.byt = false;
-				Module1.byr = true;
+				activateLabel.Enabled = true;
+				activateLabel.Visible = true;
+				// Module1.DriveUnitActivated is cleared on both paths, so toggling the checkbox always resets it.
+				Module1.DriveUnitActivated = false;
+				Module1.DirectConnection = true;
 			}
 			else
 			{
-				sghdsjafgJHSGDHJGDFdsf.Enabled = false;
-				sghdsjafgJHSGDHJGDFdsf.Visible = false;
-				Module1.byt = false;
-				Module1.byr = false;
+				activateLabel.Enabled = false;
+				activateLabel.Visible = false;
+				Module1.DriveUnitActivated = false;
+				Module1.DirectConnection = false;
 			}
-		} // end of void Checkbox1CheckedChanged(object sender, System.EventArgs e)
+		} // end of void directConnectionCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		// *** EVENT HANDLERS - END
 
 		protected override void Dispose(bool disposing)
@@ -709,14 +709,14 @@ namespace syroRen
 			{
 				if (disposing == true)
 				{
-					// cwj runs only on an explicit Dispose, not on finalization, because managed
+					// DisposeComponents runs only on an explicit Dispose, not on finalization, because managed
 					// objects may already be gone in that case.
-					cwj();
+					DisposeComponents();
 				}
 			}
 			finally
 			{
-				// The finally block makes sure the base Form is disposed even if cwj throws.
+				// The finally block makes sure the base Form is disposed even if DisposeComponents throws.
 				base.Dispose(disposing);
 			}
 		} // end of protected override void Dispose(bool disposing)

@@ -6,19 +6,19 @@ namespace syroRen
 {
     partial class Form1
     {
-       private void InitializeComponentPart2()
+       private void InitializeSelectors()
         {
-            kfdnbvdKHDGFsgbvndsgkg.Click += new System.EventHandler(bntreiwhifvehsvkifdini);
-            kleSHGDGkdgsdfdsglkkff.Enabled = false;
-            kleSHGDGkdgsdfdsglkkff.Location = new System.Drawing.Point(4, 30);
-            kleSHGDGkdgsdfdsglkkff.Margin = new System.Windows.Forms.Padding(4);
-            kleSHGDGkdgsdfdsglkkff.Name = "kleSHGDGkdgsdfdsglkkff";
-            kleSHGDGkdgsdfdsglkkff.Size = new System.Drawing.Size(227, 27);
-            kleSHGDGkdgsdfdsglkkff.TabIndex = 35;
-            kleSHGDGkdgsdfdsglkkff.Text = "activate light output (man.)";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(kleSHGDGkdgsdfdsglkkff, "activates the light output of the drive unit (manually via display)");
-            kleSHGDGkdgsdfdsglkkff.UseVisualStyleBackColor = true;
-            kleSHGDGkdgsdfdsglkkff.Click += new System.EventHandler(nbtrniegivorfrkdesthgi);
+            setRemainingLightTimeButton.Click += new System.EventHandler(setRemainingLightTimeButton_Click);
+            lightManualButton.Enabled = false;
+            lightManualButton.Location = new System.Drawing.Point(4, 30);
+            lightManualButton.Margin = new System.Windows.Forms.Padding(4);
+            lightManualButton.Name = "lightManualButton";
+            lightManualButton.Size = new System.Drawing.Size(227, 27);
+            lightManualButton.TabIndex = 35;
+            lightManualButton.Text = "activate light output (man.)";
+            toolTip.SetToolTip(lightManualButton, "activates the light output of the drive unit (manually via display)");
+            lightManualButton.UseVisualStyleBackColor = true;
+            lightManualButton.Click += new System.EventHandler(lightManualButton_Click);
             // 
             // label7
             // 
@@ -29,36 +29,36 @@ namespace syroRen
             label7.Size = new System.Drawing.Size(168, 17);
             label7.TabIndex = 70;
             label7.Text = "remaining light time [min]:";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(label7, "shows the remaining light time in minutes");
-            udajfJGDKFkdsnkjdfsvnn.Enabled = false;
-            udajfJGDKFkdsnkjdfsvnn.Location = new System.Drawing.Point(345, 95);
-            udajfJGDKFkdsnkjdfsvnn.Margin = new System.Windows.Forms.Padding(4);
-            udajfJGDKFkdsnkjdfsvnn.Name = "udajfJGDKFkdsnkjdfsvnn";
-            udajfJGDKFkdsnkjdfsvnn.Size = new System.Drawing.Size(52, 22);
-            udajfJGDKFkdsnkjdfsvnn.TabIndex = 69;
-            udajfJGDKFkdsnkjdfsvnn.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(udajfJGDKFkdsnkjdfsvnn, "shows the remaining light time in minutes");
-            fdadkKHKHSdlshjdbhnfdh.Enabled = false;
-            fdadkKHKHSdlshjdbhnfdh.Location = new System.Drawing.Point(4, 2);
-            fdadkKHKHSdlshjdbhnfdh.Margin = new System.Windows.Forms.Padding(4);
-            fdadkKHKHSdlshjdbhnfdh.Name = "fdadkKHKHSdlshjdbhnfdh";
-            fdadkKHKHSdlshjdbhnfdh.Size = new System.Drawing.Size(227, 27);
-            fdadkKHKHSdlshjdbhnfdh.TabIndex = 39;
-            fdadkKHKHSdlshjdbhnfdh.Text = "activate light output (cont.)";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fdadkKHKHSdlshjdbhnfdh, "activates the light output of the drive unit (continuously)");
-            fdadkKHKHSdlshjdbhnfdh.UseVisualStyleBackColor = true;
-            fdadkKHKHSdlshjdbhnfdh.Click += new System.EventHandler(dsvnjtribgoiewrkitghiv);
+            toolTip.SetToolTip(label7, "shows the remaining light time in minutes");
+            remainingLightTimeValueLabel.Enabled = false;
+            remainingLightTimeValueLabel.Location = new System.Drawing.Point(345, 95);
+            remainingLightTimeValueLabel.Margin = new System.Windows.Forms.Padding(4);
+            remainingLightTimeValueLabel.Name = "remainingLightTimeValueLabel";
+            remainingLightTimeValueLabel.Size = new System.Drawing.Size(52, 22);
+            remainingLightTimeValueLabel.TabIndex = 69;
+            remainingLightTimeValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            toolTip.SetToolTip(remainingLightTimeValueLabel, "shows the remaining light time in minutes");
+            lightPermanentButton.Enabled = false;
+            lightPermanentButton.Location = new System.Drawing.Point(4, 2);
+            lightPermanentButton.Margin = new System.Windows.Forms.Padding(4);
+            lightPermanentButton.Name = "lightPermanentButton";
+            lightPermanentButton.Size = new System.Drawing.Size(227, 27);
+            lightPermanentButton.TabIndex = 39;
+            lightPermanentButton.Text = "activate light output (cont.)";
+            toolTip.SetToolTip(lightPermanentButton, "activates the light output of the drive unit (continuously)");
+            lightPermanentButton.UseVisualStyleBackColor = true;
+            lightPermanentButton.Click += new System.EventHandler(lightPermanentButton_Click);
             // 
-            // ofjhHJHLJjsdffdsbgvjsf
+            // lightPowerValueLabel
             // 
-            ofjhHJHLJjsdffdsbgvjsf.Enabled = false;
-            ofjhHJHLJjsdffdsbgvjsf.Location = new System.Drawing.Point(560, 95);
-            ofjhHJHLJjsdffdsbgvjsf.Margin = new System.Windows.Forms.Padding(4);
-            ofjhHJHLJjsdffdsbgvjsf.Name = "ofjhHJHLJjsdffdsbgvjsf";
-            ofjhHJHLJjsdffdsbgvjsf.Size = new System.Drawing.Size(52, 22);
-            ofjhHJHLJjsdffdsbgvjsf.TabIndex = 71;
-            ofjhHJHLJjsdffdsbgvjsf.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(ofjhHJHLJjsdffdsbgvjsf, "shows the max. available power for the light output of the drive unit [W]");
+            lightPowerValueLabel.Enabled = false;
+            lightPowerValueLabel.Location = new System.Drawing.Point(560, 95);
+            lightPowerValueLabel.Margin = new System.Windows.Forms.Padding(4);
+            lightPowerValueLabel.Name = "lightPowerValueLabel";
+            lightPowerValueLabel.Size = new System.Drawing.Size(52, 22);
+            lightPowerValueLabel.TabIndex = 71;
+            lightPowerValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            toolTip.SetToolTip(lightPowerValueLabel, "shows the max. available power for the light output of the drive unit [W]");
             // 
             // label10
             // 
@@ -69,48 +69,48 @@ namespace syroRen
             label10.Size = new System.Drawing.Size(146, 17);
             label10.TabIndex = 72;
             label10.Text = "  max. light power [W]:";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(label10, "shows the programmed light output power");
+            toolTip.SetToolTip(label10, "shows the programmed light output power");
             // 
-            // fdsadKHHGDFjdndsgnbvnn
+            // lightPowerComboBox
             // 
-            fdsadKHHGDFjdndsgnbvnn.DecimalPlaces = 2;
-            fdsadKHHGDFjdndsgnbvnn.Enabled = false;
-            fdsadKHHGDFjdndsgnbvnn.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            fdsadKHHGDFjdndsgnbvnn.Location = new System.Drawing.Point(167, 92);
-            fdsadKHHGDFjdndsgnbvnn.Margin = new System.Windows.Forms.Padding(4);
-            fdsadKHHGDFjdndsgnbvnn.Maximum = new decimal(new int[] { 27, 0, 0, 0 });
-            fdsadKHHGDFjdndsgnbvnn.Minimum = new decimal(new int[] { 135, 0, 0, 131072 });
-            fdsadKHHGDFjdndsgnbvnn.Name = "fdsadKHHGDFjdndsgnbvnn";
-            fdsadKHHGDFjdndsgnbvnn.Size = new System.Drawing.Size(64, 22);
-            fdsadKHHGDFjdndsgnbvnn.TabIndex = 40;
-            fdsadKHHGDFjdndsgnbvnn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fdsadKHHGDFjdndsgnbvnn, "selects the nom. power of a light system which is connected to the drive unit");
-            fdsadKHHGDFjdndsgnbvnn.Value = new decimal(new int[] { 27, 0, 0, 0 });
-            fdsadKHHGDFjdndsgnbvnn.ValueChanged += new System.EventHandler(Radiobutton1CheckedChanged);
+            lightPowerComboBox.DecimalPlaces = 2;
+            lightPowerComboBox.Enabled = false;
+            lightPowerComboBox.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            lightPowerComboBox.Location = new System.Drawing.Point(167, 92);
+            lightPowerComboBox.Margin = new System.Windows.Forms.Padding(4);
+            lightPowerComboBox.Maximum = new decimal(new int[] { 27, 0, 0, 0 });
+            lightPowerComboBox.Minimum = new decimal(new int[] { 135, 0, 0, 131072 });
+            lightPowerComboBox.Name = "lightPowerComboBox";
+            lightPowerComboBox.Size = new System.Drawing.Size(64, 22);
+            lightPowerComboBox.TabIndex = 40;
+            lightPowerComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(lightPowerComboBox, "selects the nom. power of a light system which is connected to the drive unit");
+            lightPowerComboBox.Value = new decimal(new int[] { 27, 0, 0, 0 });
+            lightPowerComboBox.ValueChanged += new System.EventHandler(setting_ValueChanged);
             // 
-            // knksdfhgKHDlfvhkjgvjrv
+            // setLightPowerButton
             // 
-            knksdfhgKHDlfvhkjgvjrv.Enabled = false;
-            knksdfhgKHDlfvhkjgvjrv.Location = new System.Drawing.Point(4, 89);
-            knksdfhgKHDlfvhkjgvjrv.Margin = new System.Windows.Forms.Padding(4);
-            knksdfhgKHDlfvhkjgvjrv.Name = "knksdfhgKHDlfvhkjgvjrv";
-            knksdfhgKHDlfvhkjgvjrv.Size = new System.Drawing.Size(155, 27);
-            knksdfhgKHDlfvhkjgvjrv.TabIndex = 41;
-            knksdfhgKHDlfvhkjgvjrv.Text = "set light power [W]";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(knksdfhgKHDlfvhkjgvjrv, "sets the nom. power of a light system which is connected to the drive unit");
-            knksdfhgKHDlfvhkjgvjrv.UseVisualStyleBackColor = true;
-            knksdfhgKHDlfvhkjgvjrv.Click += new System.EventHandler(bmiotrewniofvtnsbidbbt);
+            setLightPowerButton.Enabled = false;
+            setLightPowerButton.Location = new System.Drawing.Point(4, 89);
+            setLightPowerButton.Margin = new System.Windows.Forms.Padding(4);
+            setLightPowerButton.Name = "setLightPowerButton";
+            setLightPowerButton.Size = new System.Drawing.Size(155, 27);
+            setLightPowerButton.TabIndex = 41;
+            setLightPowerButton.Text = "set light power [W]";
+            toolTip.SetToolTip(setLightPowerButton, "sets the nom. power of a light system which is connected to the drive unit");
+            setLightPowerButton.UseVisualStyleBackColor = true;
+            setLightPowerButton.Click += new System.EventHandler(setLightPowerButton_Click);
             // 
-            // jflriuFDSFvndgsdknbjkg
+            // remainingLightEnergyValueLabel
             // 
-            jflriuFDSFvndgsdknbjkg.Enabled = false;
-            jflriuFDSFvndgsdknbjkg.Location = new System.Drawing.Point(560, 123);
-            jflriuFDSFvndgsdknbjkg.Margin = new System.Windows.Forms.Padding(4);
-            jflriuFDSFvndgsdknbjkg.Name = "jflriuFDSFvndgsdknbjkg";
-            jflriuFDSFvndgsdknbjkg.Size = new System.Drawing.Size(52, 22);
-            jflriuFDSFvndgsdknbjkg.TabIndex = 73;
-            jflriuFDSFvndgsdknbjkg.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(jflriuFDSFvndgsdknbjkg, "shows the calculated capacity which will be reserved for the remaining light functionalitytionality");
+            remainingLightEnergyValueLabel.Enabled = false;
+            remainingLightEnergyValueLabel.Location = new System.Drawing.Point(560, 123);
+            remainingLightEnergyValueLabel.Margin = new System.Windows.Forms.Padding(4);
+            remainingLightEnergyValueLabel.Name = "remainingLightEnergyValueLabel";
+            remainingLightEnergyValueLabel.Size = new System.Drawing.Size(52, 22);
+            remainingLightEnergyValueLabel.TabIndex = 73;
+            remainingLightEnergyValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            toolTip.SetToolTip(remainingLightEnergyValueLabel, "shows the calculated capacity which will be reserved for the remaining light functionalitytionality");
             // 
             // label11
             // 
@@ -121,450 +121,450 @@ namespace syroRen
             label11.Size = new System.Drawing.Size(193, 17);
             label11.TabIndex = 74;
             label11.Text = "remaining light capacity [Wh]:";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(label11, "shows the calculated light capacity for the remaining light functionality");
+            toolTip.SetToolTip(label11, "shows the calculated light capacity for the remaining light functionality");
             // 
-            // JGHJKGDSJdhjetrngofedt
+            // maxSpeedValueLabel
             // 
-            JGHJKGDSJdhjetrngofedt.Enabled = false;
-            JGHJKGDSJdhjetrngofedt.Location = new System.Drawing.Point(190, 598);
-            JGHJKGDSJdhjetrngofedt.Margin = new System.Windows.Forms.Padding(4);
-            JGHJKGDSJdhjetrngofedt.Name = "JGHJKGDSJdhjetrngofedt";
-            JGHJKGDSJdhjetrngofedt.Size = new System.Drawing.Size(69, 22);
-            JGHJKGDSJdhjetrngofedt.TabIndex = 75;
-            JGHJKGDSJdhjetrngofedt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGHJKGDSJdhjetrngofedt, "shows the max. speed for motor support");
+            maxSpeedValueLabel.Enabled = false;
+            maxSpeedValueLabel.Location = new System.Drawing.Point(190, 598);
+            maxSpeedValueLabel.Margin = new System.Windows.Forms.Padding(4);
+            maxSpeedValueLabel.Name = "maxSpeedValueLabel";
+            maxSpeedValueLabel.Size = new System.Drawing.Size(69, 22);
+            maxSpeedValueLabel.TabIndex = 75;
+            maxSpeedValueLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            toolTip.SetToolTip(maxSpeedValueLabel, "shows the max. speed for motor support");
             // 
-            // fdkjghHJGFDffgvjkdafrg
+            // setMaxSpeedButton
             // 
-            fdkjghHJGFDffgvjkdafrg.Enabled = false;
-            fdkjghHJGFDffgvjkdafrg.Location = new System.Drawing.Point(11, 624);
-            fdkjghHJGFDffgvjkdafrg.Margin = new System.Windows.Forms.Padding(4);
-            fdkjghHJGFDffgvjkdafrg.Name = "fdkjghHJGFDffgvjkdafrg";
-            fdkjghHJGFDffgvjkdafrg.Size = new System.Drawing.Size(331, 28);
-            fdkjghHJGFDffgvjkdafrg.TabIndex = 50;
-            fdkjghHJGFDffgvjkdafrg.Text = "set reduced speed limit [km/h]";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fdkjghHJGFDffgvjkdafrg, "programs the reduced max. speed for motor support (the value of the entry field above this button) to the bike");
-            fdkjghHJGFDffgvjkdafrg.UseVisualStyleBackColor = true;
-            fdkjghHJGFDffgvjkdafrg.Click += new System.EventHandler(nvbfrionrwitrnvgkiswdt);
+            setMaxSpeedButton.Enabled = false;
+            setMaxSpeedButton.Location = new System.Drawing.Point(11, 624);
+            setMaxSpeedButton.Margin = new System.Windows.Forms.Padding(4);
+            setMaxSpeedButton.Name = "setMaxSpeedButton";
+            setMaxSpeedButton.Size = new System.Drawing.Size(331, 28);
+            setMaxSpeedButton.TabIndex = 50;
+            setMaxSpeedButton.Text = "set reduced speed limit [km/h]";
+            toolTip.SetToolTip(setMaxSpeedButton, "programs the reduced max. speed for motor support (the value of the entry field above this button) to the bike");
+            setMaxSpeedButton.UseVisualStyleBackColor = true;
+            setMaxSpeedButton.Click += new System.EventHandler(setMaxSpeedButton_Click);
             // 
-            // fdgkjslfkHGFhjbjrbeaej
+            // maxSpeedComboBox
             // 
-            fdgkjslfkHGFhjbjrbeaej.DecimalPlaces = 2;
-            fdgkjslfkHGFhjbjrbeaej.Enabled = false;
-            fdgkjslfkHGFhjbjrbeaej.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            fdgkjslfkHGFhjbjrbeaej.Location = new System.Drawing.Point(268, 598);
-            fdgkjslfkHGFhjbjrbeaej.Margin = new System.Windows.Forms.Padding(4);
-            fdgkjslfkHGFhjbjrbeaej.Maximum = new decimal(new int[] { 90, 0, 0, 0 });
-            fdgkjslfkHGFhjbjrbeaej.Minimum = new decimal(new int[] { 10, 0, 0, 0 });
-            fdgkjslfkHGFhjbjrbeaej.Name = "fdgkjslfkHGFhjbjrbeaej";
-            fdgkjslfkHGFhjbjrbeaej.Size = new System.Drawing.Size(72, 22);
-            fdgkjslfkHGFhjbjrbeaej.TabIndex = 49;
-            fdgkjslfkHGFhjbjrbeaej.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fdgkjslfkHGFhjbjrbeaej, "selects the max. (reduced) speed for motor support to set");
-            fdgkjslfkHGFhjbjrbeaej.Value = new decimal(new int[] { 25, 0, 0, 0 });
-            fdgkjslfkHGFhjbjrbeaej.ValueChanged += new System.EventHandler(vnkejavbnjkstdrjvnakeb);
+            maxSpeedComboBox.DecimalPlaces = 2;
+            maxSpeedComboBox.Enabled = false;
+            maxSpeedComboBox.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            maxSpeedComboBox.Location = new System.Drawing.Point(268, 598);
+            maxSpeedComboBox.Margin = new System.Windows.Forms.Padding(4);
+            maxSpeedComboBox.Maximum = new decimal(new int[] { 90, 0, 0, 0 });
+            maxSpeedComboBox.Minimum = new decimal(new int[] { 10, 0, 0, 0 });
+            maxSpeedComboBox.Name = "maxSpeedComboBox";
+            maxSpeedComboBox.Size = new System.Drawing.Size(72, 22);
+            maxSpeedComboBox.TabIndex = 49;
+            maxSpeedComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(maxSpeedComboBox, "selects the max. (reduced) speed for motor support to set");
+            maxSpeedComboBox.Value = new decimal(new int[] { 25, 0, 0, 0 });
+            maxSpeedComboBox.ValueChanged += new System.EventHandler(maxSpeedComboBox_ValueChanged);
             // 
-            // fkgdsdfhkJGGgkdjsvbkjk
+            // powerMaxEcoComboBox
             // 
-            fkgdsdfhkJGGgkdjsvbkjk.Enabled = false;
-            fkgdsdfhkJGGgkdjsvbkjk.Location = new System.Drawing.Point(268, 30);
-            fkgdsdfhkJGGgkdjsvbkjk.Margin = new System.Windows.Forms.Padding(4);
-            fkgdsdfhkJGGgkdjsvbkjk.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
-            fkgdsdfhkJGGgkdjsvbkjk.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
-            fkgdsdfhkJGGgkdjsvbkjk.Name = "fkgdsdfhkJGGgkdjsvbkjk";
-            fkgdsdfhkJGGgkdjsvbkjk.Size = new System.Drawing.Size(72, 22);
-            fkgdsdfhkJGGgkdjsvbkjk.TabIndex = 82;
-            fkgdsdfhkJGGgkdjsvbkjk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fkgdsdfhkJGGgkdjsvbkjk, "selects the max. peak power value for the Eco mode");
-            fkgdsdfhkJGGgkdjsvbkjk.Value = new decimal(new int[] { 500, 0, 0, 0 });
-            fkgdsdfhkJGGgkdjsvbkjk.ValueChanged += new System.EventHandler(anvkaerbnvkejwtnrknrnt);
+            powerMaxEcoComboBox.Enabled = false;
+            powerMaxEcoComboBox.Location = new System.Drawing.Point(268, 30);
+            powerMaxEcoComboBox.Margin = new System.Windows.Forms.Padding(4);
+            powerMaxEcoComboBox.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
+            powerMaxEcoComboBox.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
+            powerMaxEcoComboBox.Name = "powerMaxEcoComboBox";
+            powerMaxEcoComboBox.Size = new System.Drawing.Size(72, 22);
+            powerMaxEcoComboBox.TabIndex = 82;
+            powerMaxEcoComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(powerMaxEcoComboBox, "selects the max. peak power value for the Eco mode");
+            powerMaxEcoComboBox.Value = new decimal(new int[] { 500, 0, 0, 0 });
+            powerMaxEcoComboBox.ValueChanged += new System.EventHandler(powerMaxEcoComboBox_ValueChanged);
             // 
-            // tshjgfjjJGJGqbeagjvbdb
+            // powerMaxTrailComboBox
             // 
-            tshjgfjjJGJGqbeagjvbdb.Enabled = false;
-            tshjgfjjJGJGqbeagjvbdb.Location = new System.Drawing.Point(268, 57);
-            tshjgfjjJGJGqbeagjvbdb.Margin = new System.Windows.Forms.Padding(4);
-            tshjgfjjJGJGqbeagjvbdb.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
-            tshjgfjjJGJGqbeagjvbdb.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
-            tshjgfjjJGJGqbeagjvbdb.Name = "tshjgfjjJGJGqbeagjvbdb";
-            tshjgfjjJGJGqbeagjvbdb.Size = new System.Drawing.Size(72, 22);
-            tshjgfjjJGJGqbeagjvbdb.TabIndex = 83;
-            tshjgfjjJGJGqbeagjvbdb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(tshjgfjjJGJGqbeagjvbdb, "selects the max. peak power value for the Trail mode");
-            tshjgfjjJGJGqbeagjvbdb.Value = new decimal(new int[] { 500, 0, 0, 0 });
-            tshjgfjjJGJGqbeagjvbdb.ValueChanged += new System.EventHandler(vnkjearvbnlbrjwbelkwbr);
+            powerMaxTrailComboBox.Enabled = false;
+            powerMaxTrailComboBox.Location = new System.Drawing.Point(268, 57);
+            powerMaxTrailComboBox.Margin = new System.Windows.Forms.Padding(4);
+            powerMaxTrailComboBox.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
+            powerMaxTrailComboBox.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
+            powerMaxTrailComboBox.Name = "powerMaxTrailComboBox";
+            powerMaxTrailComboBox.Size = new System.Drawing.Size(72, 22);
+            powerMaxTrailComboBox.TabIndex = 83;
+            powerMaxTrailComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(powerMaxTrailComboBox, "selects the max. peak power value for the Trail mode");
+            powerMaxTrailComboBox.Value = new decimal(new int[] { 500, 0, 0, 0 });
+            powerMaxTrailComboBox.ValueChanged += new System.EventHandler(powerMaxTrailComboBox_ValueChanged);
             // 
-            // kahdsfgjGGHFfkhnbkltrk
+            // powerMaxBoostComboBox
             // 
-            kahdsfgjGGHFfkhnbkltrk.Enabled = false;
-            kahdsfgjGGHFfkhnbkltrk.Location = new System.Drawing.Point(268, 80);
-            kahdsfgjGGHFfkhnbkltrk.Margin = new System.Windows.Forms.Padding(4);
-            kahdsfgjGGHFfkhnbkltrk.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
-            kahdsfgjGGHFfkhnbkltrk.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
-            kahdsfgjGGHFfkhnbkltrk.Name = "kahdsfgjGGHFfkhnbkltrk";
-            kahdsfgjGGHFfkhnbkltrk.Size = new System.Drawing.Size(72, 22);
-            kahdsfgjGGHFfkhnbkltrk.TabIndex = 84;
-            kahdsfgjGGHFfkhnbkltrk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(kahdsfgjGGHFfkhnbkltrk, "selects the max. peak power value for the Boost mode");
-            kahdsfgjGGHFfkhnbkltrk.Value = new decimal(new int[] { 500, 0, 0, 0 });
-            kahdsfgjGGHFfkhnbkltrk.ValueChanged += new System.EventHandler(vnjerbvblwebjberbgbkns);
+            powerMaxBoostComboBox.Enabled = false;
+            powerMaxBoostComboBox.Location = new System.Drawing.Point(268, 80);
+            powerMaxBoostComboBox.Margin = new System.Windows.Forms.Padding(4);
+            powerMaxBoostComboBox.Maximum = new decimal(new int[] { 600, 0, 0, 0 });
+            powerMaxBoostComboBox.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
+            powerMaxBoostComboBox.Name = "powerMaxBoostComboBox";
+            powerMaxBoostComboBox.Size = new System.Drawing.Size(72, 22);
+            powerMaxBoostComboBox.TabIndex = 84;
+            powerMaxBoostComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(powerMaxBoostComboBox, "selects the max. peak power value for the Boost mode");
+            powerMaxBoostComboBox.Value = new decimal(new int[] { 500, 0, 0, 0 });
+            powerMaxBoostComboBox.ValueChanged += new System.EventHandler(powerMaxBoostComboBox_ValueChanged);
             // 
-            // kjdasfgjJJJjdngbnsfdgn
+            // supportBoost1ComboBox
             // 
-            kjdasfgjJJJjdngbnsfdgn.Enabled = false;
-            kjdasfgjJJJjdngbnsfdgn.Location = new System.Drawing.Point(191, 263);
-            kjdasfgjJJJjdngbnsfdgn.Margin = new System.Windows.Forms.Padding(4);
-            kjdasfgjJJJjdngbnsfdgn.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            kjdasfgjJJJjdngbnsfdgn.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            kjdasfgjJJJjdngbnsfdgn.Name = "kjdasfgjJJJjdngbnsfdgn";
-            kjdasfgjJJJjdngbnsfdgn.Size = new System.Drawing.Size(51, 22);
-            kjdasfgjJJJjdngbnsfdgn.TabIndex = 96;
-            kjdasfgjJJJjdngbnsfdgn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(kjdasfgjJJJjdngbnsfdgn, "selects the assist level for the Boost mode in profile 1");
-            kjdasfgjJJJjdngbnsfdgn.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            kjdasfgjJJJjdngbnsfdgn.ValueChanged += new System.EventHandler(vckhbertvbkejbvjkfreav);
+            supportBoost1ComboBox.Enabled = false;
+            supportBoost1ComboBox.Location = new System.Drawing.Point(191, 263);
+            supportBoost1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            supportBoost1ComboBox.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            supportBoost1ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            supportBoost1ComboBox.Name = "supportBoost1ComboBox";
+            supportBoost1ComboBox.Size = new System.Drawing.Size(51, 22);
+            supportBoost1ComboBox.TabIndex = 96;
+            supportBoost1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(supportBoost1ComboBox, "selects the assist level for the Boost mode in profile 1");
+            supportBoost1ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            supportBoost1ComboBox.ValueChanged += new System.EventHandler(supportBoost1ComboBox_ValueChanged);
             // 
-            // adskfhagfdjJSngivnbrtn
+            // supportTrail1ComboBox
             // 
-            adskfhagfdjJSngivnbrtn.Enabled = false;
-            adskfhagfdjJSngivnbrtn.Location = new System.Drawing.Point(191, 239);
-            adskfhagfdjJSngivnbrtn.Margin = new System.Windows.Forms.Padding(4);
-            adskfhagfdjJSngivnbrtn.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            adskfhagfdjJSngivnbrtn.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            adskfhagfdjJSngivnbrtn.Name = "adskfhagfdjJSngivnbrtn";
-            adskfhagfdjJSngivnbrtn.Size = new System.Drawing.Size(51, 22);
-            adskfhagfdjJSngivnbrtn.TabIndex = 95;
-            adskfhagfdjJSngivnbrtn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(adskfhagfdjJSngivnbrtn, "selects the assist level for the Trail mode in profile 1");
-            adskfhagfdjJSngivnbrtn.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            adskfhagfdjJSngivnbrtn.ValueChanged += new System.EventHandler(vbnekbnejwnkjtgbvjberk);
+            supportTrail1ComboBox.Enabled = false;
+            supportTrail1ComboBox.Location = new System.Drawing.Point(191, 239);
+            supportTrail1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            supportTrail1ComboBox.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            supportTrail1ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            supportTrail1ComboBox.Name = "supportTrail1ComboBox";
+            supportTrail1ComboBox.Size = new System.Drawing.Size(51, 22);
+            supportTrail1ComboBox.TabIndex = 95;
+            supportTrail1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(supportTrail1ComboBox, "selects the assist level for the Trail mode in profile 1");
+            supportTrail1ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            supportTrail1ComboBox.ValueChanged += new System.EventHandler(supportTrail1ComboBox_ValueChanged);
             // 
-            // kdfahslfJHGSAnpgvbnvgn
+            // supportEco1ComboBox
             // 
-            kdfahslfJHGSAnpgvbnvgn.Enabled = false;
-            kdfahslfJHGSAnpgvbnvgn.Location = new System.Drawing.Point(191, 213);
-            kdfahslfJHGSAnpgvbnvgn.Margin = new System.Windows.Forms.Padding(4);
-            kdfahslfJHGSAnpgvbnvgn.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            kdfahslfJHGSAnpgvbnvgn.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            kdfahslfJHGSAnpgvbnvgn.Name = "kdfahslfJHGSAnpgvbnvgn";
-            kdfahslfJHGSAnpgvbnvgn.Size = new System.Drawing.Size(51, 22);
-            kdfahslfJHGSAnpgvbnvgn.TabIndex = 94;
-            kdfahslfJHGSAnpgvbnvgn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(kdfahslfJHGSAnpgvbnvgn, "selects the assist level for the Eco mode in profile 1");
-            kdfahslfJHGSAnpgvbnvgn.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            kdfahslfJHGSAnpgvbnvgn.ValueChanged += new System.EventHandler(bnrektnbgskjdvbkjbeave);
+            supportEco1ComboBox.Enabled = false;
+            supportEco1ComboBox.Location = new System.Drawing.Point(191, 213);
+            supportEco1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            supportEco1ComboBox.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            supportEco1ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            supportEco1ComboBox.Name = "supportEco1ComboBox";
+            supportEco1ComboBox.Size = new System.Drawing.Size(51, 22);
+            supportEco1ComboBox.TabIndex = 94;
+            supportEco1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(supportEco1ComboBox, "selects the assist level for the Eco mode in profile 1");
+            supportEco1ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            supportEco1ComboBox.ValueChanged += new System.EventHandler(supportEco1ComboBox_ValueChanged);
             // 
-            // dksahfkafgjJSoirtenbio
+            // profile1Label
             // 
-            dksahfkafgjJSoirtenbio.AutoSize = true;
-            dksahfkafgjJSoirtenbio.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            dksahfkafgjJSoirtenbio.Location = new System.Drawing.Point(181, 193);
-            dksahfkafgjJSoirtenbio.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            dksahfkafgjJSoirtenbio.Name = "dksahfkafgjJSoirtenbio";
-            dksahfkafgjJSoirtenbio.Size = new System.Drawing.Size(59, 17);
-            dksahfkafgjJSoirtenbio.TabIndex = 97;
-            dksahfkafgjJSoirtenbio.Text = "profile 1";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(dksahfkafgjJSoirtenbio, "shows the actual destination of the bike");
+            profile1Label.AutoSize = true;
+            profile1Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            profile1Label.Location = new System.Drawing.Point(181, 193);
+            profile1Label.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            profile1Label.Name = "profile1Label";
+            profile1Label.Size = new System.Drawing.Size(59, 17);
+            profile1Label.TabIndex = 97;
+            profile1Label.Text = "profile 1";
+            toolTip.SetToolTip(profile1Label, "shows the actual destination of the bike");
             // 
-            // djsfhakjaHJJSnbtrengpn
+            // profile2Label
             // 
-            djsfhakjaHJJSnbtrengpn.AutoSize = true;
-            djsfhakjaHJJSnbtrengpn.Location = new System.Drawing.Point(280, 193);
-            djsfhakjaHJJSnbtrengpn.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            djsfhakjaHJJSnbtrengpn.Name = "djsfhakjaHJJSnbtrengpn";
-            djsfhakjaHJJSnbtrengpn.Size = new System.Drawing.Size(59, 17);
-            djsfhakjaHJJSnbtrengpn.TabIndex = 104;
-            djsfhakjaHJJSnbtrengpn.Text = "profile 2";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(djsfhakjaHJJSnbtrengpn, "shows the actual destination of the bike");
+            profile2Label.AutoSize = true;
+            profile2Label.Location = new System.Drawing.Point(280, 193);
+            profile2Label.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            profile2Label.Name = "profile2Label";
+            profile2Label.Size = new System.Drawing.Size(59, 17);
+            profile2Label.TabIndex = 104;
+            profile2Label.Text = "profile 2";
+            toolTip.SetToolTip(profile2Label, "shows the actual destination of the bike");
             // 
-            // fkdghsklhdfajbhprtnhgb
+            // supportBoost2ComboBox
             // 
-            fkdghsklhdfajbhprtnhgb.Enabled = false;
-            fkdghsklhdfajbhprtnhgb.Location = new System.Drawing.Point(289, 263);
-            fkdghsklhdfajbhprtnhgb.Margin = new System.Windows.Forms.Padding(4);
-            fkdghsklhdfajbhprtnhgb.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            fkdghsklhdfajbhprtnhgb.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            fkdghsklhdfajbhprtnhgb.Name = "fkdghsklhdfajbhprtnhgb";
-            fkdghsklhdfajbhprtnhgb.Size = new System.Drawing.Size(51, 22);
-            fkdghsklhdfajbhprtnhgb.TabIndex = 103;
-            fkdghsklhdfajbhprtnhgb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(fkdghsklhdfajbhprtnhgb, "selects the assist level for the Boost mode in profile 2");
-            fkdghsklhdfajbhprtnhgb.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            fkdghsklhdfajbhprtnhgb.ValueChanged += new System.EventHandler(vnbjketrntreklbgfvjrbe);
+            supportBoost2ComboBox.Enabled = false;
+            supportBoost2ComboBox.Location = new System.Drawing.Point(289, 263);
+            supportBoost2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            supportBoost2ComboBox.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            supportBoost2ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            supportBoost2ComboBox.Name = "supportBoost2ComboBox";
+            supportBoost2ComboBox.Size = new System.Drawing.Size(51, 22);
+            supportBoost2ComboBox.TabIndex = 103;
+            supportBoost2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(supportBoost2ComboBox, "selects the assist level for the Boost mode in profile 2");
+            supportBoost2ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            supportBoost2ComboBox.ValueChanged += new System.EventHandler(supportBoost2ComboBox_ValueChanged);
             // 
-            // KHSJGDFJdjfsftnwbgidst
+            // supportTrail2ComboBox
             // 
-            KHSJGDFJdjfsftnwbgidst.Enabled = false;
-            KHSJGDFJdjfsftnwbgidst.Location = new System.Drawing.Point(289, 239);
-            KHSJGDFJdjfsftnwbgidst.Margin = new System.Windows.Forms.Padding(4);
-            KHSJGDFJdjfsftnwbgidst.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            KHSJGDFJdjfsftnwbgidst.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            KHSJGDFJdjfsftnwbgidst.Name = "KHSJGDFJdjfsftnwbgidst";
-            KHSJGDFJdjfsftnwbgidst.Size = new System.Drawing.Size(51, 22);
-            KHSJGDFJdjfsftnwbgidst.TabIndex = 102;
-            KHSJGDFJdjfsftnwbgidst.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(KHSJGDFJdjfsftnwbgidst, "selects the assist level for the Trail mode in profile 2");
-            KHSJGDFJdjfsftnwbgidst.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            KHSJGDFJdjfsftnwbgidst.ValueChanged += new System.EventHandler(vnekrgjwhelvkljtberwje);
+            supportTrail2ComboBox.Enabled = false;
+            supportTrail2ComboBox.Location = new System.Drawing.Point(289, 239);
+            supportTrail2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            supportTrail2ComboBox.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            supportTrail2ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            supportTrail2ComboBox.Name = "supportTrail2ComboBox";
+            supportTrail2ComboBox.Size = new System.Drawing.Size(51, 22);
+            supportTrail2ComboBox.TabIndex = 102;
+            supportTrail2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(supportTrail2ComboBox, "selects the assist level for the Trail mode in profile 2");
+            supportTrail2ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            supportTrail2ComboBox.ValueChanged += new System.EventHandler(supportTrail2ComboBox_ValueChanged);
             // 
-            // JGjhgdfsjeHFGslhkndsfs
+            // supportEco2ComboBox
             // 
-            JGjhgdfsjeHFGslhkndsfs.Enabled = false;
-            JGjhgdfsjeHFGslhkndsfs.Location = new System.Drawing.Point(289, 213);
-            JGjhgdfsjeHFGslhkndsfs.Margin = new System.Windows.Forms.Padding(4);
-            JGjhgdfsjeHFGslhkndsfs.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            JGjhgdfsjeHFGslhkndsfs.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            JGjhgdfsjeHFGslhkndsfs.Name = "JGjhgdfsjeHFGslhkndsfs";
-            JGjhgdfsjeHFGslhkndsfs.Size = new System.Drawing.Size(51, 22);
-            JGjhgdfsjeHFGslhkndsfs.TabIndex = 101;
-            JGjhgdfsjeHFGslhkndsfs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGjhgdfsjeHFGslhkndsfs, "selects the assist level for the Eco mode in profile 2");
-            JGjhgdfsjeHFGslhkndsfs.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            JGjhgdfsjeHFGslhkndsfs.ValueChanged += new System.EventHandler(gbejkrvbgjrewbvjbefgjb);
+            supportEco2ComboBox.Enabled = false;
+            supportEco2ComboBox.Location = new System.Drawing.Point(289, 213);
+            supportEco2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            supportEco2ComboBox.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
+            supportEco2ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            supportEco2ComboBox.Name = "supportEco2ComboBox";
+            supportEco2ComboBox.Size = new System.Drawing.Size(51, 22);
+            supportEco2ComboBox.TabIndex = 101;
+            supportEco2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(supportEco2ComboBox, "selects the assist level for the Eco mode in profile 2");
+            supportEco2ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            supportEco2ComboBox.ValueChanged += new System.EventHandler(supportEco2ComboBox_ValueChanged);
             // 
-            // HGFGderzgfsdwhnfkljhnf
+            // torqueBoost2ComboBox
             // 
-            HGFGderzgfsdwhnfkljhnf.Enabled = false;
-            HGFGderzgfsdwhnfkljhnf.Location = new System.Drawing.Point(289, 340);
-            HGFGderzgfsdwhnfkljhnf.Margin = new System.Windows.Forms.Padding(4);
-            HGFGderzgfsdwhnfkljhnf.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            HGFGderzgfsdwhnfkljhnf.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            HGFGderzgfsdwhnfkljhnf.Name = "HGFGderzgfsdwhnfkljhnf";
-            HGFGderzgfsdwhnfkljhnf.Size = new System.Drawing.Size(51, 22);
-            HGFGderzgfsdwhnfkljhnf.TabIndex = 119;
-            HGFGderzgfsdwhnfkljhnf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(HGFGderzgfsdwhnfkljhnf, "selects the max. torque for the Boost mode in profile 2");
-            HGFGderzgfsdwhnfkljhnf.Value = new decimal(new int[] { 20, 0, 0, 0 });
-            HGFGderzgfsdwhnfkljhnf.ValueChanged += new System.EventHandler(abnernuwgbvtlrjasdvjad);
+            torqueBoost2ComboBox.Enabled = false;
+            torqueBoost2ComboBox.Location = new System.Drawing.Point(289, 340);
+            torqueBoost2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueBoost2ComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueBoost2ComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueBoost2ComboBox.Name = "torqueBoost2ComboBox";
+            torqueBoost2ComboBox.Size = new System.Drawing.Size(51, 22);
+            torqueBoost2ComboBox.TabIndex = 119;
+            torqueBoost2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueBoost2ComboBox, "selects the max. torque for the Boost mode in profile 2");
+            torqueBoost2ComboBox.Value = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueBoost2ComboBox.ValueChanged += new System.EventHandler(torqueBoost2ComboBox_ValueChanged);
             // 
-            // GDGdhsfdahewrkhgflvkhg
+            // torqueTrail2ComboBox
             // 
-            GDGdhsfdahewrkhgflvkhg.Enabled = false;
-            GDGdhsfdahewrkhgflvkhg.Location = new System.Drawing.Point(289, 316);
-            GDGdhsfdahewrkhgflvkhg.Margin = new System.Windows.Forms.Padding(4);
-            GDGdhsfdahewrkhgflvkhg.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            GDGdhsfdahewrkhgflvkhg.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            GDGdhsfdahewrkhgflvkhg.Name = "GDGdhsfdahewrkhgflvkhg";
-            GDGdhsfdahewrkhgflvkhg.Size = new System.Drawing.Size(51, 22);
-            GDGdhsfdahewrkhgflvkhg.TabIndex = 118;
-            GDGdhsfdahewrkhgflvkhg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(GDGdhsfdahewrkhgflvkhg, "selects the max. torque for the Trail mode in profile 2");
-            GDGdhsfdahewrkhgflvkhg.Value = new decimal(new int[] { 20, 0, 0, 0 });
-            GDGdhsfdahewrkhgflvkhg.ValueChanged += new System.EventHandler(vnkrebgbwleukrbvgjbujw);
+            torqueTrail2ComboBox.Enabled = false;
+            torqueTrail2ComboBox.Location = new System.Drawing.Point(289, 316);
+            torqueTrail2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueTrail2ComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueTrail2ComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueTrail2ComboBox.Name = "torqueTrail2ComboBox";
+            torqueTrail2ComboBox.Size = new System.Drawing.Size(51, 22);
+            torqueTrail2ComboBox.TabIndex = 118;
+            torqueTrail2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueTrail2ComboBox, "selects the max. torque for the Trail mode in profile 2");
+            torqueTrail2ComboBox.Value = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueTrail2ComboBox.ValueChanged += new System.EventHandler(torqueTrail2ComboBox_ValueChanged);
             // 
-            // JGjgfdsezFDGsbkxdfnbkx
+            // torqueEco2ComboBox
             // 
-            JGjgfdsezFDGsbkxdfnbkx.Enabled = false;
-            JGjgfdsezFDGsbkxdfnbkx.Location = new System.Drawing.Point(289, 290);
-            JGjgfdsezFDGsbkxdfnbkx.Margin = new System.Windows.Forms.Padding(4);
-            JGjgfdsezFDGsbkxdfnbkx.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            JGjgfdsezFDGsbkxdfnbkx.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            JGjgfdsezFDGsbkxdfnbkx.Name = "JGjgfdsezFDGsbkxdfnbkx";
-            JGjgfdsezFDGsbkxdfnbkx.Size = new System.Drawing.Size(51, 22);
-            JGjgfdsezFDGsbkxdfnbkx.TabIndex = 117;
-            JGjgfdsezFDGsbkxdfnbkx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGjgfdsezFDGsbkxdfnbkx, "selects the max. torque for the Eco mode in profile 2");
-            JGjgfdsezFDGsbkxdfnbkx.Value = new decimal(new int[] { 20, 0, 0, 0 });
-            JGjgfdsezFDGsbkxdfnbkx.ValueChanged += new System.EventHandler(evnbrejtrbguvfgurbevur);
+            torqueEco2ComboBox.Enabled = false;
+            torqueEco2ComboBox.Location = new System.Drawing.Point(289, 290);
+            torqueEco2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueEco2ComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueEco2ComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueEco2ComboBox.Name = "torqueEco2ComboBox";
+            torqueEco2ComboBox.Size = new System.Drawing.Size(51, 22);
+            torqueEco2ComboBox.TabIndex = 117;
+            torqueEco2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueEco2ComboBox, "selects the max. torque for the Eco mode in profile 2");
+            torqueEco2ComboBox.Value = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueEco2ComboBox.ValueChanged += new System.EventHandler(torqueEco2ComboBox_ValueChanged);
             // 
-            // JGsfjgasdewHEbnfdkhbnf
+            // torqueBoost1ComboBox
             // 
-            JGsfjgasdewHEbnfdkhbnf.Enabled = false;
-            JGsfjgasdewHEbnfdkhbnf.Location = new System.Drawing.Point(191, 340);
-            JGsfjgasdewHEbnfdkhbnf.Margin = new System.Windows.Forms.Padding(4);
-            JGsfjgasdewHEbnfdkhbnf.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            JGsfjgasdewHEbnfdkhbnf.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            JGsfjgasdewHEbnfdkhbnf.Name = "JGsfjgasdewHEbnfdkhbnf";
-            JGsfjgasdewHEbnfdkhbnf.Size = new System.Drawing.Size(51, 22);
-            JGsfjgasdewHEbnfdkhbnf.TabIndex = 113;
-            JGsfjgasdewHEbnfdkhbnf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGsfjgasdewHEbnfdkhbnf, "selects the max. torque for the Boost mode in profile 1");
-            JGsfjgasdewHEbnfdkhbnf.Value = new decimal(new int[] { 20, 0, 0, 0 });
-            JGsfjgasdewHEbnfdkhbnf.ValueChanged += new System.EventHandler(vnakwebjrsedvfbsajdfaj);
+            torqueBoost1ComboBox.Enabled = false;
+            torqueBoost1ComboBox.Location = new System.Drawing.Point(191, 340);
+            torqueBoost1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueBoost1ComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueBoost1ComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueBoost1ComboBox.Name = "torqueBoost1ComboBox";
+            torqueBoost1ComboBox.Size = new System.Drawing.Size(51, 22);
+            torqueBoost1ComboBox.TabIndex = 113;
+            torqueBoost1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueBoost1ComboBox, "selects the max. torque for the Boost mode in profile 1");
+            torqueBoost1ComboBox.Value = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueBoost1ComboBox.ValueChanged += new System.EventHandler(torqueBoost1ComboBox_ValueChanged);
             // 
-            // BGVNVXHfvghsahncfvkhnc
+            // torqueTrail1ComboBox
             // 
-            BGVNVXHfvghsahncfvkhnc.Enabled = false;
-            BGVNVXHfvghsahncfvkhnc.Location = new System.Drawing.Point(191, 316);
-            BGVNVXHfvghsahncfvkhnc.Margin = new System.Windows.Forms.Padding(4);
-            BGVNVXHfvghsahncfvkhnc.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            BGVNVXHfvghsahncfvkhnc.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            BGVNVXHfvghsahncfvkhnc.Name = "BGVNVXHfvghsahncfvkhnc";
-            BGVNVXHfvghsahncfvkhnc.Size = new System.Drawing.Size(51, 22);
-            BGVNVXHfvghsahncfvkhnc.TabIndex = 112;
-            BGVNVXHfvghsahncfvkhnc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(BGVNVXHfvghsahncfvkhnc, "selects the max. torque for the Trail mode in profile 1");
-            BGVNVXHfvghsahncfvkhnc.Value = new decimal(new int[] { 20, 0, 0, 0 });
-            BGVNVXHfvghsahncfvkhnc.ValueChanged += new System.EventHandler(vnekjtbretwehugvnbadsf);
+            torqueTrail1ComboBox.Enabled = false;
+            torqueTrail1ComboBox.Location = new System.Drawing.Point(191, 316);
+            torqueTrail1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueTrail1ComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueTrail1ComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueTrail1ComboBox.Name = "torqueTrail1ComboBox";
+            torqueTrail1ComboBox.Size = new System.Drawing.Size(51, 22);
+            torqueTrail1ComboBox.TabIndex = 112;
+            torqueTrail1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueTrail1ComboBox, "selects the max. torque for the Trail mode in profile 1");
+            torqueTrail1ComboBox.Value = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueTrail1ComboBox.ValueChanged += new System.EventHandler(torqueTrail1ComboBox_ValueChanged);
             // 
-            // JGbJBvgfdhsaNvhfdlkvhf
+            // torqueEco1ComboBox
             // 
-            JGbJBvgfdhsaNvhfdlkvhf.Enabled = false;
-            JGbJBvgfdhsaNvhfdlkvhf.Location = new System.Drawing.Point(191, 290);
-            JGbJBvgfdhsaNvhfdlkvhf.Margin = new System.Windows.Forms.Padding(4);
-            JGbJBvgfdhsaNvhfdlkvhf.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            JGbJBvgfdhsaNvhfdlkvhf.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            JGbJBvgfdhsaNvhfdlkvhf.Name = "JGbJBvgfdhsaNvhfdlkvhf";
-            JGbJBvgfdhsaNvhfdlkvhf.Size = new System.Drawing.Size(51, 22);
-            JGbJBvgfdhsaNvhfdlkvhf.TabIndex = 111;
-            JGbJBvgfdhsaNvhfdlkvhf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGbJBvgfdhsaNvhfdlkvhf, "selects the max. torque for the Eco mode in profile 1");
-            JGbJBvgfdhsaNvhfdlkvhf.Value = new decimal(new int[] { 20, 0, 0, 0 });
-            JGbJBvgfdhsaNvhfdlkvhf.ValueChanged += new System.EventHandler(vnjdbvjfsbgkrjsteajgfv);
+            torqueEco1ComboBox.Enabled = false;
+            torqueEco1ComboBox.Location = new System.Drawing.Point(191, 290);
+            torqueEco1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueEco1ComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueEco1ComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueEco1ComboBox.Name = "torqueEco1ComboBox";
+            torqueEco1ComboBox.Size = new System.Drawing.Size(51, 22);
+            torqueEco1ComboBox.TabIndex = 111;
+            torqueEco1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueEco1ComboBox, "selects the max. torque for the Eco mode in profile 1");
+            torqueEco1ComboBox.Value = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueEco1ComboBox.ValueChanged += new System.EventHandler(torqueEco1ComboBox_ValueChanged);
             // 
-            // BJJDSGFjdfewdknfvkdknf
+            // startupBoost2ComboBox
             // 
-            BJJDSGFjdfewdknfvkdknf.Enabled = false;
-            BJJDSGFjdfewdknfvkdknf.Location = new System.Drawing.Point(289, 417);
-            BJJDSGFjdfewdknfvkdknf.Margin = new System.Windows.Forms.Padding(4);
-            BJJDSGFjdfewdknfvkdknf.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            BJJDSGFjdfewdknfvkdknf.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            BJJDSGFjdfewdknfvkdknf.Name = "BJJDSGFjdfewdknfvkdknf";
-            BJJDSGFjdfewdknfvkdknf.Size = new System.Drawing.Size(51, 22);
-            BJJDSGFjdfewdknfvkdknf.TabIndex = 134;
-            BJJDSGFjdfewdknfvkdknf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(BJJDSGFjdfewdknfvkdknf, "selects the start level for the Boost mode in profile 2");
-            BJJDSGFjdfewdknfvkdknf.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            BJJDSGFjdfewdknfvkdknf.ValueChanged += new System.EventHandler(aebnrklewnbgirugfvkdsa);
+            startupBoost2ComboBox.Enabled = false;
+            startupBoost2ComboBox.Location = new System.Drawing.Point(289, 417);
+            startupBoost2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            startupBoost2ComboBox.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            startupBoost2ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            startupBoost2ComboBox.Name = "startupBoost2ComboBox";
+            startupBoost2ComboBox.Size = new System.Drawing.Size(51, 22);
+            startupBoost2ComboBox.TabIndex = 134;
+            startupBoost2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(startupBoost2ComboBox, "selects the start level for the Boost mode in profile 2");
+            startupBoost2ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            startupBoost2ComboBox.ValueChanged += new System.EventHandler(startupBoost2ComboBox_ValueChanged);
             // 
-            // JGJfdgsaejwJHnfdkjlnfd
+            // startupTrail2ComboBox
             // 
-            JGJfdgsaejwJHnfdkjlnfd.Enabled = false;
-            JGJfdgsaejwJHnfdkjlnfd.Location = new System.Drawing.Point(289, 393);
-            JGJfdgsaejwJHnfdkjlnfd.Margin = new System.Windows.Forms.Padding(4);
-            JGJfdgsaejwJHnfdkjlnfd.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            JGJfdgsaejwJHnfdkjlnfd.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            JGJfdgsaejwJHnfdkjlnfd.Name = "JGJfdgsaejwJHnfdkjlnfd";
-            JGJfdgsaejwJHnfdkjlnfd.Size = new System.Drawing.Size(51, 22);
-            JGJfdgsaejwJHnfdkjlnfd.TabIndex = 133;
-            JGJfdgsaejwJHnfdkjlnfd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGJfdgsaejwJHnfdkjlnfd, "selects the start level for the Trail mode in profile 2");
-            JGJfdgsaejwJHnfdkjlnfd.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            JGJfdgsaejwJHnfdkjlnfd.ValueChanged += new System.EventHandler(avsanbrewiughvkdafhngb);
+            startupTrail2ComboBox.Enabled = false;
+            startupTrail2ComboBox.Location = new System.Drawing.Point(289, 393);
+            startupTrail2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            startupTrail2ComboBox.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            startupTrail2ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            startupTrail2ComboBox.Name = "startupTrail2ComboBox";
+            startupTrail2ComboBox.Size = new System.Drawing.Size(51, 22);
+            startupTrail2ComboBox.TabIndex = 133;
+            startupTrail2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(startupTrail2ComboBox, "selects the start level for the Trail mode in profile 2");
+            startupTrail2ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            startupTrail2ComboBox.ValueChanged += new System.EventHandler(startupTrail2ComboBox_ValueChanged);
             // 
-            // bgdjsadfewajJgnbfkdgnb
+            // startupEco2ComboBox
             // 
-            bgdjsadfewajJgnbfkdgnb.Enabled = false;
-            bgdjsadfewajJgnbfkdgnb.Location = new System.Drawing.Point(289, 367);
-            bgdjsadfewajJgnbfkdgnb.Margin = new System.Windows.Forms.Padding(4);
-            bgdjsadfewajJgnbfkdgnb.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            bgdjsadfewajJgnbfkdgnb.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            bgdjsadfewajJgnbfkdgnb.Name = "bgdjsadfewajJgnbfkdgnb";
-            bgdjsadfewajJgnbfkdgnb.Size = new System.Drawing.Size(51, 22);
-            bgdjsadfewajJgnbfkdgnb.TabIndex = 132;
-            bgdjsadfewajJgnbfkdgnb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(bgdjsadfewajJgnbfkdgnb, "selects the start level for the Eco mode in profile 2");
-            bgdjsadfewajJgnbfkdgnb.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            bgdjsadfewajJgnbfkdgnb.ValueChanged += new System.EventHandler(abnrkewbnevkjbrbegfwqf);
+            startupEco2ComboBox.Enabled = false;
+            startupEco2ComboBox.Location = new System.Drawing.Point(289, 367);
+            startupEco2ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            startupEco2ComboBox.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            startupEco2ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            startupEco2ComboBox.Name = "startupEco2ComboBox";
+            startupEco2ComboBox.Size = new System.Drawing.Size(51, 22);
+            startupEco2ComboBox.TabIndex = 132;
+            startupEco2ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(startupEco2ComboBox, "selects the start level for the Eco mode in profile 2");
+            startupEco2ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            startupEco2ComboBox.ValueChanged += new System.EventHandler(startupEco2ComboBox_ValueChanged);
             // 
-            // sdafnkHHDSFHDfbhalkfbh
+            // startupBoost1ComboBox
             // 
-            sdafnkHHDSFHDfbhalkfbh.Enabled = false;
-            sdafnkHHDSFHDfbhalkfbh.Location = new System.Drawing.Point(191, 417);
-            sdafnkHHDSFHDfbhalkfbh.Margin = new System.Windows.Forms.Padding(4);
-            sdafnkHHDSFHDfbhalkfbh.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            sdafnkHHDSFHDfbhalkfbh.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            sdafnkHHDSFHDfbhalkfbh.Name = "sdafnkHHDSFHDfbhalkfbh";
-            sdafnkHHDSFHDfbhalkfbh.Size = new System.Drawing.Size(51, 22);
-            sdafnkHHDSFHDfbhalkfbh.TabIndex = 128;
-            sdafnkHHDSFHDfbhalkfbh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(sdafnkHHDSFHDfbhalkfbh, "selects the start level for the Boost mode in profile 1");
-            sdafnkHHDSFHDfbhalkfbh.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            sdafnkHHDSFHDfbhalkfbh.ValueChanged += new System.EventHandler(vanbrebgkgvurbtjewkgrj);
+            startupBoost1ComboBox.Enabled = false;
+            startupBoost1ComboBox.Location = new System.Drawing.Point(191, 417);
+            startupBoost1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            startupBoost1ComboBox.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            startupBoost1ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            startupBoost1ComboBox.Name = "startupBoost1ComboBox";
+            startupBoost1ComboBox.Size = new System.Drawing.Size(51, 22);
+            startupBoost1ComboBox.TabIndex = 128;
+            startupBoost1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(startupBoost1ComboBox, "selects the start level for the Boost mode in profile 1");
+            startupBoost1ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            startupBoost1ComboBox.ValueChanged += new System.EventHandler(startupBoost1ComboBox_ValueChanged);
             // 
-            // JGfdshjSFGHSHvjdsagvjd
+            // startupTrail1ComboBox
             // 
-            JGfdshjSFGHSHvjdsagvjd.Enabled = false;
-            JGfdshjSFGHSHvjdsagvjd.Location = new System.Drawing.Point(191, 393);
-            JGfdshjSFGHSHvjdsagvjd.Margin = new System.Windows.Forms.Padding(4);
-            JGfdshjSFGHSHvjdsagvjd.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            JGfdshjSFGHSHvjdsagvjd.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            JGfdshjSFGHSHvjdsagvjd.Name = "JGfdshjSFGHSHvjdsagvjd";
-            JGfdshjSFGHSHvjdsagvjd.Size = new System.Drawing.Size(51, 22);
-            JGfdshjSFGHSHvjdsagvjd.TabIndex = 127;
-            JGfdshjSFGHSHvjdsagvjd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JGfdshjSFGHSHvjdsagvjd, "selects the start level for the Trail mode in profile 1");
-            JGfdshjSFGHSHvjdsagvjd.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            JGfdshjSFGHSHvjdsagvjd.ValueChanged += new System.EventHandler(avbnrkenbgbvrtekjbejrb);
+            startupTrail1ComboBox.Enabled = false;
+            startupTrail1ComboBox.Location = new System.Drawing.Point(191, 393);
+            startupTrail1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            startupTrail1ComboBox.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            startupTrail1ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            startupTrail1ComboBox.Name = "startupTrail1ComboBox";
+            startupTrail1ComboBox.Size = new System.Drawing.Size(51, 22);
+            startupTrail1ComboBox.TabIndex = 127;
+            startupTrail1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(startupTrail1ComboBox, "selects the start level for the Trail mode in profile 1");
+            startupTrail1ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            startupTrail1ComboBox.ValueChanged += new System.EventHandler(startupTrail1ComboBox_ValueChanged);
             // 
-            // HJGSHJFGdshhebjgbadbjg
+            // startupEco1ComboBox
             // 
-            HJGSHJFGdshhebjgbadbjg.Enabled = false;
-            HJGSHJFGdshhebjgbadbjg.Location = new System.Drawing.Point(191, 367);
-            HJGSHJFGdshhebjgbadbjg.Margin = new System.Windows.Forms.Padding(4);
-            HJGSHJFGdshhebjgbadbjg.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-            HJGSHJFGdshhebjgbadbjg.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            HJGSHJFGdshhebjgbadbjg.Name = "HJGSHJFGdshhebjgbadbjg";
-            HJGSHJFGdshhebjgbadbjg.Size = new System.Drawing.Size(51, 22);
-            HJGSHJFGdshhebjgbadbjg.TabIndex = 126;
-            HJGSHJFGdshhebjgbadbjg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(HJGSHJFGdshhebjgbadbjg, "selects the start level for the Eco mode in profile 1");
-            HJGSHJFGdshhebjgbadbjg.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            HJGSHJFGdshhebjgbadbjg.ValueChanged += new System.EventHandler(vanskjrebsarjbfvfjkevj);
+            startupEco1ComboBox.Enabled = false;
+            startupEco1ComboBox.Location = new System.Drawing.Point(191, 367);
+            startupEco1ComboBox.Margin = new System.Windows.Forms.Padding(4);
+            startupEco1ComboBox.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            startupEco1ComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            startupEco1ComboBox.Name = "startupEco1ComboBox";
+            startupEco1ComboBox.Size = new System.Drawing.Size(51, 22);
+            startupEco1ComboBox.TabIndex = 126;
+            startupEco1ComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(startupEco1ComboBox, "selects the start level for the Eco mode in profile 1");
+            startupEco1ComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            startupEco1ComboBox.ValueChanged += new System.EventHandler(startupEco1ComboBox_ValueChanged);
             // 
-            // HFGHSDHJSWHSSvkfdgbvkf
+            // activeProfileComboBox
             // 
-            HFGHSDHJSWHSSvkfdgbvkf.Enabled = false;
-            HFGHSDHJSWHSSvkfdgbvkf.Location = new System.Drawing.Point(253, 475);
-            HFGHSDHJSWHSSvkfdgbvkf.Margin = new System.Windows.Forms.Padding(4);
-            HFGHSDHJSWHSSvkfdgbvkf.Maximum = new decimal(new int[] { 2, 0, 0, 0 });
-            HFGHSDHJSWHSSvkfdgbvkf.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            HFGHSDHJSWHSSvkfdgbvkf.Name = "HFGHSDHJSWHSSvkfdgbvkf";
-            HFGHSDHJSWHSSvkfdgbvkf.Size = new System.Drawing.Size(40, 22);
-            HFGHSDHJSWHSSvkfdgbvkf.TabIndex = 139;
-            HFGHSDHJSWHSSvkfdgbvkf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(HFGHSDHJSWHSSvkfdgbvkf, "selects the active profile");
-            HFGHSDHJSWHSSvkfdgbvkf.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            HFGHSDHJSWHSSvkfdgbvkf.ValueChanged += new System.EventHandler(vnaeksbbrvdsjkbjeragff);
+            activeProfileComboBox.Enabled = false;
+            activeProfileComboBox.Location = new System.Drawing.Point(253, 475);
+            activeProfileComboBox.Margin = new System.Windows.Forms.Padding(4);
+            activeProfileComboBox.Maximum = new decimal(new int[] { 2, 0, 0, 0 });
+            activeProfileComboBox.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            activeProfileComboBox.Name = "activeProfileComboBox";
+            activeProfileComboBox.Size = new System.Drawing.Size(40, 22);
+            activeProfileComboBox.TabIndex = 139;
+            activeProfileComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(activeProfileComboBox, "selects the active profile");
+            activeProfileComboBox.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            activeProfileComboBox.ValueChanged += new System.EventHandler(activeProfileComboBox_ValueChanged);
             // 
-            // JHJSDGHJKJSDJjhgbvdjhg
+            // torqueRangeMaxComboBox
             // 
-            JHJSDGHJKJSDJjhgbvdjhg.Enabled = false;
-            JHJSDGHJKJSDJjhgbvdjhg.Location = new System.Drawing.Point(288, 134);
-            JHJSDGHJKJSDJjhgbvdjhg.Margin = new System.Windows.Forms.Padding(4);
-            JHJSDGHJKJSDJjhgbvdjhg.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
-            JHJSDGHJKJSDJjhgbvdjhg.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
-            JHJSDGHJKJSDJjhgbvdjhg.Name = "JHJSDGHJKJSDJjhgbvdjhg";
-            JHJSDGHJKJSDJjhgbvdjhg.Size = new System.Drawing.Size(52, 22);
-            JHJSDGHJKJSDJjhgbvdjhg.TabIndex = 142;
-            JHJSDGHJKJSDJjhgbvdjhg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(JHJSDGHJKJSDJjhgbvdjhg, "selects the max. value for the max. torque range (EP8: 20Nm-85Nm / EP8-RS:20Nm-60N" +
+            torqueRangeMaxComboBox.Enabled = false;
+            torqueRangeMaxComboBox.Location = new System.Drawing.Point(288, 134);
+            torqueRangeMaxComboBox.Margin = new System.Windows.Forms.Padding(4);
+            torqueRangeMaxComboBox.Maximum = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueRangeMaxComboBox.Minimum = new decimal(new int[] { 20, 0, 0, 0 });
+            torqueRangeMaxComboBox.Name = "torqueRangeMaxComboBox";
+            torqueRangeMaxComboBox.Size = new System.Drawing.Size(52, 22);
+            torqueRangeMaxComboBox.TabIndex = 142;
+            torqueRangeMaxComboBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            toolTip.SetToolTip(torqueRangeMaxComboBox, "selects the max. value for the max. torque range (EP8: 20Nm-85Nm / EP8-RS:20Nm-60N" +
         "m)");
-            JHJSDGHJKJSDJjhgbvdjhg.Value = new decimal(new int[] { 85, 0, 0, 0 });
-            JHJSDGHJKJSDJjhgbvdjhg.ValueChanged += new System.EventHandler(adrfvnbksetrnkjtserkjg);
+            torqueRangeMaxComboBox.Value = new decimal(new int[] { 85, 0, 0, 0 });
+            torqueRangeMaxComboBox.ValueChanged += new System.EventHandler(torqueRangeMaxComboBox_ValueChanged);
             // 
-            // dasfjhghjHFffbnkjngvkb
+            // setPowerTorqueButton
             // 
-            dasfjhghjHFffbnkjngvkb.Enabled = false;
-            dasfjhghjHFffbnkjngvkb.Location = new System.Drawing.Point(11, 162);
-            dasfjhghjHFffbnkjngvkb.Margin = new System.Windows.Forms.Padding(4);
-            dasfjhghjHFffbnkjngvkb.Name = "dasfjhghjHFffbnkjngvkb";
-            dasfjhghjHFffbnkjngvkb.Size = new System.Drawing.Size(331, 28);
-            dasfjhghjHFffbnkjngvkb.TabIndex = 85;
-            dasfjhghjHFffbnkjngvkb.Text = "set max. power and torque range";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(dasfjhghjHFffbnkjngvkb, "programs the selected max. peak power and max. torque range values to the bike");
-            dasfjhghjHFffbnkjngvkb.UseVisualStyleBackColor = true;
-            dasfjhghjHFffbnkjngvkb.Click += new System.EventHandler(nmvkierntwognvidsfnobn);
+            setPowerTorqueButton.Enabled = false;
+            setPowerTorqueButton.Location = new System.Drawing.Point(11, 162);
+            setPowerTorqueButton.Margin = new System.Windows.Forms.Padding(4);
+            setPowerTorqueButton.Name = "setPowerTorqueButton";
+            setPowerTorqueButton.Size = new System.Drawing.Size(331, 28);
+            setPowerTorqueButton.TabIndex = 85;
+            setPowerTorqueButton.Text = "set max. power and torque range";
+            toolTip.SetToolTip(setPowerTorqueButton, "programs the selected max. peak power and max. torque range values to the bike");
+            setPowerTorqueButton.UseVisualStyleBackColor = true;
+            setPowerTorqueButton.Click += new System.EventHandler(setPowerTorqueButton_Click);
             // 
-            // NKJGHSDJKGFDSgnfdsggnf
+            // standardDefaultsButton
             // 
-            NKJGHSDJKGFDSgnfdsggnf.Enabled = false;
-            NKJGHSDJKGFDSgnfdsggnf.ForeColor = System.Drawing.SystemColors.Highlight;
-            NKJGHSDJKGFDSgnfdsggnf.Location = new System.Drawing.Point(9, 567);
-            NKJGHSDJKGFDSgnfdsggnf.Margin = new System.Windows.Forms.Padding(4);
-            NKJGHSDJKGFDSgnfdsggnf.Name = "NKJGHSDJKGFDSgnfdsggnf";
-            NKJGHSDJKGFDSgnfdsggnf.Size = new System.Drawing.Size(331, 28);
-            NKJGHSDJKGFDSgnfdsggnf.TabIndex = 140;
-            NKJGHSDJKGFDSgnfdsggnf.Text = "select EP8 default values";
-            dhjggGGDDGGdgnbbsvgdkn.SetToolTip(NKJGHSDJKGFDSgnfdsggnf, "selects the default values for the EP8 drive unit (but does not program them to t" +
+            standardDefaultsButton.Enabled = false;
+            standardDefaultsButton.ForeColor = System.Drawing.SystemColors.Highlight;
+            standardDefaultsButton.Location = new System.Drawing.Point(9, 567);
+            standardDefaultsButton.Margin = new System.Windows.Forms.Padding(4);
+            standardDefaultsButton.Name = "standardDefaultsButton";
+            standardDefaultsButton.Size = new System.Drawing.Size(331, 28);
+            standardDefaultsButton.TabIndex = 140;
+            standardDefaultsButton.Text = "select EP8 default values";
+            toolTip.SetToolTip(standardDefaultsButton, "selects the default values for the EP8 drive unit (but does not program them to t" +
         "he bike!)");
-            NKJGHSDJKGFDSgnfdsggnf.UseVisualStyleBackColor = true;
-            NKJGHSDJKGFDSgnfdsggnf.Click += new System.EventHandler(evrnrtghiuorbinvritgio);
+            standardDefaultsButton.UseVisualStyleBackColor = true;
+            standardDefaultsButton.Click += new System.EventHandler(standardDefaultsButton_Click);
             // 
-            // JHJSGfdjsadeJgvkjldgvk
+            // setActiveProfileButton
             // 
-            JHJSGfdjsadeJgvkjldgvk.Enabled = false;
-            JHJSGfdjsadeJgvkjldgvk.Location = new System.Drawing.Point(9, 502);
+            setActiveProfileButton.Enabled = false;
+            setActiveProfileButton.Location = new System.Drawing.Point(9, 502);
         }
     }
 }

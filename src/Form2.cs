@@ -69,7 +69,7 @@ namespace syroRen
 		// captions in the language the main window shows
 		public void ApplyTexts()
 		{
-			if (Module1.cjd)
+			if (Module1.English)
 			{
 				Text = "additional licence keys";
 				toolTip.SetToolTip(okButton, "takes the entered licence keys");
@@ -81,7 +81,7 @@ namespace syroRen
 			}
 			foreach (TextBox key in keys)
 			{
-				toolTip.SetToolTip(key, Module1.cjd ? "enter an additional licence key" : "Geben Sie einen zusätzlichen Lizenzschlüssel ein");
+				toolTip.SetToolTip(key, Module1.English ? "enter an additional licence key" : "Geben Sie einen zusätzlichen Lizenzschlüssel ein");
 			}
 		}
 

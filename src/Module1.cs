@@ -10,40 +10,40 @@ namespace syroRen
 	internal static class Module1
 	{
 		// language: true English, false German
-		public static bool cjd = true;
+		public static bool English = true;
 		// model of the connected drive unit: EP8, EP801, EP600
-		public static bool cjx, cjv, cjt;
+		public static bool EP8, EP801, EP600;
 		// firmware number, too new / too old for this program
-		public static int cdx;
-		public static bool cdp, cdr;
+		public static int FirmwareNumber;
+		public static bool FirmwareTooNew, FirmwareTooOld;
 		// unit type of the drive unit (15 and 16: whole system)
-		public static uint byp;
+		public static uint UnitType;
 		// circumference on the bike [mm]
-		public static uint chu;
+		public static uint CircumferenceOnBike;
 		// reduced max. speed may not be programmed
-		public static bool cbb;
+		public static bool ReducedSpeedLocked;
 		// port open
-		public static bool ccl;
+		public static bool PortOpen;
 		// direct connection checked, drive unit activated
-		public static bool byr, byt;
+		public static bool DirectConnection, DriveUnitActivated;
 		// title marker
-		public static bool bzp;
+		public static bool TitleMarked;
 		// help requests and circumference warning stage
-		public static int bxp, bxr;
+		public static int HelpRequests, CircumferenceWarningStage;
 		// licence key entries
 		public static int cel;
 		// licence generator state
 		public static UInt32 bye, byd, byc, byb;
 		// one profile/mode entry: parts answered, values
-		public static bool cbr, cbn, cbj, cbx;
-		public static int cbv, cbt, cbp, cbl;
+		public static bool AssistPartRead, TorquePartRead, cbj, EntryRead;
+		public static int EntryNumber, EntryAssist, EntryTorque, EntryStart;
 		// checkbox flags
 		public static bool cjz, ckb, ckd, ckf, ckh, ckj, ckl;
 		public static bool bzn, bzl, bzj, bzh, bzf, bzd, bzb, byz, byx, byv;
 		public static bool cjr, cjp, cjn, cjl, cjj, cjh;
 		// window size without and with a model read
-		public static int can = 1060, cal = 715;
-		public static int caj = 1060, cah = 715;
+		public static int WidthWithoutModel = 1060, HeightWithoutModel = 715;
+		public static int WidthWithModel = 1060, HeightWithModel = 715;
 
 		public static void exit(int code)
 		{

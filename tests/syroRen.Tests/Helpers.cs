@@ -146,13 +146,13 @@ namespace syroRen.Tests
 
 		public App(string options = "", bool standIn = true)
 		{
-			Module1.cjd = true;
+			Module1.English = true;
 			Module1.cel = 0;
-			Module1.ccl = Module1.bzp = Module1.byr = Module1.byt = false;
-			Module1.bxp = Module1.bxr = 0;
-			Module1.cjx = Module1.cjv = Module1.cjt = Module1.cdp = Module1.cdr = Module1.cbb = false;
-			Module1.cdx = 0;
-			Module1.byp = Module1.chu = 0;
+			Module1.PortOpen = Module1.TitleMarked = Module1.DirectConnection = Module1.DriveUnitActivated = false;
+			Module1.HelpRequests = Module1.CircumferenceWarningStage = 0;
+			Module1.EP8 = Module1.EP801 = Module1.EP600 = Module1.FirmwareTooNew = Module1.FirmwareTooOld = Module1.ReducedSpeedLocked = false;
+			Module1.FirmwareNumber = 0;
+			Module1.UnitType = Module1.CircumferenceOnBike = 0;
 			Unit = standIn ? new StandIn(options) : null;
 			Form = Ui.Invoke(() => { var f = new Form1(); f.Show(); return f; });
 		}
@@ -242,16 +242,16 @@ namespace syroRen.Tests
 		/// <summary>Chooses the stand-in's port and opens it.</summary>
 		public void Open()
 		{
-			Set("dfghHDGDsfsdfnrioigion", Unit.Link);
-			Assert.Empty(Click("fhjdHDJHFGDhdhiosvdbnh"));
-			Assert.True(Module1.ccl);
+			Set("comPortComboBox", Unit.Link);
+			Assert.Empty(Click("openPortButton"));
+			Assert.True(Module1.PortOpen);
 		}
 
 		/// <summary>Opens the port and gets the information without a message.</summary>
 		public void OpenAndRead()
 		{
 			Open();
-			Assert.Empty(Click("fghjsgHJFHGdfiugvhbeii"));
+			Assert.Empty(Click("showInfoButton"));
 		}
 
 		public void Dispose()
@@ -277,7 +277,7 @@ namespace syroRen.Tests
 			{
 				timer.Stop();
 				Console.WriteLine("shown " + form.Visible);
-				var exit = (Button)typeof(Form1).GetField("dfahsgHDGDHfduebrttflu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				var exit = (Button)typeof(Form1).GetField("exitButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 				exit.PerformClick();
 			};
 			timer.Start();

@@ -22,11 +22,11 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				Success(app.Click("kleSHGDGkdgsdfdsglkkff"));
+				Success(app.Click("lightManualButton"));
 				Assert.Equal(1, app.Unit["light_mode"]);
-				Success(app.Click("fdadkKHKHSdlshjdbhnfdh"));
+				Success(app.Click("lightPermanentButton"));
 				Assert.Equal(2, app.Unit["light_mode"]);
-				Success(app.Click("ewwesKHHGDKdlsghnbkljs"));
+				Success(app.Click("lightOffButton"));
 				Assert.Equal(0, app.Unit["light_mode"]);
 			}
 		}
@@ -37,17 +37,17 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("kdhdfHKHDGFdjgbksjfdng", 90);
-				Success(app.Click("kfdnbvdKHDGFsgbvndsgkg"));
+				app.Set("remainingLightTimeComboBox", 90);
+				Success(app.Click("setRemainingLightTimeButton"));
 				Assert.Equal(90, app.Unit["light_time"]);
-				app.Set("fdsadKHHGDFjdndsgnbvnn", 4.5m);
-				Success(app.Click("knksdfhgKHDlfvhkjgvjrv"));
+				app.Set("lightPowerComboBox", 4.5m);
+				Success(app.Click("setLightPowerButton"));
 				Assert.Equal(450, app.Unit["light_power"]);
 
-				Assert.Empty(app.Click("fghjsgHJFHGdfiugvhbeii"));
-				Assert.Equal("90", app.Text("udajfJGDKFkdsnkjdfsvnn"));
-				Assert.Equal("4.50", app.Text("ofjhHJHLJjsdffdsbgvjsf"));
-				Assert.Equal("6.8", app.Text("jflriuFDSFvndgsdknbjkg"));
+				Assert.Empty(app.Click("showInfoButton"));
+				Assert.Equal("90", app.Text("remainingLightTimeValueLabel"));
+				Assert.Equal("4.50", app.Text("lightPowerValueLabel"));
+				Assert.Equal("6.8", app.Text("remainingLightEnergyValueLabel"));
 			}
 		}
 
@@ -57,15 +57,15 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("fkgdsdfhkJGGgkdjsvbkjk", 300);
-				app.Set("tshjgfjjJGJGqbeagjvbdb", 400);
-				app.Set("kahdsfgjGGHFfkhnbkltrk", 550);
-				app.Set("dksafhfJJSDJSgbvhkjgbv", 30);
-				app.Set("JHJSDGHJKJSDJjhgbvdjhg", 70);
-				Assert.Equal(new[] { Confirm }, Captions(app.Click("dasfjhghjHFffbnkjngvkb", cancel: true)));
+				app.Set("powerMaxEcoComboBox", 300);
+				app.Set("powerMaxTrailComboBox", 400);
+				app.Set("powerMaxBoostComboBox", 550);
+				app.Set("torqueRangeMinComboBox", 30);
+				app.Set("torqueRangeMaxComboBox", 70);
+				Assert.Equal(new[] { Confirm }, Captions(app.Click("setPowerTorqueButton", cancel: true)));
 				Assert.Equal(new[] { 500, 500, 500, 500 }, app.Unit.List("peak_power"));
 
-				Assert.Equal(new[] { Confirm, Saved }, Captions(app.Click("dasfjhghjHFffbnkjngvkb")));
+				Assert.Equal(new[] { Confirm, Saved }, Captions(app.Click("setPowerTorqueButton")));
 				// the EP8 has no FineTune mode: its value stays
 				Assert.Equal(new[] { 300, 400, 550, 500 }, app.Unit.List("peak_power"));
 				Assert.Equal(new[] { 30, 70 }, app.Unit.List("torque_range"));
@@ -79,26 +79,26 @@ namespace syroRen.Tests
 			{
 				app.OpenAndRead();
 				int[] defaults = app.Unit.Entries("defaults", "torque");
-				app.Set("kdfahslfJHGSAnpgvbnvgn", 4);
-				app.Set("JGbJBvgfdhsaNvhfdlkvhf", 44);
-				app.Set("HJGSHJFGdshhebjgbadbjg", 2);
-				Assert.Equal(new[] { Confirm, Saved }, Captions(app.Click("JGSDJFGdsjfeGvjfdsgvjf")));
+				app.Set("supportEco1ComboBox", 4);
+				app.Set("torqueEco1ComboBox", 44);
+				app.Set("startupEco1ComboBox", 2);
+				Assert.Equal(new[] { Confirm, Saved }, Captions(app.Click("setProfileValuesButton")));
 				Assert.Equal(4, app.Unit.Entries("profiles", "assist")[0]);
 				Assert.Equal(44, app.Unit.Entries("profiles", "torque")[0]);
 				Assert.Equal(2, app.Unit.Entries("profiles", "start")[0]);
 				Assert.Equal(defaults, app.Unit.Entries("defaults", "torque"));
 
 				// the default values button checks "default setting" too
-				app.Click("NKJGHSDJKGFDSgnfdsggnf");
-				Assert.True(app.Checked("djashJSDDDJDSvbjsdfvbj"));
-				Assert.Equal(new[] { Confirm, "Additional important information", Saved }, Captions(app.Click("JGSDJFGdsjfeGvjfdsgvjf")));
+				app.Click("standardDefaultsButton");
+				Assert.True(app.Checked("oemDefaultsCheckBox"));
+				Assert.Equal(new[] { Confirm, "Additional important information", Saved }, Captions(app.Click("setProfileValuesButton")));
 				foreach (string list in new[] { "profiles", "defaults" })
 				{
 					Assert.Equal(new[] { 3, 5, 10, 7, 8, 9 }, app.Unit.Entries(list, "assist"));
 					Assert.Equal(new[] { 34, 85, 85, 27, 85, 85 }, app.Unit.Entries(list, "torque"));
 					Assert.Equal(new[] { 5, 5, 5, 5, 5, 5 }, app.Unit.Entries(list, "start"));
 				}
-				Assert.False(app.Checked("djashJSDDDJDSvbjsdfvbj"));
+				Assert.False(app.Checked("oemDefaultsCheckBox"));
 			}
 		}
 
@@ -108,8 +108,8 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("HFGHSDHJSWHSSvkfdgbvkf", 2);
-				Success(app.Click("JHJSGfdjsadeJgvkjldgvk"));
+				app.Set("activeProfileComboBox", 2);
+				Success(app.Click("setActiveProfileButton"));
 				Assert.Equal(2, app.Unit["active_profile"]);
 			}
 		}
@@ -120,19 +120,19 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("JHDJKFsfjfasevbhjdbvbh", true);
-				Assert.True(app.Visible("dsjfhjJHSGJDFbkfdsbbkf"));
-				app.Set("dfaskhfjjewadbjfdndbjf", 13);
-				app.Set("dsjfhjJHSGJDFbkfdsbbkf", 46);
-				var box = Assert.Single(app.Click("KDFJKdksdkfkdnkgbksnkg"));
+				app.Set("electronicShiftRadioButton", true);
+				Assert.True(app.Visible("largestSprocketComboBox"));
+				app.Set("smallestSprocketComboBox", 13);
+				app.Set("largestSprocketComboBox", 46);
+				var box = Assert.Single(app.Click("setGearConfigButton"));
 				Assert.Equal("configuration warning!", box.Caption);
 				Assert.StartsWith("W61", box.Body);
 				Assert.Equal(0, app.Unit["gear_code"]);
 				Assert.Equal(11, app.Unit["gear_count"]);
 
-				app.Set("KSHDKLJFsdjeddkghfddkg", true);
-				app.Set("JSDGHJFDDJDJSgbhjhggbh", 8);
-				Success(app.Click("KDFJKdksdkfkdnkgbksnkg"));
+				app.Set("hubChainRadioButton", true);
+				app.Set("gearCountComboBox", 8);
+				Success(app.Click("setGearConfigButton"));
 				Assert.Equal(3, app.Unit["gear_code"]);
 				Assert.Equal(8, app.Unit["gear_count"]);
 			}
@@ -140,10 +140,10 @@ namespace syroRen.Tests
 			using (var app = new App("--model EP801"))
 			{
 				app.OpenAndRead();
-				app.Set("KSHDKLJFsdjeddkghfddkg", true);
-				app.Set("JHDJKFsfjfasevbhjdbvbh", true);
-				Assert.False(app.Visible("dsjfhjJHSGJDFbkfdsbbkf"));
-				Success(app.Click("KDFJKdksdkfkdnkgbksnkg"));
+				app.Set("hubChainRadioButton", true);
+				app.Set("electronicShiftRadioButton", true);
+				Assert.False(app.Visible("largestSprocketComboBox"));
+				Success(app.Click("setGearConfigButton"));
 				Assert.Equal(3, app.Unit["gear_code"]);
 			}
 		}
@@ -154,15 +154,15 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("dasfjhajSJJJSbeasrgbea", 25);
-				Success(app.Click("djsfhajJSJJSSbdjasgbdj"));
+				app.Set("mountAngleComboBox", 25);
+				Success(app.Click("setMountAngleButton"));
 				Assert.Equal(25, app.Unit["mounting_angle"]);
 			}
 			using (var app = new App("--refuse 0x13"))
 			{
 				app.OpenAndRead();
-				app.Set("dasfjhajSJJJSbeasrgbea", 25);
-				var box = Assert.Single(app.Click("djsfhajJSJJSSbdjasgbdj"));
+				app.Set("mountAngleComboBox", 25);
+				var box = Assert.Single(app.Click("setMountAngleButton"));
 				Assert.Equal("warning", box.Caption);
 				Assert.StartsWith("W96", box.Body);
 				Assert.Equal(20, app.Unit["mounting_angle"]);
@@ -175,8 +175,8 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("dsjfjJSJSJJSSsebarjseb", -2.5m);
-				Success(app.Click("asdfjhJDJDJSSjdbsrtjdb"));
+				app.Set("displayCorrectionComboBox", -2.5m);
+				Success(app.Click("setDisplayCorrectionButton"));
 				Assert.Equal(-25, app.Unit["display_adjust"]);
 			}
 		}
@@ -188,12 +188,12 @@ namespace syroRen.Tests
 			{
 				app.OpenAndRead();
 				decimal Value(string name) => Ui.Invoke(() => app.C<NumericUpDown>(name).Value);
-				string[] selectors = { "fkgdsdfhkJGGgkdjsvbkjk", "tshjgfjjJGJGqbeagjvbdb", "kahdsfgjGGHFfkhnbkltrk", "kdfahslfJHGSAnpgvbnvgn", "adskfhagfdjJSngivnbrtn",
-					"KHSJGDFJdjfsftnwbgidst", "JGbJBvgfdhsaNvhfdlkvhf", "HGFGderzgfsdwhnfkljhnf", "HJGSHJFGdshhebjgbadbjg", "dksafhfJJSDJSgbvhkjgbv", "JHJSDGHJKJSDJjhgbvdjhg", "fdgkjslfkHGFhjbjrbeaej" };
-				Assert.Empty(app.Click("NKJGHSDJKGFDSgnfdsggnf"));
+				string[] selectors = { "powerMaxEcoComboBox", "powerMaxTrailComboBox", "powerMaxBoostComboBox", "supportEco1ComboBox", "supportTrail1ComboBox",
+					"supportTrail2ComboBox", "torqueEco1ComboBox", "torqueBoost2ComboBox", "startupEco1ComboBox", "torqueRangeMinComboBox", "torqueRangeMaxComboBox", "maxSpeedComboBox" };
+				Assert.Empty(app.Click("standardDefaultsButton"));
 				Assert.Equal(new decimal[] { 500, 500, 500, 3, 5, 8, 34, 85, 5, 20, 85, 25 }, selectors.Select(Value));
-				Assert.True(app.Checked("djashJSDDDJDSvbjsdfvbj"));
-				Assert.Empty(app.Click("JSGDFKJDSJDwesdfbgssdf"));
+				Assert.True(app.Checked("oemDefaultsCheckBox"));
+				Assert.Empty(app.Click("rsDefaultsButton"));
 				Assert.Equal(new decimal[] { 150, 250, 350, 1, 2, 4, 20, 60, 5, 20, 60, 25 }, selectors.Select(Value));
 				Assert.Equal(new[] { 500, 500, 500, 500 }, app.Unit.List("peak_power"));
 			}
@@ -204,7 +204,7 @@ namespace syroRen.Tests
 		{
 			using (var app = new App(standIn: false))
 			{
-				foreach (string range in new[] { "dksafhfJJSDJSgbvhkjgbv", "JHJSDGHJKJSDJjhgbvdjhg" })
+				foreach (string range in new[] { "torqueRangeMinComboBox", "torqueRangeMaxComboBox" })
 				{
 					Assert.Equal(85, app.Type(range, "99"));
 					Assert.Equal(20, app.Type(range, "5"));
@@ -223,15 +223,15 @@ namespace syroRen.Tests
 				app.OpenAndRead();
 				foreach (int mm in new[] { 2100, 2200 })
 				{
-					app.Set("sfghHGJDDJDjdlgnvfksdl", mm);
-					app.Click("fhgdHGDFHFdhdngoivbrsn");
-					app.Click("fhgdHGDFHFdhdngoivbrsn");
-					Assert.Equal(new[] { Confirm }, Captions(app.Press("rbntresndjuigbeiurnlks")));
+					app.Set("wheelSizeComboBox", mm);
+					app.Click("helpButton");
+					app.Click("helpButton");
+					Assert.Equal(new[] { Confirm }, Captions(app.Press("setWheelSizeButton_Click")));
 					for (int i = 0; i < 3; i++)
 					{
-						app.Click("fhgdHGDFHFdhdngoivbrsn");
+						app.Click("helpButton");
 					}
-					Assert.Equal(new[] { Confirm, Saved }, Captions(app.Press("rbntresndjuigbeiurnlks")));
+					Assert.Equal(new[] { Confirm, Saved }, Captions(app.Press("setWheelSizeButton_Click")));
 					Assert.Equal(mm, app.Unit["circumference"]);
 				}
 			}
@@ -243,11 +243,11 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				app.Set("fdgkjslfkHGFhjbjrbeaej", 24.5m);
-				Success(app.Press("nvbfrionrwitrnvgkiswdt"));
+				app.Set("maxSpeedComboBox", 24.5m);
+				Success(app.Press("setMaxSpeedButton_Click"));
 				Assert.Equal(2450, app.Unit["max_speed"]);
-				Assert.Empty(app.Click("fghjsgHJFHGdfiugvhbeii"));
-				Assert.Equal("24.5", app.Text("JGHJKGDSJdhjetrngofedt"));
+				Assert.Empty(app.Click("showInfoButton"));
+				Assert.Equal("24.5", app.Text("maxSpeedValueLabel"));
 			}
 		}
 
@@ -257,22 +257,22 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				decimal Maximum() => Ui.Invoke(() => app.C<NumericUpDown>("fdgkjslfkHGFhjbjrbeaej").Maximum);
-				app.Set("djhfJDHGDJSjseubhuvbje", true);
+				decimal Maximum() => Ui.Invoke(() => app.C<NumericUpDown>("maxSpeedComboBox").Maximum);
+				app.Set("destinationUsRadioButton", true);
 				Assert.Equal(32, Maximum());
-				Assert.Equal("32", app.Text("HDFJGHJFdgsjJDFdsfgfgf"));
-				app.Click("NKJGHSDJKGFDSgnfdsggnf");
-				Assert.Equal(32, Ui.Invoke(() => app.C<NumericUpDown>("fdgkjslfkHGFhjbjrbeaej").Value));
+				Assert.Equal("32", app.Text("reducedMaxSpeedLimitLabel"));
+				app.Click("standardDefaultsButton");
+				Assert.Equal(32, Ui.Invoke(() => app.C<NumericUpDown>("maxSpeedComboBox").Value));
 
-				app.Set("jkfhdjHDJDgfjjklbfgvaj", true);
-				Assert.False(app.Checked("djhfJDHGDJSjseubhuvbje"));
+				app.Set("destinationEuRadioButton", true);
+				Assert.False(app.Checked("destinationUsRadioButton"));
 				Assert.Equal(25, Maximum());
-				Assert.Equal("25", app.Text("HDFJGHJFdgsjJDFdsfgfgf"));
+				Assert.Equal("25", app.Text("reducedMaxSpeedLimitLabel"));
 			}
 		}
 
 		// the controls behind the licence key: circumference, reduced speed, destination
-		static readonly string[] Licensed = { "dfajsdfhJGSDswghsdigrw", "sfghHGJDDJDjdlgnvfksdl", "fdkjghHJGFDffgvjkdafrg", "fdgkjslfkHGFhjbjrbeaej", "jfdhadGDDGShstngsdlght", "djhfJDHGDJSjseubhuvbje" };
+		static readonly string[] Licensed = { "setWheelSizeButton", "wheelSizeComboBox", "setMaxSpeedButton", "maxSpeedComboBox", "setDestinationButton", "destinationUsRadioButton" };
 
 		static void StaysLocked(App app)
 		{

@@ -14,11 +14,11 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				Assert.NotEmpty(Ui.Invoke(() => app.Form.Text));
-				Assert.Equal("open port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
-				Assert.Equal("get information", app.Text("fghjsgHJFHGdfiugvhbeii"));
-				Assert.Equal("change language", app.Text("dfajsfDGSDJSdmpobetrlm"));
-				Assert.Equal("exit", app.Text("dfahsgHDGDHfduebrttflu"));
-				Assert.Contains(app.Unit.Link, Ui.Invoke(() => app.C<System.Windows.Forms.ComboBox>("dfghHDGDsfsdfnrioigion").Items.Cast<object>().ToList()));
+				Assert.Equal("open port", app.Text("openPortButton"));
+				Assert.Equal("get information", app.Text("showInfoButton"));
+				Assert.Equal("change language", app.Text("switchLanguageButton"));
+				Assert.Equal("exit", app.Text("exitButton"));
+				Assert.Contains(app.Unit.Link, Ui.Invoke(() => app.C<System.Windows.Forms.ComboBox>("comPortComboBox").Items.Cast<object>().ToList()));
 			}
 		}
 
@@ -28,21 +28,21 @@ namespace syroRen.Tests
 			using (var app = new App(standIn: false))
 			{
 				string title = Ui.Invoke(() => app.Form.Text);
-				app.Click("dfajsfDGSDJSdmpobetrlm");
-				Assert.False(Module1.cjd);
+				app.Click("switchLanguageButton");
+				Assert.False(Module1.English);
 				Assert.NotEqual(title, Ui.Invoke(() => app.Form.Text));
-				Assert.Equal("Öffne Port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
-				Assert.Equal("Ende", app.Text("dfahsgHDGDHfduebrttflu"));
-				app.Set("dfghHDGDsfsdfnrioigion", null);
-				var box = Assert.Single(app.Click("fhjdHDJHFGDhdhiosvdbnh"));
+				Assert.Equal("Öffne Port", app.Text("openPortButton"));
+				Assert.Equal("Ende", app.Text("exitButton"));
+				app.Set("comPortComboBox", null);
+				var box = Assert.Single(app.Click("openPortButton"));
 				Assert.Equal("Kein Interface gefunden", box.Caption);
 				Assert.StartsWith("W58\n\nSystem kann keine Verbindung", box.Body);
 
-				app.Click("dfajsfDGSDJSdmpobetrlm");
-				Assert.True(Module1.cjd);
+				app.Click("switchLanguageButton");
+				Assert.True(Module1.English);
 				Assert.Equal(title, Ui.Invoke(() => app.Form.Text));
-				Assert.Equal("open port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
-				Assert.Equal("exit", app.Text("dfahsgHDGDHfduebrttflu"));
+				Assert.Equal("open port", app.Text("openPortButton"));
+				Assert.Equal("exit", app.Text("exitButton"));
 			}
 		}
 
@@ -51,13 +51,13 @@ namespace syroRen.Tests
 		{
 			using (var app = new App(standIn: false))
 			{
-				string help = Assert.Single(app.Click("fhgdHGDFHFdhdngoivbrsn")).Caption;
+				string help = Assert.Single(app.Click("helpButton")).Caption;
 				Assert.EndsWith(" help", help);
-				var licence = Assert.Single(app.Click("dfhjadfGDSJDdnpojvbotn"));
+				var licence = Assert.Single(app.Click("licenseHelpButton"));
 				Assert.Equal("licence key help", licence.Caption);
 				Assert.NotEqual(help, licence.Caption);
 				Assert.Contains("logfile", licence.Body);
-				Assert.Equal(1, Module1.bxp);
+				Assert.Equal(1, Module1.HelpRequests);
 			}
 		}
 
@@ -81,34 +81,34 @@ namespace syroRen.Tests
 		{
 			using (var app = new App())
 			{
-				string[] choices = { "dfghHDGDsfsdfnrioigion", "JDFGJFGJGJFGJksgsgdfdf", "dsjfhsdjaeJDSbgbwlebgb", "FDHFJHGFJGFdjgsfgdfgff" };
+				string[] choices = { "comPortComboBox", "pceRadioButton", "pce02RadioButton", "directConnectionCheckBox" };
 				app.Open();
-				Assert.Equal("close port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
-				Assert.True(app.Checked("fghsdjJGDGFjdgnbedbavg"));
+				Assert.Equal("close port", app.Text("openPortButton"));
+				Assert.True(app.Checked("interfaceStatusLabel"));
 				Assert.All(choices, c => Assert.False(app.Enabled(c)));
 
-				Assert.Empty(app.Click("fhjdHDJHFGDhdhiosvdbnh"));
-				Assert.False(Module1.ccl);
-				Assert.Equal("open port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
-				Assert.False(app.Checked("fghsdjJGDGFjdgnbedbavg"));
+				Assert.Empty(app.Click("openPortButton"));
+				Assert.False(Module1.PortOpen);
+				Assert.Equal("open port", app.Text("openPortButton"));
+				Assert.False(app.Checked("interfaceStatusLabel"));
 				Assert.All(choices, c => Assert.True(app.Enabled(c)));
 
-				app.Set("dfghHDGDsfsdfnrioigion", null);
-				var box = Assert.Single(app.Click("fhjdHDJHFGDhdhiosvdbnh"));
+				app.Set("comPortComboBox", null);
+				var box = Assert.Single(app.Click("openPortButton"));
 				Assert.Equal("no interface found", box.Caption);
 				Assert.StartsWith("W58", box.Body);
-				Assert.False(Module1.ccl);
-				Assert.Equal("open port", app.Text("fhjdHDJHFGDhdhiosvdbnh"));
+				Assert.False(Module1.PortOpen);
+				Assert.Equal("open port", app.Text("openPortButton"));
 			}
 		}
 
 		// read-outs of get information and the stand-in's values for them
 		static readonly string[] ReadOuts =
 		{
-			"dfahdgfFSSHdsrtgeiwtrr", "dfhjHGDFDHddswgpvnprew", "dfahsfgHDGFsdtrngofedt", "jghGDdhhjHHssewiughvke", "dhfgadHSDDshsewnbgirue",
-			"JGHJKGDSJdhjetrngofedt", "hjdhGDGDFjfdsbwsidavgb", "ohihdnKHDGKSdhjhgshdfh", "udajfJGDKFkdsnkjdfsvnn", "ofjhHJHLJjsdffdsbgvjsf",
-			"jflriuFDSFvndgsdknbjkg", "fadshsjdsajJKfjndsgfjn", "JFDSGjsdjJSjdgdfkjhgdf", "jJHDSJFDjdsddjsngbjjsn", "JHUHhHSHHHSdevnjtbnvnj",
-			"adsjhjsaeJJSAtrbnkjtrb", "dkshaflkjdseKeknlkaekn", "SHGDHSSHHWSHsrskhnbrsk", "dhafskjhfjaesrenkgaren",
+			"dfahdgfFSSHdsrtgeiwtrr", "firmwareVersionValueLabel", "bootloaderVersionValueLabel", "destinationValueLabel", "wheelSizeValueLabel",
+			"maxSpeedValueLabel", "shiftModeValueLabel", "lightStatusValueLabel", "remainingLightTimeValueLabel", "lightPowerValueLabel",
+			"remainingLightEnergyValueLabel", "activeProfileValueLabel", "powerMaxEcoValueLabel", "torqueRangeMinValueLabel", "torqueRangeMaxValueLabel",
+			"supportEco1ValueLabel", "torqueEco1ValueLabel", "supportBoost2ValueLabel", "torqueBoost2ValueLabel",
 		};
 
 		[Fact]
@@ -119,15 +119,15 @@ namespace syroRen.Tests
 				app.OpenAndRead();
 				Assert.Equal(new[] { "SN4711000123", "4.1.0", "1.0.3", "EU", "2200", "25", "mechanical", "off", "60", "6.00", "6.0", "1", "500", "20", "85", "3", "40", "9", "80" },
 					ReadOuts.Select(app.Text));
-				Assert.Equal("3", app.Text("dfaskhfjasdjenavnujnav"));
-				Assert.True(app.Checked("dfhjHGDGDSdsdsegvksfds"));
-				Assert.True(Module1.cjx && !Module1.cjv && Module1.cdx == 410);
-				Assert.Equal(new Size(Module1.caj, Module1.cah), Ui.Invoke(() => app.Form.Size));
-				Assert.Equal("select EP8 default values", app.Text("NKJGHSDJKGFDSgnfdsggnf"));
-				Assert.True(app.Visible("dsfasHSHahsjdkertgeker"));
-				Assert.True(app.Visible("dfaskhfjasdjenavnujnav"));
-				Assert.False(app.Visible("dfksdfkdkdlssbrewiubre"));
-				Assert.False(app.Visible("dskfhjfDJFDJDsbvjkbsbv"));
+				Assert.Equal("3", app.Text("startupEco1ValueLabel"));
+				Assert.True(app.Checked("bikeStatusLabel"));
+				Assert.True(Module1.EP8 && !Module1.EP801 && Module1.FirmwareNumber == 410);
+				Assert.Equal(new Size(Module1.WidthWithModel, Module1.HeightWithModel), Ui.Invoke(() => app.Form.Size));
+				Assert.Equal("select EP8 default values", app.Text("standardDefaultsButton"));
+				Assert.True(app.Visible("ep8ModelLabel"));
+				Assert.True(app.Visible("startupEco1ValueLabel"));
+				Assert.False(app.Visible("ep801ModelLabel"));
+				Assert.False(app.Visible("powerMaxFineTuneComboBox"));
 			}
 		}
 
@@ -138,16 +138,16 @@ namespace syroRen.Tests
 			{
 				app.OpenAndRead();
 				Assert.Equal("EP801-77", app.Text("dfahdgfFSSHdsrtgeiwtrr"));
-				Assert.Equal("2.5.0", app.Text("dfhjHGDFDHddswgpvnprew"));
-				Assert.Equal("600", app.Text("dsafjhjasJDSJvbsakdvbs"));
-				Assert.True(Module1.cjv && !Module1.cjx && Module1.cdx == 250);
-				Assert.Equal(new Size(Module1.caj, Module1.cah), Ui.Invoke(() => app.Form.Size));
-				Assert.Equal("select EP801 default values", app.Text("NKJGHSDJKGFDSgnfdsggnf"));
-				Assert.True(app.Visible("dfksdfkdkdlssbrewiubre"));
-				Assert.True(app.Visible("dskfhjfDJFDJDsbvjkbsbv"));
-				Assert.True(app.Enabled("dskfhjfDJFDJDsbvjkbsbv"));
-				Assert.False(app.Visible("dsfasHSHahsjdkertgeker"));
-				Assert.False(app.Visible("dfaskhfjasdjenavnujnav"));
+				Assert.Equal("2.5.0", app.Text("firmwareVersionValueLabel"));
+				Assert.Equal("600", app.Text("powerMaxFineTuneValueLabel"));
+				Assert.True(Module1.EP801 && !Module1.EP8 && Module1.FirmwareNumber == 250);
+				Assert.Equal(new Size(Module1.WidthWithModel, Module1.HeightWithModel), Ui.Invoke(() => app.Form.Size));
+				Assert.Equal("select EP801 default values", app.Text("standardDefaultsButton"));
+				Assert.True(app.Visible("ep801ModelLabel"));
+				Assert.True(app.Visible("powerMaxFineTuneComboBox"));
+				Assert.True(app.Enabled("powerMaxFineTuneComboBox"));
+				Assert.False(app.Visible("ep8ModelLabel"));
+				Assert.False(app.Visible("startupEco1ValueLabel"));
 			}
 		}
 
@@ -157,21 +157,21 @@ namespace syroRen.Tests
 			using (var app = new App("--off"))
 			{
 				app.Open();
-				var box = Assert.Single(app.Click("fghjsgHJFHGdfiugvhbeii"));
+				var box = Assert.Single(app.Click("showInfoButton"));
 				Assert.Equal("no connection to bike", box.Caption);
 				Assert.StartsWith("W49", box.Body);
 				Assert.Equal("", app.Text("dfahdgfFSSHdsrtgeiwtrr"));
-				Assert.Equal(new Size(Module1.can, Module1.cal), Ui.Invoke(() => app.Form.Size));
+				Assert.Equal(new Size(Module1.WidthWithoutModel, Module1.HeightWithoutModel), Ui.Invoke(() => app.Form.Size));
 
-				app.Click("fhjdHDJHFGDhdhiosvdbnh");
-				Assert.Equal(10, app.Call("bnrtlrwsegvksfdbvgiutr"));
+				app.Click("openPortButton");
+				Assert.Equal(10, app.Call("ReadAllInformation"));
 			}
 			using (var app = new App("--silent"))
 			{
-				app.Set("dfghHDGDsfsdfnrioigion", app.Unit.Link);
-				app.Click("fhjdHDJHFGDhdhiosvdbnh");
-				Assert.False(app.Checked("fghsdjJGDGFjdgnbedbavg"));
-				var box = Assert.Single(app.Click("fghjsgHJFHGdfiugvhbeii"));
+				app.Set("comPortComboBox", app.Unit.Link);
+				app.Click("openPortButton");
+				Assert.False(app.Checked("interfaceStatusLabel"));
+				var box = Assert.Single(app.Click("showInfoButton"));
 				Assert.Equal("no interface found", box.Caption);
 				Assert.StartsWith("W58", box.Body);
 			}
@@ -183,10 +183,10 @@ namespace syroRen.Tests
 			using (var app = new App())
 			{
 				app.OpenAndRead();
-				Assert.Empty(app.Click("dfhjghjgGDSGdndjuigben"));
+				Assert.Empty(app.Click("clearInfoButton"));
 				Assert.All(ReadOuts, r => Assert.Equal("", app.Text(r)));
-				Assert.False(app.Checked("fghsdjJGDGFjdgnbedbavg"));
-				Assert.False(app.Checked("dfhjHGDGDSdsdsegvksfds"));
+				Assert.False(app.Checked("interfaceStatusLabel"));
+				Assert.False(app.Checked("bikeStatusLabel"));
 			}
 		}
 
@@ -196,17 +196,17 @@ namespace syroRen.Tests
 			using (var app = new App("--sleeping"))
 			{
 				app.Open();
-				Assert.StartsWith("W49", Assert.Single(app.Click("fghjsgHJFHGdfiugvhbeii")).Body);
-				Assert.False(app.Visible("sghdsjafgJHSGDHJGDFdsf"));
+				Assert.StartsWith("W49", Assert.Single(app.Click("showInfoButton")).Body);
+				Assert.False(app.Visible("activateLabel"));
 
-				app.Click("fhjdHDJHFGDhdhiosvdbnh");
-				app.Set("FDHFJHGFJGFdjgsfgdfgff", true);
-				Assert.True(app.Visible("sghdsjafgJHSGDHJGDFdsf"));
-				Assert.Equal("activate drive unit", app.Text("sghdsjafgJHSGDHJGDFdsf"));
+				app.Click("openPortButton");
+				app.Set("directConnectionCheckBox", true);
+				Assert.True(app.Visible("activateLabel"));
+				Assert.Equal("activate drive unit", app.Text("activateLabel"));
 				app.Open();
-				Assert.Empty(app.Click("sghdsjafgJHSGDHJGDFdsf"));
-				Assert.True(Module1.byt);
-				Assert.Empty(app.Click("fghjsgHJFHGdfiugvhbeii"));
+				Assert.Empty(app.Click("activateLabel"));
+				Assert.True(Module1.DriveUnitActivated);
+				Assert.Empty(app.Click("showInfoButton"));
 				Assert.Equal("SN4711000123", app.Text("dfahdgfFSSHdsrtgeiwtrr"));
 			}
 		}
@@ -228,8 +228,8 @@ namespace syroRen.Tests
 			}
 			using (var app = new App("--silent"))
 			{
-				app.Set("dfghHDGDsfsdfnrioigion", app.Unit.Link);
-				app.Click("fhjdHDJHFGDhdhiosvdbnh");
+				app.Set("comPortComboBox", app.Unit.Link);
+				app.Click("openPortButton");
 				Assert.Equal(11, app.Call("Exchange", Ping()));
 			}
 		}
