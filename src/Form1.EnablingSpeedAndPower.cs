@@ -545,65 +545,39 @@ namespace syroRen
         // prepare selection of checkboxes
         oemDefaultsCheckBox.Checked = true;
         // set kd values
-        decimal ecoValue = (decimal)kdEcoDefault;
-        powerMaxEcoComboBox.Value = ecoValue;	// kd-eco
-        decimal trailValue = (decimal)kdTrailDefault;
-        powerMaxTrailComboBox.Value = trailValue;	// kd-trail
-        decimal boostValue = (decimal)kdBoostDefault;
-        powerMaxBoostComboBox.Value = boostValue;	// kd-boost
+        powerMaxEcoComboBox.Value = kdEcoDefault;	// kd-eco
+        powerMaxTrailComboBox.Value = kdTrailDefault;	// kd-trail
+        powerMaxBoostComboBox.Value = kdBoostDefault;	// kd-boost
         // set ud values
-        decimal udValue = (decimal)kdBoostDefault;
-        powerMaxFineTuneComboBox.Value = udValue;	// ud
-        decimal sourceValue = (decimal)sourceDefault;
-        supportEco1ComboBox.Value = sourceValue;	// ud-source
-        decimal torqueValue = (decimal)sourceDefault;
-        supportEco2ComboBox.Value = torqueValue;	// ud-torque
-        decimal torqueStepValue = (decimal)torqueStepDefault;
-        supportTrail1ComboBox.Value = torqueStepValue;	// ud-torque-step
-        decimal speedValue = (decimal)speedDefault;
-        supportTrail2ComboBox.Value = speedValue;	// ud-speed
-        decimal speedStepValue = (decimal)stepDefault;
-        supportBoost1ComboBox.Value = speedStepValue;	// ud-speed-step
-        decimal cutoffValue = (decimal)cutoffDefault;
-        supportBoost2ComboBox.Value = cutoffValue;	// ud-cutoff-vel
-        decimal preset0Value = (decimal)preset0Default;
-        torqueEco1ComboBox.Value = preset0Value;	// ud-presets   0
-        decimal preset1Value = (decimal)preset1Default;
-        torqueEco2ComboBox.Value = preset1Value;	// ud-presets   1
-        decimal preset2Value = (decimal)preset2Default;
-        torqueTrail1ComboBox.Value = preset2Value;	// ud-presets   2
-        decimal preset3Value = (decimal)preset3Default;
-        torqueTrail2ComboBox.Value = preset3Value;	// ud-presets   3
-        decimal preset4Value = (decimal)preset4Default;
-        torqueBoost1ComboBox.Value = preset4Value;	// ud-presets   4
-        decimal preset5Value = (decimal)preset5Default;
-        torqueBoost2ComboBox.Value = preset5Value;	// ud-presets   5
-        decimal step0Value = (decimal)stepDefault;
-        startupEco1ComboBox.Value = step0Value;	// ud-presets   0   step
-        decimal step1Value = (decimal)stepDefault;
-        startupEco2ComboBox.Value = step1Value;	// ud-presets   1   step
-        decimal step2Value = (decimal)stepDefault;
-        startupTrail1ComboBox.Value = step2Value;	// ud-presets   2   step
-        decimal step3Value = (decimal)stepDefault;
-        startupTrail2ComboBox.Value = step3Value;	// ud-presets   3   step
-        decimal step4Value = (decimal)stepDefault;
-        startupBoost1ComboBox.Value = step4Value;	// ud-presets   4   step
-        decimal step5Value = (decimal)stepDefault;
-        startupBoost2ComboBox.Value = step5Value;	// ud-presets   5   step
-        decimal offRoadValue = (decimal)preset0Default;
-        torqueRangeMinComboBox.Value = offRoadValue; // ud-off road
-        decimal powerValue = (decimal)preset5Default;
-        torqueRangeMaxComboBox.Value = powerValue;	// ud-power
+        powerMaxFineTuneComboBox.Value = kdBoostDefault;	// ud
+        supportEco1ComboBox.Value = sourceDefault;	// ud-source
+        supportEco2ComboBox.Value = sourceDefault;	// ud-torque
+        supportTrail1ComboBox.Value = torqueStepDefault;	// ud-torque-step
+        supportTrail2ComboBox.Value = speedDefault;	// ud-speed
+        supportBoost1ComboBox.Value = stepDefault;	// ud-speed-step
+        supportBoost2ComboBox.Value = cutoffDefault;	// ud-cutoff-vel
+        torqueEco1ComboBox.Value = preset0Default;	// ud-presets   0
+        torqueEco2ComboBox.Value = preset1Default;	// ud-presets   1
+        torqueTrail1ComboBox.Value = preset2Default;	// ud-presets   2
+        torqueTrail2ComboBox.Value = preset3Default;	// ud-presets   3
+        torqueBoost1ComboBox.Value = preset4Default;	// ud-presets   4
+        torqueBoost2ComboBox.Value = preset5Default;	// ud-presets   5
+        startupEco1ComboBox.Value = stepDefault;	// ud-presets   0   step
+        startupEco2ComboBox.Value = stepDefault;	// ud-presets   1   step
+        startupTrail1ComboBox.Value = stepDefault;	// ud-presets   2   step
+        startupTrail2ComboBox.Value = stepDefault;	// ud-presets   3   step
+        startupBoost1ComboBox.Value = stepDefault;	// ud-presets   4   step
+        startupBoost2ComboBox.Value = stepDefault;	// ud-presets   5   step
+        torqueRangeMinComboBox.Value = preset0Default; // ud-off road
+        torqueRangeMaxComboBox.Value = preset5Default;	// ud-power
         // torque
         if (true == destinationUsRadioButton.Checked)
         {	// when PRA is set
-            decimal torqueLimit = (decimal)praTorqueDefault;
-            maxSpeedComboBox.Value = torqueLimit;	// 32
+            maxSpeedComboBox.Value = praTorqueDefault;	// 32
         }
         else
         {	// PMA is set
-            decimal torqueLimit = (decimal)pmaTorqueDefault;
-            maxSpeedComboBox.Value = torqueLimit;	// 25
+            maxSpeedComboBox.Value = pmaTorqueDefault;	// 25
         } // endif PRA or PMA is set
         // program buttons are clickable again
         RefreshSelection(); // resets RA-numbers, sets write buttons enabled

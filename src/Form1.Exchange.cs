@@ -497,7 +497,7 @@ namespace syroRen
 				return 12;
 			}
 			byte[] image = File.ReadAllBytes(file);
-			string[] header = Encoding.ASCII.GetString(image.TakeWhile(b => b != (byte)'\n').ToArray()).Split(' ');
+			string[] header = Encoding.ASCII.GetString(image.TakeWhile(b => b != '\n').ToArray()).Split(' ');
 			int number = header.Length == 3 && int.TryParse(header[2], out int n) ? n : -1;
 			code = Exchange(DriveUnit, 0x20, BitConverter.GetBytes(image.Length).Reverse().ToArray(), out byte[] a);
 			for (int offset = 0; code == 0 && offset < image.Length; offset += 128)

@@ -150,7 +150,7 @@ namespace syroRen
 			// The gearCountComboBox value is sent as the second byte unchanged, so it must
 			// fit 0..255; the accepted combinations above only allow 10, 11 or 12 on the
 			// new-tablet path.
-			gearCount = (byte)(gearCountComboBox.Value);
+			gearCount = (byte)gearCountComboBox.Value;
 			// gearCode combines two radio groups into one code: the first group gives a base of 0 or
 			// 2, and the second adds 0, 1 or a larger step. Example: the second group's third
 			// option gives 5 or 7.
@@ -304,29 +304,25 @@ namespace syroRen
 		// *** EVENT HANDLERS - START
 		void torqueRangeMinComboBox_ValueChanged(object sender, EventArgs e)
 		{
-			int value4 = 85;
-			int value5 = 20;
-			Decimal oput26;
-			Decimal oput27;
+			int maximum = 85;
+			int minimum = 20;
 
 #region check current configuration and keep motor mounting angle value >= 20 and <= 85
-			// The motor mounting angle is clamped to 20..85 before RefreshSelection runs.
+			// The torque range minimum is clamped to 20..85 before RefreshSelection runs.
 			// Example: 90 becomes 85 and 10 becomes 20; values inside the range are left alone.
-			if (torqueRangeMinComboBox.Value > value4)
+			if (torqueRangeMinComboBox.Value > maximum)
 			{
-				oput27 = value4;
-				// Setting Value here may also raise that control's ValueChanged event, if it is
-				// wired to a handler that calls RefreshSelection.
-				torqueRangeMinComboBox.Value = oput27;
+				// Setting Value here raises this control's ValueChanged event again, which then
+				// finds the value inside the range.
+				torqueRangeMinComboBox.Value = maximum;
 			}
-			else if (torqueRangeMinComboBox.Value < value5)
+			else if (torqueRangeMinComboBox.Value < minimum)
 			{
-				oput26 = value5;
-				torqueRangeMinComboBox.Value = oput26;
+				torqueRangeMinComboBox.Value = minimum;
 			}
 #endregion
 
-			// This handler only clamps and refreshes. The actual write is done by setMountAngleButton_Click.
+			// This handler only clamps and refreshes. The actual write is done by setPowerTorqueButton_Click.
 			RefreshSelection();
 		} // end of void torqueRangeMinComboBox_ValueChanged(object sender, System.EventArgs e)
 

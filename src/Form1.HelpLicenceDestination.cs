@@ -357,10 +357,10 @@ namespace syroRen
 	{	
 		DisableControls();	
 		ClearModelFlags();	
-		int f = WriteDestination();
-		if(f!=0)
+		int result = WriteDestination();
+		if(result!=0)
 		{
-			switch(f)
+			switch(result)
 			{
 				// Codes 10 and 11 both mean the interface was not reached, and they show the same
 				// W58 text.
@@ -481,10 +481,10 @@ namespace syroRen
 	ClearModelFlags();
 		// The argument 2 is passed unchanged to WriteLightMode, and a return of 0 means
 		// success.
-		int f = WriteLightMode(2);
-		if(f!=0)
+		int result = WriteLightMode(2);
+		if(result!=0)
 		{
-			switch(f)
+			switch(result)
 		{
 		
 				case 10: 				

@@ -36,251 +36,251 @@ namespace syroRen
 						// The comparisons form one if-else chain, so at most one substitution
 						// applies per byte. Reordering the branches does not change the result as
 						// long as no input value appears twice.
-						if ((int)character == 97)
+						if (character == 97)
 						{
 							*(szFileBuffer + i) = 84;
 						}
-						else if ((int)character == 98)
+						else if (character == 98)
 						{
 							*(szFileBuffer + i) = 83;
 						}
-						else if ((int)character == 99)
+						else if (character == 99)
 						{
 							*(szFileBuffer + i) = 97;
 						}
-						else if ((int)character == 100)
+						else if (character == 100)
 						{
 							*(szFileBuffer + i) = 115;
 						}
-						else if ((int)character == 101)
+						else if (character == 101)
 						{
 							*(szFileBuffer + i) = 77;
 						}
-						else if ((int)character == 102)
+						else if (character == 102)
 						{
 							*(szFileBuffer + i) = 85;
 						}
-						else if ((int)character == 103)
+						else if (character == 103)
 						{
 							*(szFileBuffer + i) = 114;
 						}
-						else if ((int)character == 104)
+						else if (character == 104)
 						{
 							*(szFileBuffer + i) = 71;
 						}
-						else if ((int)character == 105)
+						else if (character == 105)
 						{
 							*(szFileBuffer + i) = 116;
 						}
-						else if ((int)character == 106)
+						else if (character == 106)
 						{
 							*(szFileBuffer + i) = 81;
 						}
-						else if ((int)character == 107)
+						else if (character == 107)
 						{
 							*(szFileBuffer + i) = 110;
 						}
-						else if ((int)character == 108)
+						else if (character == 108)
 						{
 							*(szFileBuffer + i) = 113;
 						}
-						else if ((int)character == 109)
+						else if (character == 109)
 						{
 							*(szFileBuffer + i) = 72;
 						}
-						else if ((int)character == 110)
+						else if (character == 110)
 						{
 							*(szFileBuffer + i) = 117;
 						}
-						else if ((int)character == 111)
+						else if (character == 111)
 						{
 							*(szFileBuffer + i) = 80;
 						}
-						else if ((int)character == 112)
+						else if (character == 112)
 						{
 							*(szFileBuffer + i) = 112;
 						}
-						else if ((int)character == 113)
+						else if (character == 113)
 						{
 							*(szFileBuffer + i) = 82;
 						}
-						else if ((int)character == 114)
+						else if (character == 114)
 						{
 							*(szFileBuffer + i) = 111;
 						}
-						else if ((int)character == 115)
+						else if (character == 115)
 						{
 							*(szFileBuffer + i) = 122;
 						}
-						else if ((int)character == 116)
+						else if (character == 116)
 						{
 							*(szFileBuffer + i) = 106;
 						}
-						else if ((int)character == 117)
+						else if (character == 117)
 						{
 							*(szFileBuffer + i) = 107;
 						}
-						else if ((int)character == 118)
+						else if (character == 118)
 						{
 							*(szFileBuffer + i) = 86;
 						}
-						else if ((int)character == 119)
+						else if (character == 119)
 						{
 							*(szFileBuffer + i) = 88;
 						}
-						else if ((int)character == 120)
+						else if (character == 120)
 						{
 							*(szFileBuffer + i) = 73;
 						}
-						else if ((int)character == 121)
+						else if (character == 121)
 						{
 							*(szFileBuffer + i) = 98;
 						}
-						else if ((int)character == 122)
+						else if (character == 122)
 						{
 							*(szFileBuffer + i) = 87;
 						}
-						else if ((int)character == 65)
+						else if (character == 65)
 						{
 							*(szFileBuffer + i) = 70;
 						}
-						else if ((int)character == 66)
+						else if (character == 66)
 						{
 							*(szFileBuffer + i) = 51;
 						}
-						else if ((int)character == 67)
+						else if (character == 67)
 						{
 							*(szFileBuffer + i) = 48;
 						}
-						else if ((int)character == 68)
+						else if (character == 68)
 						{
 							*(szFileBuffer + i) = 52;
 						}
-						else if ((int)character == 69)
+						else if (character == 69)
 						{
 							*(szFileBuffer + i) = 50;
 						}
-						else if ((int)character == 70)
+						else if (character == 70)
 						{
 							*(szFileBuffer + i) = 49;
 						}
-						else if ((int)character == 71)
+						else if (character == 71)
 						{
 							*(szFileBuffer + i) = 78;
 						}
-						else if ((int)character == 72)
+						else if (character == 72)
 						{
 							*(szFileBuffer + i) = 108;
 						}
-						else if ((int)character == 73)
+						else if (character == 73)
 						{
 							*(szFileBuffer + i) = 104;
 						}
-						else if ((int)character == 74)
+						else if (character == 74)
 						{
 							*(szFileBuffer + i) = 79;
 						}
-						else if ((int)character == 75)
+						else if (character == 75)
 						{
 							*(szFileBuffer + i) = 99;
 						}
-						else if ((int)character == 76)
+						else if (character == 76)
 						{
 							*(szFileBuffer + i) = 121;
 						}
-						else if ((int)character == 77)
+						else if (character == 77)
 						{
 							*(szFileBuffer + i) = 118;
 						}
-						else if ((int)character == 78)
+						else if (character == 78)
 						{
 							*(szFileBuffer + i) = 119;
 						}
-						else if ((int)character == 79)
+						else if (character == 79)
 						{
 							*(szFileBuffer + i) = 89;
 						}
-						else if ((int)character == 80)
+						else if (character == 80)
 						{
 							*(szFileBuffer + i) = 103;
 						}
-						else if ((int)character == 81)
+						else if (character == 81)
 						{
 							*(szFileBuffer + i) = 100;
 						}
-						else if ((int)character == 82)
+						else if (character == 82)
 						{
 							*(szFileBuffer + i) = 105;
 						}
-						else if ((int)character == 83)
+						else if (character == 83)
 						{
 							*(szFileBuffer + i) = 74;
 						}
-						else if ((int)character == 84)
+						else if (character == 84)
 						{
 							*(szFileBuffer + i) = 90;
 						}
-						else if ((int)character == 85)
+						else if (character == 85)
 						{
 							*(szFileBuffer + i) = 76;
 						}
-						else if ((int)character == 86)
+						else if (character == 86)
 						{
 							*(szFileBuffer + i) = 101;
 						}
-						else if ((int)character == 87)
+						else if (character == 87)
 						{
 							*(szFileBuffer + i) = 109;
 						}
-						else if ((int)character == 88)
+						else if (character == 88)
 						{
 							*(szFileBuffer + i) = 75;
 						}
-						else if ((int)character == 89)
+						else if (character == 89)
 						{
 							*(szFileBuffer + i) = 120;
 						}
-						else if ((int)character == 90)
+						else if (character == 90)
 						{
 							*(szFileBuffer + i) = 102;
 						}
-						else if ((int)character == 48)
+						else if (character == 48)
 						{
 							*(szFileBuffer + i) = 56;
 						}
-						else if ((int)character == 49)
+						else if (character == 49)
 						{
 							*(szFileBuffer + i) = 57;
 						}
-						else if ((int)character == 50)
+						else if (character == 50)
 						{
 							*(szFileBuffer + i) = 65;
 						}
-						else if ((int)character == 51)
+						else if (character == 51)
 						{
 							*(szFileBuffer + i) = 55;
 						}
-						else if ((int)character == 52)
+						else if (character == 52)
 						{
 							*(szFileBuffer + i) = 66;
 						}
-						else if ((int)character == 53)
+						else if (character == 53)
 						{
 							*(szFileBuffer + i) = 54;
 						}
-						else if ((int)character == 54)
+						else if (character == 54)
 						{
 							*(szFileBuffer + i) = 53;
 						}
-						else if ((int)character == 55)
+						else if (character == 55)
 						{
 							*(szFileBuffer + i) = 67;
 						}
-						else if ((int)character == 56)
+						else if (character == 56)
 						{
 							*(szFileBuffer + i) = 68;
 						}
-						else if ((int)character == 57)
+						else if (character == 57)
 						{
 							*(szFileBuffer + i) = 69;
 						}
@@ -486,8 +486,7 @@ namespace syroRen
 			// means no bike connection.
 			DisableControls();
 			ClearModelFlags();
-			int num = WriteCircumference();
-			switch (num)
+			switch (WriteCircumference())
 			{
 			case 0:
 				if (Module1.English)

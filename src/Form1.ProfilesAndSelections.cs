@@ -25,77 +25,44 @@ namespace syroRen
             int highSpeedLimit = 32;
             int lowSpeedLimit = 25;
             oemDefaultsCheckBox.Checked = true;
-            decimal lowSpeed, highSpeed, maximumValue, minimumValue, stepF, stepE, stepD, stepC, stepB, stepA,
-                maximumD, maximumC, maximumB, maximumA, levelH, levelG, levelF, levelE, levelD, levelC, levelB, levelA,
-                extendedD, extendedC, extendedB, extendedA, limitD, limitC, limitB;
-            decimal limitA = (decimal)defaultLimit;
-            powerMaxEcoComboBox.Value = limitA;
-            limitB = (decimal)defaultLimit;
-            powerMaxTrailComboBox.Value = limitB;
-            limitC = (decimal)defaultLimit;
-            powerMaxBoostComboBox.Value = limitC;
-            limitD = (decimal)defaultLimit;
-            powerMaxFineTuneComboBox.Value = limitD;
+            powerMaxEcoComboBox.Value = defaultLimit;
+            powerMaxTrailComboBox.Value = defaultLimit;
+            powerMaxBoostComboBox.Value = defaultLimit;
+            powerMaxFineTuneComboBox.Value = defaultLimit;
             if (Module1.EP801)
             {
-                extendedA = (decimal)extendedLimit;
-                powerMaxEcoComboBox.Value = extendedA;
-                extendedB = (decimal)extendedLimit;
-                powerMaxTrailComboBox.Value = extendedB;
-                extendedC = (decimal)extendedLimit;
-                powerMaxBoostComboBox.Value = extendedC;
-                extendedD = (decimal)extendedLimit;
-                powerMaxFineTuneComboBox.Value = extendedD;
+                powerMaxEcoComboBox.Value = extendedLimit;
+                powerMaxTrailComboBox.Value = extendedLimit;
+                powerMaxBoostComboBox.Value = extendedLimit;
+                powerMaxFineTuneComboBox.Value = extendedLimit;
             }
-            levelA = (decimal)defaultLevelA;
-            supportEco1ComboBox.Value = levelA;
-            levelB = (decimal)defaultLevelB;
-            supportEco2ComboBox.Value = levelB;
-            levelC = (decimal)defaultStep;
-            supportTrail1ComboBox.Value = levelC;
-            levelD = (decimal)defaultLevelD;
-            supportTrail2ComboBox.Value = levelD;
-            levelE = (decimal)defaultLevelE;
-            supportBoost1ComboBox.Value = levelE;
-            levelF = (decimal)defaultLevelF;
-            supportBoost2ComboBox.Value = levelF;
-            levelG = (decimal)defaultLevelG;
-            torqueEco1ComboBox.Value = levelG;
-            levelH = (decimal)defaultLevelH;
-            torqueEco2ComboBox.Value = levelH;
-            maximumA = (decimal)defaultMaximum;
-            torqueTrail1ComboBox.Value = maximumA;
-            maximumB = (decimal)defaultMaximum;
-            torqueTrail2ComboBox.Value = maximumB;
-            maximumC = (decimal)defaultMaximum;
-            torqueBoost1ComboBox.Value = maximumC;
-            maximumD = (decimal)defaultMaximum;
-            torqueBoost2ComboBox.Value = maximumD;
-            stepA = (decimal)defaultStep;
-            startupEco1ComboBox.Value = stepA;
-            stepB = (decimal)defaultStep;
-            startupEco2ComboBox.Value = stepB;
-            stepC = (decimal)defaultStep;
-            startupTrail1ComboBox.Value = stepC;
-            stepD = (decimal)defaultStep;
-            startupTrail2ComboBox.Value = stepD;
-            stepE = (decimal)defaultStep;
-            startupBoost1ComboBox.Value = stepE;
-            stepF = (decimal)defaultStep;
-            startupBoost2ComboBox.Value = stepF;
-            minimumValue = (decimal)defaultMinimum;
-            torqueRangeMinComboBox.Value = minimumValue;
-            maximumValue = (decimal)defaultMaximum;
-            torqueRangeMaxComboBox.Value = maximumValue;
+            supportEco1ComboBox.Value = defaultLevelA;
+            supportEco2ComboBox.Value = defaultLevelB;
+            supportTrail1ComboBox.Value = defaultStep;
+            supportTrail2ComboBox.Value = defaultLevelD;
+            supportBoost1ComboBox.Value = defaultLevelE;
+            supportBoost2ComboBox.Value = defaultLevelF;
+            torqueEco1ComboBox.Value = defaultLevelG;
+            torqueEco2ComboBox.Value = defaultLevelH;
+            torqueTrail1ComboBox.Value = defaultMaximum;
+            torqueTrail2ComboBox.Value = defaultMaximum;
+            torqueBoost1ComboBox.Value = defaultMaximum;
+            torqueBoost2ComboBox.Value = defaultMaximum;
+            startupEco1ComboBox.Value = defaultStep;
+            startupEco2ComboBox.Value = defaultStep;
+            startupTrail1ComboBox.Value = defaultStep;
+            startupTrail2ComboBox.Value = defaultStep;
+            startupBoost1ComboBox.Value = defaultStep;
+            startupBoost2ComboBox.Value = defaultStep;
+            torqueRangeMinComboBox.Value = defaultMinimum;
+            torqueRangeMaxComboBox.Value = defaultMaximum;
             if (destinationUsRadioButton.Checked)
             {
-                highSpeed = (decimal)highSpeedLimit;
-                maxSpeedComboBox.Value = highSpeed;
+                maxSpeedComboBox.Value = highSpeedLimit;
             }
             else
             {
-                lowSpeed = (decimal)lowSpeedLimit;
-                maxSpeedComboBox.Value = lowSpeed;
+                maxSpeedComboBox.Value = lowSpeedLimit;
             }
             this.RefreshSelection();
         }
@@ -543,20 +510,15 @@ namespace syroRen
         {
             int maximum = 85;
             int minimum = 20;
-            decimal lowerValue, lowerLimit, upperValue;
-            decimal upperLimit = (decimal)maximum;
-            if (this.torqueRangeMaxComboBox.Value > upperLimit)
+            if (this.torqueRangeMaxComboBox.Value > maximum)
             {
-                upperValue = (decimal)maximum;
-                this.torqueRangeMaxComboBox.Value = upperValue;
+                this.torqueRangeMaxComboBox.Value = maximum;
             }
             else
             {
-                lowerLimit = (decimal)minimum;
-                if (this.torqueRangeMaxComboBox.Value < lowerLimit)
+                if (this.torqueRangeMaxComboBox.Value < minimum)
                 {
-                    lowerValue = (decimal)minimum;
-                    this.torqueRangeMaxComboBox.Value = lowerValue;
+                    this.torqueRangeMaxComboBox.Value = minimum;
                 }
             }
             RefreshSelection();
@@ -685,13 +647,11 @@ namespace syroRen
 
         private void derailleurRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            bool selected = true;
-
-            if (derailleurRadioButton.Checked == selected)
+            if (derailleurRadioButton.Checked)
             {
                 hubChainRadioButton.Checked = false;
                 hubBeltRadioButton.Checked = false;
-                if (electronicShiftRadioButton.Checked == selected)
+                if (electronicShiftRadioButton.Checked)
                 {
                     largestSprocketComboBox.Visible = true;
                     largestSprocketLabel.Visible = true;
@@ -722,8 +682,7 @@ namespace syroRen
 
         private void hubChainRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            bool selected = true;
-            if (hubChainRadioButton.Checked == selected)
+            if (hubChainRadioButton.Checked)
             {
                 derailleurRadioButton.Checked = false;
                 hubBeltRadioButton.Checked = false;
@@ -735,9 +694,7 @@ namespace syroRen
 
         private void hubBeltRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            bool selected = true;
-
-            if (hubBeltRadioButton.Checked == selected)
+            if (hubBeltRadioButton.Checked)
             {
                 derailleurRadioButton.Checked = false;
                 hubChainRadioButton.Checked = false;
@@ -749,14 +706,12 @@ namespace syroRen
 
         private void mechanicalShiftRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            bool selected = true;
-
-            if (mechanicalShiftRadioButton.Checked == selected)
+            if (mechanicalShiftRadioButton.Checked)
             {
                 electronicShiftRadioButton.Checked = false;
             }
 
-            if (((!Module1.EP600) && (!Module1.EP801)) || (derailleurRadioButton.Checked != selected))
+            if (((!Module1.EP600) && (!Module1.EP801)) || (!derailleurRadioButton.Checked))
             {
                 largestSprocketLabel.Visible = false;
                 largestSprocketComboBox.Visible = false;
@@ -772,12 +727,10 @@ namespace syroRen
 
         private void electronicShiftRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            bool selected = true;
-
-            if (electronicShiftRadioButton.Checked == selected)
+            if (electronicShiftRadioButton.Checked)
             {
                 mechanicalShiftRadioButton.Checked = false;
-                if (derailleurRadioButton.Checked == selected)
+                if (derailleurRadioButton.Checked)
                 {
                     largestSprocketComboBox.Visible = true;
                     largestSprocketLabel.Visible = true;

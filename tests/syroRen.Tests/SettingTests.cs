@@ -1,5 +1,5 @@
-// Jobs 8-15 through the main window against the stand-in: every write button (those behind the
-// licence key from their handler), the selection jobs and the licence key (only wrong keys are ever entered).
+// The settings through the main window against the stand-in: every write button (those behind the
+// licence key from their handler), the selection changes and the licence key (only wrong keys are ever entered).
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;

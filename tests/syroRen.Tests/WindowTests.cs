@@ -1,4 +1,4 @@
-// Jobs 1-7 and 16 through the main window: start, language, help, exit, port, information.
+// The main window's own jobs: start, language, help, exit, port, information.
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
