@@ -149,8 +149,7 @@ namespace syroRen
 		{
 			DisableControls();
 			ClearModelFlags();
-			int result = UpdateFirmware();
-			switch (result)
+			switch (UpdateFirmware())
 			{
 			case 0:
 				if (Module1.English)
