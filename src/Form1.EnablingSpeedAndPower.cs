@@ -327,7 +327,7 @@ namespace syroRen
             switch (writeResult)
             {
                 case 10: // could not open interface
-                    // English selects English when true and German otherwise. Every message in this
+                    // Module1.English selects English when true and German otherwise. Every message in this
                     // handler follows the same rule.
                     if (true == Module1.English)
                     {	// english 

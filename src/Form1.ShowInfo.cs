@@ -272,7 +272,7 @@ namespace syroRen
 			}
 			else
 			{
-				// English selects English text; otherwise the German text is used. If several model
+				// Module1.English selects English text; otherwise the German text is used. If several model
 				// flags are set, the first match wins: EP8, then EP600, then EP801.
 				if (Module1.English)
 				{
