@@ -307,7 +307,7 @@ namespace syroRen
 			int maximum = 85;
 			int minimum = 20;
 
-#region check current configuration and keep motor mounting angle value >= 20 and <= 85
+#region check current configuration and keep torque range minimum value >= 20 and <= 85
 			// The torque range minimum is clamped to 20..85 before RefreshSelection runs.
 			// Example: 90 becomes 85 and 10 becomes 20; values inside the range are left alone.
 			if (torqueRangeMinComboBox.Value > maximum)
